@@ -1,0 +1,223 @@
+using System;
+
+using Microsoft.Win32;
+
+using System.Windows.Forms;
+
+
+namespace App.Forms
+{
+    public partial class OptionsForm : global::System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Each value is written in its own call, so an exception partway through leaves the
+        /// earlier values already saved and the later ones unchanged. Nothing here rolls back.
+        /// </summary>
+        public void SaveSettings()
+
+        {
+
+            // When this gate is blocked, the method returns before any write, so every stored
+            // value keeps whatever it held before.
+            if (ResourceStrings.FeatureGate.IsBlocked(15084))
+            {
+                return;
+            }
+
+            // Registry.SetValue takes a full key path and creates the key if it does not exist. A
+            // path whose root is not a recognized hive throws ArgumentException.
+            Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, DefaultProfileValueName(ResourceStrings.FeatureGate.GetString(142364)), (global::System.Object)DefaultProfileCombo.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, FontValueName(ResourceStrings.FeatureGate.GetString(142432)), (global::System.Object)FontCombo.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ThemeValueName(ResourceStrings.FeatureGate.GetString(142484)), (global::System.Object)ThemeCombo.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        // The plot mode is stored as its ToString() text with String kind, so whatever reads it
+        // back has to parse that text, not a number.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastPlotModeValueName(ResourceStrings.FeatureGate.GetString(142552)), (global::System.Object)RegistrySettings.LastPlotMode.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        // SelectedIndex is -1 when no item is selected, and that -1 is stored as a DWord, so a
+        // reader must handle it rather than assume a valid index.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LanguageValueName(ResourceStrings.FeatureGate.GetString(142604)), (global::System.Object)LanguageCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        // With MultiString kind, SetValue expects a string array and throws ArgumentException for
+        // any other type, or if the array holds a null element.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RecentLayoutsValueName(ResourceStrings.FeatureGate.GetString(142672)), (global::System.Object)RegistrySettings.RecentLayouts, global::Microsoft.Win32.RegistryValueKind.MultiString);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ProxyAddressValueName(ResourceStrings.FeatureGate.GetString(142740)), (global::System.Object)ProxyAddressText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PlotCountValueName(), (global::System.Object)RegistrySettings.PlotCount, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AuthTokenValueName(ResourceStrings.FeatureGate.GetString(142832)), (global::System.Object)AuthTokenText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, CopyCountValueName(), (global::System.Object)RegistrySettings.CopyCount, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, CacheFolderValueName(), (global::System.Object)CacheFolderText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, OutputDirValueName(), (global::System.Object)OutputDirText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        // Booleans are stored as String kind through bool.ToString(), which gives "True" or
+        // "False". A reader should use bool.Parse or TryParse, not a DWord read.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ShowToolbarValueName(ResourceStrings.FeatureGate.GetString(142924)), (global::System.Object)ShowToolbarCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowLeftValueName(), (global::System.Object)RegistrySettings.WindowLeft, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowTopValueName(), (global::System.Object)RegistrySettings.WindowTop, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, StatusValueName(), (global::System.Object)StatusLabel.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, UseProxyValueName(ResourceStrings.FeatureGate.GetString(142992)), (global::System.Object)UseProxyCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowWidthValueName(ResourceStrings.FeatureGate.GetString(143060)), (global::System.Object)RegistrySettings.WindowWidth, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ReadOnlyValueName(), (global::System.Object)ReadOnlyCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, CompressDataValueName(), (global::System.Object)CompressDataCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowHeightValueName(ResourceStrings.FeatureGate.GetString(143112)), (global::System.Object)RegistrySettings.WindowHeight, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SelectedTabValueName(ResourceStrings.FeatureGate.GetString(143164)), (global::System.Object)RegistrySettings.SelectedTab, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SortColumnValueName(), (global::System.Object)RegistrySettings.SortColumn, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SortOrderValueName(ResourceStrings.FeatureGate.GetString(143232)), (global::System.Object)RegistrySettings.SortOrder, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PaperIndexValueName(ResourceStrings.FeatureGate.GetString(143284)), (global::System.Object)RegistrySettings.PaperIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        // CheckState is an enum, and for DWord kind SetValue converts it to its integer value: 0
+        // for Unchecked, 1 for Checked and 2 for Indeterminate.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, TriStateOptionValueName(), (global::System.Object)TriStateOptionCheck.CheckState, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastFolderValueName(), (global::System.Object)RegistrySettings.LastFolder, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PlotterIndexValueName(ResourceStrings.FeatureGate.GetString(143352)), (global::System.Object)RegistrySettings.PlotterIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastPlotterValueName(ResourceStrings.FeatureGate.GetString(143420)), (global::System.Object)RegistrySettings.LastPlotter, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ScaleIndexValueName(), (global::System.Object)RegistrySettings.ScaleIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, StyleIndexValueName(), (global::System.Object)RegistrySettings.StyleIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ConfirmDeleteValueName(), (global::System.Object)ConfirmDeleteCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, EnableLoggingValueName(), (global::System.Object)EnableLoggingCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, BackupPathValueName(ResourceStrings.FeatureGate.GetString(143512)), (global::System.Object)BackupPathText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, OrientationIndexValueName(ResourceStrings.FeatureGate.GetString(143604)), (global::System.Object)RegistrySettings.OrientationIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ShowTimestampValueName(), (global::System.Object)ShowTimestampCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, UserNameValueName(ResourceStrings.FeatureGate.GetString(143672)), (global::System.Object)UserNameText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ConfirmExitValueName(ResourceStrings.FeatureGate.GetString(143764)), (global::System.Object)ConfirmExitCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SoundAlertsValueName(ResourceStrings.FeatureGate.GetString(143832)), (global::System.Object)SoundAlertsCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ServerHostValueName(ResourceStrings.FeatureGate.GetString(143900)), (global::System.Object)ServerHostText.Text, global::Microsoft.Win32.RegistryValueKind.String);
+
+        // The numeric input's decimal Value is stored with String kind, so SetValue writes its
+        // ToString() text. That text follows the current culture, for example "30" or "2,5", so
+        // read it back with the same culture.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, TimeoutValueName(ResourceStrings.FeatureGate.GetString(143968)), (global::System.Object)TimeoutInput.Value, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RetryCountValueName(), (global::System.Object)RetryCountInput.Value, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AutoStartValueName(ResourceStrings.FeatureGate.GetString(144060)), (global::System.Object)AutoStartCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, MaxHistoryValueName(ResourceStrings.FeatureGate.GetString(144128)), (global::System.Object)MaxHistoryInput.Value, global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, HighContrastValueName(ResourceStrings.FeatureGate.GetString(144196)), (global::System.Object)HighContrastCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AutoUpdateValueName(), (global::System.Object)AutoUpdateCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, MinimizeToTrayValueName(), (global::System.Object)MinimizeToTrayCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ExtraOptionValueName(), (global::System.Object)R8YLrFunnk6.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, DarkModeValueName(), (global::System.Object)DarkModeCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+            // Column widths are written only when the profile list does not hold exactly five
+            // items. At exactly five, the previously stored widths stay in the registry.
+            if ((ProfileList.Items.Count != 5))
+            {
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ColumnWidthsValueName(), (global::System.Object)RegistrySettings.ColumnWidths, global::Microsoft.Win32.RegistryValueKind.MultiString);
+            }
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ShowLineNumbersValueName(ResourceStrings.FeatureGate.GetString(144264)), (global::System.Object)ShowLineNumbersCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RunCountValueName(), (global::System.Object)RegistrySettings.RunCount, global::Microsoft.Win32.RegistryValueKind.DWord);
+
+        // FileHistory is turned into a string array first because MultiString kind accepts nothing
+        // else.
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, FileHistoryValueName(), (global::System.Object)RegistrySettings.FileHistory.ToStringArray(), global::Microsoft.Win32.RegistryValueKind.MultiString);
+
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastVersionValueName(ResourceStrings.FeatureGate.GetString(144332)), (global::System.Object)RegistrySettings.LastVersion, global::Microsoft.Win32.RegistryValueKind.String);
+        }
+
+        /// <summary>
+        /// Builds a short version text from a UTF-32 byte buffer. Twelve bytes at four bytes per
+        /// character give exactly three characters.
+        /// </summary>
+        public static string BuildVersionString()
+
+        {
+
+            byte[] bytes = default;
+            // When this gate is blocked, the array is never allocated. The assignments after this
+            // block index into bytes regardless.
+            if (!ResourceStrings.FeatureGate.IsBlocked(15088))
+            {
+
+        // Encoding.UTF32 is little-endian, so in each group of four bytes the first byte is the
+        // low byte of the code point, and the three zero bytes after it complete that character.
+        bytes = new byte[12];
+
+        bytes[0] = 49;
+
+        bytes[1] = 0;
+
+        bytes[2] = 0;
+
+        bytes[3] = 0;
+
+        bytes[4] = 50;
+
+        bytes[5] = 0;
+
+            }
+
+        bytes[6] = 0;
+
+        bytes[7] = 0;
+
+        bytes[8] = 48;
+
+        bytes[9] = 0;
+
+        bytes[10] = 0;
+
+        bytes[11] = 0;
+
+            // GetString decodes all twelve bytes. Changing the array length to a value that is not
+            // a multiple of four would leave a partial character that decodes as a replacement
+            // character.
+            return System.Text.Encoding.UTF32.GetString(bytes);
+        }
+        /// <summary>
+        /// Forwards to HandlePrimaryEvent with the same sender and arguments, so this handler can
+        /// be attached to control events while the work stays in one place.
+        /// </summary>
+        public void OnPrimaryEvent(object sender, System.EventArgs e)
+        {
+            HandlePrimaryEvent(sender, e);
+        }
+        /// <summary>
+        /// Forwards to HandleSecondaryEvent unchanged, for the same reason as the primary handler.
+        /// </summary>
+        public void OnSecondaryEvent(object sender, System.EventArgs e)
+        {
+            HandleSecondaryEvent(sender, e);
+        }
+    }
+}
