@@ -6,7 +6,7 @@ namespace App.Licensing
     /// <summary>
     /// LicenseManager.Validate asks this provider for the licence.
     /// </summary>
-    [LicenseProvider(typeof(Licensing2.AppLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing2.AppLicenseProvider))]
 	public sealed class LicensedControl
     {
         public PanelElement HeaderPanel;
@@ -28,7 +28,7 @@ namespace App.Licensing
         {
             // Runs once, before first use. A LicenseException here fails the type initializer, so
             // every later use of this type throws TypeInitializationException.
-            LicenseManager.Validate(Type.GetTypeFromHandle(ResourceLoader.ResolveTypeHandle(33554987)));
+            LicenseManager.Validate(Type.GetTypeFromHandle(TypeLookup.FormResources.GetTypeHandle(33554987)));
         }
     }
 }

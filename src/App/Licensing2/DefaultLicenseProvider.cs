@@ -9,7 +9,7 @@ namespace App.Licensing2 {
 		}
 		static DefaultLicenseProvider() {
 			// Validate throws when no valid licence is granted, leaving this type unusable.
-			LicenseManager.Validate(Type.GetTypeFromHandle(TypeLookup.FormResources.e53w34m968awCm9P85taUZe(33555106)));
+			LicenseManager.Validate(Type.GetTypeFromHandle(TypeLookup.FormResources.GetTypeHandle(33555106)));
 			// Set only after validation passes.
 			Instance = new DefaultLicenseProvider();
 		}

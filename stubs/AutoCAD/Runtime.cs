@@ -1,0 +1,49 @@
+// Stand-in for AutoCAD's managed API (Autodesk.AutoCAD.Runtime); not AutoCAD.
+using System;
+
+namespace Autodesk.AutoCAD.Runtime
+{
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed partial class CommandMethodAttribute : Attribute
+    {
+        public CommandMethodAttribute(string globalName) { GlobalName = globalName; }
+        public string GlobalName { get; }
+    }
+
+    public interface IExtensionApplication
+    {
+        void Initialize();
+        void Terminate();
+    }
+
+    public enum ErrorStatus
+    {
+        OK = 0,
+        InvalidInput = 5,
+        KeyNotFound = 54,
+        DuplicateRecordName = 120,
+        WasErased = 55,
+        FileNotFound = 3008,
+        CannotBeErasedByCaller = 1203,
+        NotApplicable = 3,
+        InvalidLayer = 208,
+    }
+
+    public partial class Exception : System.Exception
+    {
+        public Exception(ErrorStatus status) : base("e" + status) { ErrorStatus = status; }
+        public Exception(ErrorStatus status, string message) : base("e" + status + ": " + message) { ErrorStatus = status; }
+        public ErrorStatus ErrorStatus { get; }
+    }
+
+    public partial class DisposableWrapper : IDisposable
+    {
+        public bool IsDisposed { get; private set; }
+        public void Dispose() { IsDisposed = true; }
+    }
+
+    public partial class RXObject : DisposableWrapper
+    {
+        public virtual object Clone() { return MemberwiseClone(); }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Autodesk.AutoCAD.ApplicationServices;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CadPlugin.Tests
+{
+    // Runs the plug-in's commands as the host joins them: registered by [CommandMethod], in a new drawing,
+    // with the prompts answered from the given lines; returns what they printed.
+    public static class Cad
+    {
+        private static Dictionary<string, MethodInfo> commands;
+
+        public static Dictionary<string, MethodInfo> Commands
+        {
+            get
+            {
+                if (commands == null)
+                {
+                    TextWriter old = Console.Out;
+                    Console.SetOut(new StringWriter());
+                    try { commands = Host.Program.Register(typeof(FeatureFlags.EncodingProvider).Assembly); }
+                    finally { Console.SetOut(old); }
+                }
+                return commands;
+            }
+        }
+
+        public static Document NewDrawing()
+        {
+            Document doc = Application.DocumentManager.Add("");
+            Application.DocumentManager.MdiActiveDocument = doc;
+            return doc;
+        }
+
+        public static string Run(string command, params string[] input)
+        {
+            MethodInfo method;
+            Assert.True(Commands.TryGetValue(command, out method), "command " + command + " is not registered");
+            TextReader oldIn = Console.In;
+            TextWriter oldOut = Console.Out;
+            var output = new StringWriter();
+            Console.SetIn(new StringReader(string.Join("\n", input) + (input.Length > 0 ? "\n" : "")));
+            Console.SetOut(output);
+            try { Host.Program.Run(method); }
+            finally
+            {
+                Console.SetIn(oldIn);
+                Console.SetOut(oldOut);
+            }
+            return output.ToString();
+        }
+    }
+}
