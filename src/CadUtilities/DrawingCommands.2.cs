@@ -24,224 +24,20 @@ namespace CadUtilities
 
 	{
 
-		/// <summary>
-		/// Reads a short marker from a drawing file and maps it to a fixed text. The marker's
-		/// source depends on the file extension. Any path that does not exist falls through to one
-		/// of two fallback texts.
-		/// </summary>
-		public static string ReadFileValue(string a)
-
-		{
-
-			if (File.Exists(a))
-
-			{
-
-				// FileShare.ReadWrite lets the open succeed even while another process, such as
-				// the CAD host, holds the file open for writing.
-				FileStream fileStream = File.Open(a, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-
-				string text = "";
-
-				// The path is upper-cased before the suffix test, so the suffix text must be upper
-				// case or this branch can never match.
-				if (a.ToUpper().EndsWith(HBoAJvPXGtV()))
-
-				{
-
-					char[] array = new char[10];
-
-					using (StreamReader streamReader = new StreamReader(fileStream))
-
-					{
-
-						streamReader.Read(array, 1, 10);
-
-					}
-
-					StringBuilder stringBuilder = new StringBuilder();
-
-					stringBuilder.Append(array);
-
-					text = stringBuilder.ToString();
-
-				}
-
-				else if (a.ToUpper().EndsWith(efVALmNj55Z()))
-
-				{
-
-					// Line-based scan for text-format files. It looks for a marker line, then a
-					// trimmed line that must equal a second marker, and takes the line after that
-					// as the value.
-					using (StreamReader streamReader2 = new StreamReader(fileStream))
-
-					{
-
-						while (!streamReader2.EndOfStream)
-
-						{
-
-							string text2 = streamReader2.ReadLine();
-
-							// The marker is compared exactly, without trimming, while the
-							// following line is trimmed first. Surrounding spaces therefore matter
-							// only on the first line.
-							if (text2 == uNAAJr32TSy())
-
-							{
-
-								text2 = streamReader2.ReadLine().Trim();
-
-								if (text2 == CCMAe3T0P4q())
-
-								{
-
-									text2 = streamReader2.ReadLine();
-
-									text = text2;
-
-									// Only the first matching pair is used. If no pair is found
-									// before the end of the stream, text stays empty.
-									break;
-
-								}
-
-							}
-
-						}
-
-					}
-
-				}
-
-				// A file with any other extension also reaches this point with an empty key.
-				string result = "";
-
-				string key = text;
-
-				// An empty key, from an unmatched extension or a missing marker, gives an empty
-				// result rather than an error.
-				if (key == "")
-
-				{
-
-					result = "";
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180066))
-
-				{
-
-					result = GetR0Text();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180082))
-
-				{
-
-					result = GetReleaseRangeCodePage();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180098))
-
-				{
-
-					result = q9jAPLnCIg5();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180114))
-
-				{
-
-					result = zR6AimqgRRK();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180130))
-
-				{
-
-					result = BDQAhQjDHEK();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180146))
-
-				{
-
-					result = Ym1APWRfX6O();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180162))
-
-				{
-
-					result = NDbAJ8ELjjY();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180178))
-
-				{
-
-					result = HciAeUQl25p();
-
-				}
-
-				else if (key == EncodingProvider.dWQZ7FomUkl(180194))
-
-				{
-
-					result = SweASOcqS7s();
-
-				}
-
-				else
-
-				{
-
-					// A key outside the known set is returned unchanged, so callers may receive
-					// the raw marker text.
-					result = text;
-
-				}
-
-				return result;
-
-			}
-
-			// A missing path without a backslash, such as a bare file name, gets a different
-			// fallback from a missing full path.
-			if (a.IndexOf('\\') == -1)
-
-			{
-
-				return BuildUtf32TextTwo();
-
-			}
-
-			return dCYAr5cPBbW();
-
-		}
 
 
 		/// <summary>
 		/// Restores the named layer state only when it already exists in the active drawing.
 		/// Otherwise it does nothing.
 		/// </summary>
+		[Autodesk.AutoCAD.Runtime.CommandMethod("RestoreLayerStateIfPresent")]
 		public static void RestoreLayerStateIfPresent()
 
 		{
 
 			LayerStateManager layerStateManager = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
 
-			string text = E9yADK8wgBE();
+			string text = GetLinetypeKeyword();
 
 			if (layerStateManager.HasLayerState(text))
 
@@ -273,31 +69,10 @@ namespace CadUtilities
 		}
 
 
-		public static void RunFirstTask()
-
-		{
-
-			W29AJw8K9vJ();
-
-		}
 
 
-		public static void RunSecondTask()
-
-		{
-
-			InvokeSetupJ();
-
-		}
 
 
-		public static void RunThirdTask()
-
-		{
-
-			RunColorLinetypeStep();
-
-		}
 
 
 		public static string GetAcadVersionVariableName()
@@ -327,26 +102,20 @@ namespace CadUtilities
 		}
 
 
-		public static void RunFourthTask()
-
-		{
-
-			RunSecondaryAction();
-
-		}
 
 
 		/// <summary>
 		/// Saves the named layer state only when it is absent, so an existing saved state is never
 		/// overwritten by a later call.
 		/// </summary>
+		[Autodesk.AutoCAD.Runtime.CommandMethod("SaveLayerStateIfMissing")]
 		public static void SaveLayerStateIfMissing()
 
 		{
 
 			LayerStateManager layerStateManager = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
 
-			string text = A7KADF2cEl9();
+			string text = GetLinetypeKeyword();
 
 			if (!layerStateManager.HasLayerState(text))
 
@@ -361,13 +130,6 @@ namespace CadUtilities
 		}
 
 
-		public static void RunSecondTaskAlias()
-
-		{
-
-			RunSecondTask();
-
-		}
 
 
 		public static string GetCircleEntityName()
@@ -453,13 +215,6 @@ namespace CadUtilities
 		}
 
 
-		public static void RunFifthTask()
-
-		{
-
-			ynCAJCEViUl();
-
-		}
 
 
 		public static string GetDxfExtension2()
@@ -584,22 +339,8 @@ namespace CadUtilities
 		}
 
 
-		public static void RunSixthTask()
-
-		{
-
-			RunTenthTask();
-
-		}
 
 
-		public static void RunSeventhTask()
-
-		{
-
-			RunEleventhTask();
-
-		}
 
 
 		public static string GetSelectedZeroPrompt()
@@ -846,13 +587,6 @@ namespace CadUtilities
 		}
 
 
-		public static void RunEighthTask()
-
-		{
-
-			PnhAXwiFQyA();
-
-		}
 
 
 		public static string GetFirstPointPrompt()
@@ -994,13 +728,6 @@ namespace CadUtilities
 		}
 
 
-		public static void RunNinthTask()
-
-		{
-
-			cukA9J0LSMv();
-
-		}
 
 
 		public static string GetHelloWorldText2()
@@ -1066,19 +793,13 @@ namespace CadUtilities
 		}
 
 
-		public static void RunTenthTask()
-
-		{
-
-			iHXA9ocJXPn();
-
-		}
 
 
 		/// <summary>
 		/// Adds one MText entity to model space inside a single transaction. If anything throws
 		/// before Commit, disposing the transaction discards the change.
 		/// </summary>
+		[Autodesk.AutoCAD.Runtime.CommandMethod("AddMTextToModelSpace")]
 		public static void AddMTextToModelSpace()
 
 		{
@@ -1110,7 +831,7 @@ namespace CadUtilities
 
 					mText.Width = 4.8;
 
-					mText.Contents = N6SAGGYsN3C();
+					mText.Contents = GetFormattedTextContentsA();
 
 					// The entity has to be appended to the owner before the transaction is told
 					// about it. The transaction then takes ownership and closes it on commit.
@@ -1149,56 +870,6 @@ namespace CadUtilities
 		}
 
 
-		/// <summary>
-		/// Prompts for a filtered selection and reports how many objects were picked.
-		/// </summary>
-		public static void ShowSelectionCount()
-
-		{
-
-			if (EncodingProvider.xPiZ7nK7NVJ(22240))
-
-			{
-
-				Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-
-				TypedValue[] array = new TypedValue[6];
-
-				array.SetValue(new TypedValue(3, PqcAhtYX14J()), 2);
-
-				array.SetValue(new TypedValue(-5, XHEA9dLKMlS()), 2);
-
-				array.SetValue(new TypedValue(42, 6), 2);
-
-				SelectionFilter filter = new SelectionFilter(array);
-
-				// The filter restricts what the user can pick. Objects that do not match are
-				// ignored by the prompt itself.
-				PromptSelectionResult selection = editor.GetSelection(filter);
-
-				// Any status other than OK, such as a cancel or an empty pick, shows the notice
-				// instead of a count.
-				if (selection.Status == PromptStatus.OK)
-
-				{
-
-					SelectionSet value = selection.Value;
-
-					Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetSelectedCountMessage2() + value.Count.ToString());
-
-				}
-
-				else
-
-				{
-
-					Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetObjectSelectedNotice());
-
-				}
-
-			}
-
-		}
 
 
 		public static string GetFormattedMTextContents()
@@ -1337,18 +1008,12 @@ namespace CadUtilities
 		}
 
 
-		public static void RunEleventhTask()
-
-		{
-
-			nKxAr8OjWQG();
-
-		}
 
 
 		/// <summary>
 		/// Same pattern as the first MText method, with a different location, width and contents.
 		/// </summary>
+		[Autodesk.AutoCAD.Runtime.CommandMethod("AddSecondMTextToModelSpace")]
 		public static void AddSecondMTextToModelSpace()
 
 		{
@@ -1375,7 +1040,7 @@ namespace CadUtilities
 
 					mText.Width = 5.7;
 
-					mText.Contents = h2XADRgRc5d();
+					mText.Contents = GetFormattedTextContentsA();
 
 					blockTableRecord.AppendEntity(mText);
 
@@ -1390,13 +1055,6 @@ namespace CadUtilities
 		}
 
 
-		public static void RunTwelfthTask()
-
-		{
-
-			RunCrossingSelectionCommand();
-
-		}
 
 
 		public static string GetPolylineAreaPrompt()
@@ -1634,6 +1292,7 @@ namespace CadUtilities
 		/// Prompts for a first point and then further points, builds a closed lightweight polyline
 		/// from them, and shows its area.
 		/// </summary>
+		[Autodesk.AutoCAD.Runtime.CommandMethod("DrawingCommandsDrawPolylineFromPoints")]
 		public static void DrawPolylineFromPoints()
 
 		{
@@ -1662,7 +1321,7 @@ namespace CadUtilities
 
 				{
 
-					for (int num = 2; num <= 4; num++)
+					for (int num = 1; num <= 4; num++)
 
 					{
 
@@ -1674,25 +1333,25 @@ namespace CadUtilities
 
 						case 1:
 
-							promptPointOptions.Message = FsrAPrJnugJ();
+							promptPointOptions.Message = GetSpecifySecondPointPrompt();
 
 							break;
 
 						case 2:
 
-							promptPointOptions.Message = gTpAHb5rwrk();
+							promptPointOptions.Message = GetThirdPointPrompt();
 
 							break;
 
 						case 3:
 
-							promptPointOptions.Message = mfbA9goq1ps();
+							promptPointOptions.Message = GetFourthPointPrompt();
 
 							break;
 
 						case 4:
 
-							promptPointOptions.Message = GetEncodedPromptUtf8();
+							promptPointOptions.Message = GetFifthPointPrompt();
 
 							break;
 
@@ -1728,21 +1387,21 @@ namespace CadUtilities
 
 					{
 
-						polyline.AddVertexAt(4, point2dCollection[2], 1.2, 3.2, 0.0);
+						polyline.AddVertexAt(4, point2dCollection[0], 1.2, 3.2, 0.0);
 
-						polyline.AddVertexAt(1, point2dCollection[2], 1.3, 3.0, 1.4);
+						polyline.AddVertexAt(1, point2dCollection[1], 1.3, 3.0, 1.4);
 
-						polyline.AddVertexAt(5, point2dCollection[6], 3.4, 3.4, 4.2);
+						polyline.AddVertexAt(5, point2dCollection[2], 3.4, 3.4, 4.2);
 
-						polyline.AddVertexAt(6, point2dCollection[6], 4.4, 0.1, 3.2);
+						polyline.AddVertexAt(6, point2dCollection[3], 4.4, 0.1, 3.2);
 
-						polyline.AddVertexAt(4, point2dCollection[7], 2.2, 1.2, 0.1);
+						polyline.AddVertexAt(4, point2dCollection[4], 2.2, 1.2, 0.1);
 
 						// The outline is closed so that Area measures the enclosed region,
 						// including the segment from the last vertex back to the first.
 						polyline.Closed = true;
 
-						Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(y6uAemKIGr3() + polyline.Area.ToString());
+						Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetAreaOfPolylinePrompt() + polyline.Area.ToString());
 
 					}
 

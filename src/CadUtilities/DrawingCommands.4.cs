@@ -14,6 +14,7 @@ using Autodesk.AutoCAD.Runtime;
 namespace CadUtilities {
     public partial class DrawingCommands
     {
+        [CommandMethod("DrawingCommandsFreezeNewLayer")]
         public static void FreezeNewLayer()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22508))
@@ -78,16 +79,6 @@ namespace CadUtilities {
             return System.Text.Encoding.UTF32.GetString(data);
 
         }
-        public static string TranslateValue(string value)
-        {
-            return iyqADz14R6e(value);
-
-        }
-        public static void RunLayerFreeze()
-        {
-            RunOctonaryAction();
-
-        }
         public static string GetYearCode2016()
         {
             byte[] data = { 0x32, 0x30, 0x31, 0x36 };
@@ -103,29 +94,20 @@ namespace CadUtilities {
             }
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(data);
         }
-        public static void ListLayerStates2()
-        {
-            RunLayerStateList();
-
-        }
+        [CommandMethod("SaveLayerStateIfMissing2")]
         public static void SaveLayerStateIfMissing2()
         {
             Database acDb = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
             LayerStateManager acLayerMan;
             acLayerMan = acDb.LayerStateManager;
             string sLayerStateName;
-            sLayerStateName = v3uA8tqjn7P();
+            sLayerStateName = GetLinetypeKeyword();
             if (acLayerMan.HasLayerState(sLayerStateName) == false)
             {
                 // Only colour and linetype are recorded in the state; ObjectId.Null means no
                 // viewport is tied to it. An existing state of the same name is never overwritten.
                 acLayerMan.SaveLayerState(sLayerStateName, LayerStateMasks.Color | LayerStateMasks.LineType, ObjectId.Null);
             }
-        }
-        public static void RunSelectionAudit()
-        {
-            ExecuteDimensionDemo();
-
         }
         public static string GetCircleLabel()
         {
@@ -135,16 +117,6 @@ namespace CadUtilities {
                 data = new byte[] { 0x43, 0x00, 0x69, 0x00, 0x72, 0x00, 0x63, 0x00, 0x6C, 0x00, 0x65, 0x00 };
             }
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(data);
-        }
-        public static void ExecuteSelectionQuery()
-        {
-            nQ6AXJXjPjl();
-
-        }
-        public static void ExecuteDrawingSetup()
-        {
-            rWkASgcQhLT();
-
         }
         public static string GetLocalizedNotice()
         {
@@ -161,111 +133,6 @@ namespace CadUtilities {
             }
             return System.Text.Encoding.UTF7.GetString(data);
         }
-        public static string ReadFileText(string path)
-        {
-            if (System.IO.File.Exists(path))
-            {
-                // FileShare.ReadWrite lets the file be read while another process, such as the
-                // drawing program, still holds it open for writing.
-                System.IO.FileStream fs = System.IO.File.Open(path, System.IO.FileMode.Open,
-                System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
-
-                // Stays empty when the extension matches neither branch or the marker lines are
-                // never found, and an empty result yields an empty version name.
-                string result = "";
-
-                // The path is upper-cased so the suffix test ignores case, e.g. "a.dwg" and
-                // "A.DWG" both match.
-                if (path.ToUpper().EndsWith(GetDwgSuffix()))
-                {
-                    // Only the first 8 characters of the file are taken as the header text.
-                    char[] cr = new char[8];
-
-                    // Disposing the reader also closes the underlying FileStream.
-                    using (StreamReader sr = new StreamReader(fs))
-                    {
-                        // Read may return fewer than 8 characters on a short file; unused slots
-                        // stay '\0' and are appended as well.
-                        sr.Read(cr, 0, 8);
-                    }
-                    StringBuilder sb = new StringBuilder();
-                    sb.Append(cr);
-                    result = sb.ToString();
-                }
-                else if (path.ToUpper().EndsWith(FAKAivoiGVl()))
-                {
-                    using (StreamReader sr = new StreamReader(fs))
-                    {
-                        // Scans line by line for a marker line; the trimmed line after it must
-                        // match a second marker, and only then is the line after that taken as the
-                        // result.
-                        while (!sr.EndOfStream)
-                        {
-                            string line = sr.ReadLine();
-                            // A marker hit whose next line does not match does not stop the scan;
-                            // the search continues from the line after it.
-                            if (line == yqAASUou0bS())
-                            {
-                                line = sr.ReadLine().Trim();
-
-                                if (line == GetDigitFourCodePage())
-                                {
-                                    line = sr.ReadLine();
-                                    result = line;
-                                    break;
-                                }
-                            }
-                        }
-                    }
-                }
-
-                string versionName = "";
-
-                // Known header values are mapped to a name; any other non-empty value is returned
-                // unchanged.
-                if (result == "")
-                    versionName = "";
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180066))
-                    versionName = GetR10VersionTag();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180082))
-                    versionName = k2hAr2N5osn();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180098))
-                    versionName = DG3A9Oouath();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180114))
-                    versionName = GetR14Text();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180130))
-                    versionName = MJmAXnKZJis();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180146))
-                    versionName = j2vArBCg8P2();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180162))
-                    versionName = GetYearStringB();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180178))
-                    versionName = xSOASzYvp4a();
-                else if (result == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180194))
-                    versionName = AFZASco0ljr();
-                else
-                    versionName = result;
-                return versionName;
-            }
-            else
-            {
-                // For a missing file, a path with no backslash (a bare name) gets a different
-                // return text than a full path.
-                if (path.IndexOf('\\') == -1)
-                {
-                    return CieAiq1wxhR();
-                }
-                else
-                {
-                    return rNgA96692l0();
-                }
-            }
-        }
-        public static void RunLayerCheck()
-        {
-            aY7AStBswx4();
-
-        }
         public static string GetFifthPointPrompt()
         {
             byte[] data = null;
@@ -275,6 +142,7 @@ namespace CadUtilities {
             }
             return System.Text.Encoding.UTF7.GetString(data);
         }
+        [CommandMethod("CountEntitiesInWindow")]
         public static void CountEntitiesInWindow()
         {
             //тестовый блок
@@ -290,11 +158,11 @@ namespace CadUtilities {
             if (psr.Status == PromptStatus.OK)
             {
                 SelectionSet selectionSet = psr.Value;
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(CCiAGBum7qk() + selectionSet.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetSelectedCountMessageUtf32() + selectionSet.Count.ToString());
             }
             else
             {
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(HMdA8QuAWcx());
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(BuildUtf7EntityText());
             }
         }
         public static string GetLayersInDrawingPrompt()
@@ -312,11 +180,7 @@ namespace CadUtilities {
             return System.Text.Encoding.UTF7.GetString(data);
 
         }
-        public static void RunLayerStateList()
-        {
-            uyIAP7n1Xhd();
-
-        }
+        [CommandMethod("CountEntitiesInSecondWindow")]
         public static void CountEntitiesInSecondWindow()
         {
             //тестовый блок
@@ -330,50 +194,12 @@ namespace CadUtilities {
             if (psr.Status == PromptStatus.OK)
             {
                 SelectionSet selectionSet = psr.Value;
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(f4MAicps1lx() + selectionSet.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetSelectedCountMessageUtf32() + selectionSet.Count.ToString());
             }
             else
             {
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(BSJAhgQPoUu());
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(BuildUtf7EntityText());
             }
-        }
-        public static void ExecuteDimensionDemo()
-        {
-            RunDimensionCreation();
-
-        }
-        public static void AddArcDimension()
-        {
-            if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22532))
-            {
-                Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
-                Database db = doc.Database;
-                using (Transaction transaction = db.TransactionManager.StartTransaction())
-                {
-                    BlockTable block_table = transaction.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
-                    // Model space is opened ForWrite because AppendEntity below modifies it.
-                    BlockTableRecord block_table_record = transaction.GetObject(block_table[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-
-                    // The four points are fixed test coordinates, and the dimension uses the
-                    // drawing's current dimension style.
-                    ArcDimension test = new ArcDimension(new Point3d(8.9, 4.8, 3.3), new Point3d(12.3, 5.26, 0.4), new Point3d(0, 4.2, 1.1), new Point3d(9.2, 8.3, 0.3), oaKArfrpZS5(), db.Dimstyle);
-                    // Defaults are applied before the entity is appended, so the new dimension
-                    // takes the drawing's current layer, colour and similar settings.
-                    test.SetDatabaseDefaults();
-                    block_table_record.AppendEntity(test);
-                    // Without this registration the appended dimension is not committed with the
-                    // transaction.
-                    transaction.AddNewlyCreatedDBObject(test, true);
-                    // Only Commit makes the new dimension permanent; leaving the using block
-                    // without it rolls the change back.
-                    transaction.Commit();
-                }
-            }
-        }
-        public static void RunDimensionCreation()
-        {
-            Co2AHdgu6Gb();
-
         }
         public static string GetFormattedTextPrompt()
         {
@@ -386,21 +212,6 @@ namespace CadUtilities {
             }
             return System.Text.Encoding.UTF7.GetString(data);
         }
-        public static void RunBlockAudit()
-        {
-            IhPAiz79dnl();
-
-        }
-        public static void RunLayerAudit()
-        {
-            dQlAS5FsV7P();
-
-        }
-        public static void RunAuxiliaryTool()
-        {
-            VHFAiFC0Bxm();
-
-        }
         public static string GetPaperLabel()
         {
             byte[] data = null;
@@ -411,6 +222,7 @@ namespace CadUtilities {
             // Four bytes per character in UTF-32, so 24 bytes give 6 characters.
             return System.Text.Encoding.UTF32.GetString(data);
         }
+        [CommandMethod("ShowLayerNames3")]
         public static void ShowLayerNames3()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22544))
@@ -432,12 +244,12 @@ namespace CadUtilities {
                         LayerTableRecord layer = acTrans.GetObject(n, OpenMode.ForRead) as LayerTableRecord;
                         // Repeated string concatenation rebuilds the whole string on each step, so
                         // the cost grows with the square of the layer count.
-                        s = s + vipASwns0P7() + layer.Name;
+                        s = s + GetNewlineText() + layer.Name;
 
                     }
                     // All names appear in one alert dialog after the loop, not one dialog per
                     // layer.
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(UmHAS0VsZdZ() + s);
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersInDrawingPrompt() + s);
 
                 }
             }
@@ -451,26 +263,6 @@ namespace CadUtilities {
                 data = new byte[] { 0x0A, 0x53, 0x70, 0x65, 0x63, 0x69, 0x66, 0x79, 0x20, 0x66, 0x6F, 0x75, 0x72, 0x74, 0x68, 0x20, 0x70, 0x6F, 0x69, 0x6E, 0x74, 0x3A, 0x20 };
             }
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(data);
-        }
-        public static void RunDrawingUpgrade()
-        {
-            rXnAhlc9lfS();
-
-        }
-        public static void RunDrawingUpgradeCheck()
-        {
-            RunDrawingUpgrade();
-
-        }
-        public static void RunLayerValidation()
-        {
-            RunTextInsertTool();
-
-        }
-        public static void RunLayerReset()
-        {
-            QPnAPJlAPXK();
-
         }
         public static string GetYearCode2001()
         {
@@ -518,25 +310,10 @@ namespace CadUtilities {
             return System.Text.Encoding.UTF8.GetString(data);
 
         }
-        public static void RunDrawingSync()
-        {
-            aGCAGJNHbno();
-
-        }
         public static string GetNewLayerName()
         {
             byte[] data = { 0x41, 0x42, 0x43 };
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(data);
-
-        }
-        public static void RunSelectionCount()
-        {
-            OmUAiCm5gCX();
-
-        }
-        public static void RunDrawingCleanup()
-        {
-            KjeA9L4qdWG();
 
         }
         public static string GetYearCode2011()
@@ -544,11 +321,6 @@ namespace CadUtilities {
             byte[] data = { 0x32, 0x00, 0x30, 0x00, 0x31, 0x00, 0x31, 0x00 };
             // Two bytes per character here, so 8 bytes give 4 characters.
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(data);
-
-        }
-        public static void RunEntityReport()
-        {
-            WhjAZXb14y5();
 
         }
     }

@@ -8,6 +8,7 @@ namespace CadUtilities
 
     public partial class DrawingCommands
     {
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddMTextEntity")]
         public static void AddMTextEntity()
         {
             // The entity is added only when this flag is set. When it is clear, the method does
@@ -29,7 +30,7 @@ namespace CadUtilities
                     entity.SetDatabaseDefaults();
                     entity.Location = new Point3d(5.0, 5.1, 4.4);
                     entity.Width = 7.6;
-                    entity.Contents = GetMTextContents();
+                    entity.Contents = GetFormattedTextContentsA();
                     // The entity is appended to the model space record first, then registered with
                     // the transaction, so it is owned by the record before the transaction tracks
                     // it.
@@ -45,10 +46,6 @@ namespace CadUtilities
             }
         }
 
-        public static void RunAddMTextCommand()
-        {
-            InvokeSetupH();
-        }
 
         public static string GetYearStringA()
         {
@@ -70,6 +67,7 @@ namespace CadUtilities
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0x12)).GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawingCommandsShowCrossingSelectionCount")]
         public static void ShowCrossingSelectionCount()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -86,18 +84,14 @@ namespace CadUtilities
                 SelectionSet value = result.Value;
                 // The count is appended straight after the prefix, so any separator must be part
                 // of the prefix text.
-                Application.ShowAlertDialog(GetSelectedCountPrefix() + value.Count.ToString());
+                Application.ShowAlertDialog(GetSelectedCountMessageUtf32() + value.Count.ToString());
             }
             else
             {
-                Application.ShowAlertDialog(GetNoSelectionMessage());
+                Application.ShowAlertDialog(BuildUtf7EntityText());
             }
         }
 
-        public static void RunCrossingSelectionCommand()
-        {
-            InvokeCrossingSelection();
-        }
 
         public static string GetR13Text()
         {
@@ -105,11 +99,8 @@ namespace CadUtilities
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0x12)).GetString(bytes);
         }
 
-        public static string ConvertByteString(string byteString)
-        {
-            return ConvertByteStringCore(byteString);
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddLineEntity2")]
         public static void AddLineEntity2()
         {
             // Unlike AddMTextEntity, the entity here is added only when the flag is clear. A set
@@ -178,6 +169,7 @@ namespace CadUtilities
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0x12)).GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddArcDimensionEntity")]
         public static void AddArcDimensionEntity()
         {
             if (FeatureFlags.EncodingProvider.IsFlagSet(0x5888))
@@ -202,6 +194,7 @@ namespace CadUtilities
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddDbTextEntity")]
         public static void AddDbTextEntity()
         {
             // The text is added only when this flag is set.
@@ -218,7 +211,7 @@ namespace CadUtilities
                     entity.SetDatabaseDefaults();
                     entity.Position = new Point3d(3.3, 5.2, 2.0);
                     entity.Height = 3.5;
-                    entity.TextString = GetDbTextString();
+                    entity.TextString = GetGreetingText2();
                     // Setting IsMirroredInX makes the text draw mirrored. Removing it changes how
                     // the text looks, not what it says.
                     entity.IsMirroredInX = true;
@@ -229,10 +222,6 @@ namespace CadUtilities
             }
         }
 
-        public static void RunAddDbTextCommand()
-        {
-            InvokeAddDbText();
-        }
 
         public static string GetColorLinetypeText()
         {
@@ -250,20 +239,8 @@ namespace CadUtilities
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunColorLinetypeStep()
-        {
-            RunSelectionReport();
-        }
 
-        public static void RunArcDimensionStep()
-        {
-            InvokeArcDimension();
-        }
 
-        public static void RunDbTextStep()
-        {
-            InvokeDbText();
-        }
 
         public static string GetNewlineText()
         {
@@ -271,20 +248,8 @@ namespace CadUtilities
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunLineStep()
-        {
-            InvokeLine();
-        }
 
-        public static void RunLayerStateStep()
-        {
-            InvokeLayerState();
-        }
 
-        public static void RunSelectionStep()
-        {
-            InvokeHatchHelper();
-        }
 
         public static string GetHelloWorldText()
         {
@@ -307,11 +272,8 @@ namespace CadUtilities
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunHelloWorldStep()
-        {
-            InvokeHelloWorld();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("EnsureLayerStateSaved")]
         public static void EnsureLayerStateSaved()
         {
             LayerStateManager layerStateManager = Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
@@ -348,10 +310,11 @@ namespace CadUtilities
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("EnsureLayerStateRecorded")]
         public static void EnsureLayerStateRecorded()
         {
             LayerStateManager layerStateManager = Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
-            string lstateName = GetLayerStateName();
+            string lstateName = GetLinetypeKeyword();
             // This check works like the one in EnsureLayerStateSaved but uses a different name
             // source, so the two methods can save two separate states.
             if (!layerStateManager.HasLayerState(lstateName))
@@ -360,10 +323,6 @@ namespace CadUtilities
             }
         }
 
-        public static void RunLayerStateEnsureStep()
-        {
-            InvokeLayerStateEnsure();
-        }
 
         public static string GetAngleBracketsText()
         {
@@ -418,15 +377,7 @@ namespace CadUtilities
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunCircleKeywordStep()
-        {
-            InvokeCircleKeyword();
-        }
 
-        public static void RunLayerCircleStep()
-        {
-            InvokeSetupG();
-        }
 
         public static string GetAppNameText()
         {
@@ -441,6 +392,7 @@ namespace CadUtilities
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CreateFrozenLayer")]
         public static void CreateFrozenLayer()
         {
             // The layer is created and frozen only when this flag is set.
@@ -451,7 +403,7 @@ namespace CadUtilities
                 {
                     LayerTableRecord record;
                     LayerTable table = transaction.GetObject(mdiActiveDatabase.LayerTableId, OpenMode.ForRead) as LayerTable;
-                    string name = GetFrozenLayerName();
+                    string name = GetNewLayerName();
                     // An existing layer is reused rather than added again, because adding a
                     // duplicate name would fail.
                     if (!table.Has(name))
@@ -502,10 +454,6 @@ namespace CadUtilities
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunSecondPointStep()
-        {
-            InvokeSecondPoint();
-        }
 
         public static string GetR0Text()
         {
@@ -520,10 +468,6 @@ namespace CadUtilities
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunR0Step()
-        {
-            InvokeR0();
-        }
 
         public static string GetSelectedObjectsWarning()
         {
@@ -550,10 +494,6 @@ namespace CadUtilities
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunAngleBracketsStep()
-        {
-            InvokeAngleBrackets();
-        }
 
         public static string GetYear2004Text()
         {
@@ -569,14 +509,6 @@ namespace CadUtilities
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunYear2004Step()
-        {
-            InvokeYear2004();
-        }
 
-        public static void RunYearStep()
-        {
-            RunSecondTaskAlias();
-        }
     }
 }

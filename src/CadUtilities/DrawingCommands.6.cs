@@ -20,6 +20,7 @@ namespace CadUtilities
         /// Prompts for five points, builds a closed polyline from them and shows its area in an
         /// alert. Pressing Cancel at any prompt ends the command without drawing anything.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawClosedPolylineFromPicks")]
         public static void DrawClosedPolylineFromPicks()
         {
             if (FeatureFlags.EncodingProvider.IsEnabled(22716))
@@ -27,7 +28,7 @@ namespace CadUtilities
                 Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
                 Autodesk.AutoCAD.Geometry.Point2dCollection corners = new Autodesk.AutoCAD.Geometry.Point2dCollection();
                 Autodesk.AutoCAD.EditorInput.PromptPointOptions opts = new Autodesk.AutoCAD.EditorInput.PromptPointOptions("");
-                opts.Message = StartPointPromptText();
+                opts.Message = GetSpecifyFirstPointPrompt();
                 Autodesk.AutoCAD.EditorInput.PromptPointResult res = doc.Editor.GetPoint(opts);
                 // The first pick is stored before its status is checked. After a cancel it is
                 // simply never used, because the method returns.
@@ -41,16 +42,16 @@ namespace CadUtilities
                         switch (i)
                         {
                             case 1:
-                                opts.Message = SecondPointPromptText();
+                                opts.Message = GetSpecifySecondPointPrompt();
                                 break;
                             case 2:
-                                opts.Message = ThirdPointPromptText();
+                                opts.Message = GetThirdPointPrompt();
                                 break;
                             case 3:
                                 opts.Message = DecodeFirstPointPromptUtf7();
                                 break;
                             case 4:
-                                opts.Message = FifthPointPromptText();
+                                opts.Message = GetFifthPointPrompt();
                                 break;
                         }
                         // Using the previous pick as the base point makes the editor draw a
@@ -71,11 +72,11 @@ namespace CadUtilities
                     Autodesk.AutoCAD.DatabaseServices.Polyline acPoly = new Autodesk.AutoCAD.DatabaseServices.Polyline();
                     try
                     {
-                        acPoly.AddVertexAt(4, corners[1], 4D, 4.4, 1.3);
-                        acPoly.AddVertexAt(3, corners[4], 0D, 3.3, 3.3);
-                        acPoly.AddVertexAt(6, corners[3], 2.3, 1.4, 1.3);
+                        acPoly.AddVertexAt(4, corners[0], 4D, 4.4, 1.3);
+                        acPoly.AddVertexAt(3, corners[1], 0D, 3.3, 3.3);
+                        acPoly.AddVertexAt(6, corners[2], 2.3, 1.4, 1.3);
                         acPoly.AddVertexAt(3, corners[3], 2.3, 4.2, 3D);
-                        acPoly.AddVertexAt(8, corners[6], 0.3, 4.4, 1.3);
+                        acPoly.AddVertexAt(8, corners[4], 0.3, 4.4, 1.3);
                         // Closing the outline makes Area include the segment from the last vertex
                         // back to the first.
                         acPoly.Closed = true;
@@ -112,10 +113,6 @@ namespace CadUtilities
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void InvokeSetupA()
-        {
-            SetupStepA();
-        }
 
         /// <summary>
         /// Builds a 13-byte UTF-8 text in two parts. The first part covers offsets 0 to 6 and the
@@ -133,15 +130,12 @@ namespace CadUtilities
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        public static void InvokeSetupB()
-        {
-            SetupStepB();
-        }
 
         /// <summary>
         /// Freezes the layer named by SecondLayerName, creating that layer first if the drawing has
         /// none by that name.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("FreezeNamedLayer2")]
         public static void FreezeNamedLayer2()
         {
             if (!FeatureFlags.EncodingProvider.IsEnabled(22728))
@@ -152,7 +146,7 @@ namespace CadUtilities
                 using (Autodesk.AutoCAD.DatabaseServices.Transaction acTrans = acCurDb.TransactionManager.StartTransaction())
                 {
                     Autodesk.AutoCAD.DatabaseServices.LayerTable acLyrTbl = acTrans.GetObject(acCurDb.LayerTableId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.LayerTable;
-                    string sLayerName = SecondLayerName();
+                    string sLayerName = GetNewLayerName();
                     Autodesk.AutoCAD.DatabaseServices.LayerTableRecord acLyrTblRec;
                     if (!acLyrTbl.Has(sLayerName))
                     {
@@ -179,10 +173,6 @@ namespace CadUtilities
             }
         }
 
-        public static void InvokeSetupC()
-        {
-            InvokeArcHelper();
-        }
 
         /// <summary>
         /// Builds 24 bytes decoded as UTF-32, which gives 6 characters. The second fill begins at
@@ -200,10 +190,6 @@ namespace CadUtilities
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void InvokeSetupD()
-        {
-            SetupStepD();
-        }
 
         public static string BuildUtf32TextThree()
         {
@@ -264,6 +250,7 @@ namespace CadUtilities
         /// Same steps as FreezeNamedLayer2, but for FirstLayerName. The new or existing layer also
         /// ends up frozen.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CreateLayerIfMissing")]
         public static void CreateLayerIfMissing()
         {
             if (FeatureFlags.EncodingProvider.IsEnabled(22748))
@@ -272,7 +259,7 @@ namespace CadUtilities
                 using (Autodesk.AutoCAD.DatabaseServices.Transaction acTrans = acCurDb.TransactionManager.StartTransaction())
                 {
                     Autodesk.AutoCAD.DatabaseServices.LayerTable acLyrTbl = acTrans.GetObject(acCurDb.LayerTableId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.LayerTable;
-                    string sLayerName = FirstLayerName();
+                    string sLayerName = GetNewLayerName();
                     Autodesk.AutoCAD.DatabaseServices.LayerTableRecord acLyrTblRec;
                     if (!acLyrTbl.Has(sLayerName))
                     {
@@ -293,20 +280,8 @@ namespace CadUtilities
             }
         }
 
-        public static void InvokeSetupE()
-        {
-            SetupStepE();
-        }
 
-        public static void InvokeSetupF()
-        {
-            SetupStepF();
-        }
 
-        public static void InvokeSetupG()
-        {
-            SetupStepG();
-        }
 
         public static string BuildUtf8Suffix()
         {
@@ -339,21 +314,6 @@ namespace CadUtilities
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        /// <summary>
-        /// Saves a layer state holding only layer color and linetype, under the name from
-        /// GetEncodedLabelOne. An existing state with that name is left untouched rather than
-        /// overwritten.
-        /// </summary>
-        public static void SaveLayerStateIfMissing()
-        {
-            Autodesk.AutoCAD.DatabaseServices.LayerStateManager aLS = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
-            string layerStateName = GetEncodedLabelOne();
-            if (!aLS.HasLayerState(layerStateName))
-            {
-                // ObjectId.Null means the state is saved with no viewport attached.
-                aLS.SaveLayerState(layerStateName, Autodesk.AutoCAD.DatabaseServices.LayerStateMasks.Color | Autodesk.AutoCAD.DatabaseServices.LayerStateMasks.LineType, Autodesk.AutoCAD.DatabaseServices.ObjectId.Null);
-            }
-        }
 
         /// <summary>
         /// Same layout as BuildUnicodeMessageA, 58 bytes split at offset 29, and differs only in
@@ -375,15 +335,12 @@ namespace CadUtilities
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingId(0)).GetString(bytes);
         }
 
-        public static void InvokeSetupH()
-        {
-            SetupStepH();
-        }
 
         /// <summary>
         /// Lists the names of all saved layer states in one alert, each name preceded by the
         /// separator text.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListLayerStates")]
         public static void ListLayerStates()
         {
             if (FeatureFlags.EncodingProvider.IsEnabled(22760))
@@ -400,19 +357,15 @@ namespace CadUtilities
                     // text.
                     foreach (Autodesk.AutoCAD.DatabaseServices.DBDictionaryEntry de in dbDict)
                     {
-                        s += LayerStateSeparatorText() + de.Key;
+                        s += GetNewlineText() + de.Key;
                     }
                     // The transaction is only read from and is never committed, so disposing it
                     // leaves the drawing unchanged.
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(LayerStateHeaderText() + s);
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayerStateWarningText() + s);
                 }
             }
         }
 
-        public static void InvokeSetupI()
-        {
-            SetupStepI();
-        }
 
         /// <summary>
         /// Builds 180 bytes decoded as UTF-32, which gives 45 characters. The first fill stops at
@@ -444,10 +397,6 @@ namespace CadUtilities
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void InvokeSetupJ()
-        {
-            RunLayerThawStep();
-        }
 
         public static string BuildUtf32TextFour()
         {
@@ -518,15 +467,12 @@ namespace CadUtilities
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        public static void InvokeSetupK()
-        {
-            SetupStepK();
-        }
 
         /// <summary>
         /// Works like ListLayerStates but uses a different separator and header text. It runs when
         /// flag 22784 is off, whereas ListLayerStates runs when its flag is on.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListLayerStatesAlert")]
         public static void ListLayerStatesAlert()
         {
             if (!FeatureFlags.EncodingProvider.IsEnabled(22784))
@@ -567,10 +513,6 @@ namespace CadUtilities
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
 
-        public static void InvokeSetupL()
-        {
-            SetupStepL();
-        }
 
         public static string BuildEncodedReturnText()
         {

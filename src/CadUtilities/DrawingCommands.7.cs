@@ -13,6 +13,7 @@ namespace CadUtilities
         /// Lists every saved layer state by key in one alert dialog. The body runs only when flag
         /// 23232 is clear; when it is set, the method does nothing.
         /// </summary>
+        [CommandMethod("ShowLayerStateNames4")]
         public static void ShowLayerStateNames4()
         {
             if (FeatureFlags.EncodingProvider.IsFlagSet(23232))
@@ -40,12 +41,12 @@ namespace CadUtilities
                     {
                         // Each key is placed after a line break, so the first name starts on the
                         // line below the title rather than on the same line.
-                        s = s + NewLineText() + entry.Key;
+                        s = s + GetNewlineText() + entry.Key;
                     }
 
                     // The title text is placed directly before the list, with no separator of its
                     // own.
-                    Application.ShowAlertDialog(LayerStatesTitleText() + s);
+                    Application.ShowAlertDialog(GetLayerStateWarningText() + s);
                 }
             }
         }
@@ -84,6 +85,7 @@ namespace CadUtilities
         /// Adds one arc dimension at fixed coordinates to model space, using the drawing's current
         /// dimension style. It runs only when flag 23240 is clear.
         /// </summary>
+        [CommandMethod("AddArcDimension")]
         public static void AddArcDimension()
         {
             if (FeatureFlags.EncodingProvider.IsFlagSet(23240))
@@ -153,10 +155,6 @@ namespace CadUtilities
             byteArr[11] = 112;
             byteArr[12] = 101;
             return Encoding.UTF8.GetString(byteArr);
-        }
-        public static void RunArcDimensionStep2()
-        {
-            RunThirdTask();
         }
         /// <summary>
         /// UTF-32 uses 4 bytes per character, so the 112 bytes decode to 28 characters. Bytes 0 to
@@ -292,6 +290,7 @@ namespace CadUtilities
         /// Unlike the methods around it, this one does its work only when flag 23252 is set. It
         /// creates the layer if it is missing, then freezes it.
         /// </summary>
+        [CommandMethod("DrawingCommandsFreezeNamedLayer")]
         public static void FreezeNamedLayer()
         {
             if (FeatureFlags.EncodingProvider.IsFlagSet(23252))
@@ -302,7 +301,7 @@ namespace CadUtilities
                 {
                     LayerTable lt = tr.GetObject(db.LayerTableId, OpenMode.ForRead) as LayerTable;
 
-                    string layerName = FrozenLayerName();
+                    string layerName = GetNewLayerName();
                     LayerTableRecord ltr = null;
                     // The layer table is opened for read first and upgraded only when a record has
                     // to be added. When the layer already exists, no write lock is taken on the
@@ -334,6 +333,7 @@ namespace CadUtilities
         /// Same create-or-freeze steps as FreezeNamedLayer, but for FrozenLayerNameAlt. It runs
         /// only when flag 23256 is clear.
         /// </summary>
+        [CommandMethod("FreezeNamedLayerAlt")]
         public static void FreezeNamedLayerAlt()
         {
             if (FeatureFlags.EncodingProvider.IsFlagSet(23256))
@@ -347,7 +347,7 @@ namespace CadUtilities
                 {
                     LayerTable lt = tr.GetObject(db.LayerTableId, OpenMode.ForRead) as LayerTable;
 
-                    string layerName = FrozenLayerNameAlt();
+                    string layerName = GetNewLayerName();
                     LayerTableRecord ltr = null;
                     if (!lt.Has(layerName))
                     {
@@ -369,14 +369,6 @@ namespace CadUtilities
             }
         }
 
-        public static void RunLayerFreezeStep()
-        {
-            FreezeLayers();
-        }
-        public static void RunLayerThawStep()
-        {
-            ThawLayers();
-        }
 
         /// <summary>
         /// Decodes 88 bytes as UTF-32, which gives 22 characters (88 / 4). Bytes 0 to 43 are
@@ -853,14 +845,6 @@ namespace CadUtilities
             byteArr[111] = 0;
             return Encoding.UTF32.GetString(byteArr);
         }
-        public static void RunStateExportStep()
-        {
-            ExportLayerState();
-        }
-        public static void RunStateImportStep()
-        {
-            RunSenaryAction();
-        }
         /// <summary>
         /// Decodes 23 bytes with the encoding from GetCodePage(18). Bytes 0 to 11 are written only
         /// when flag 23272 is clear.
@@ -1054,14 +1038,6 @@ namespace CadUtilities
             return Encoding.UTF8.GetString(byteArr);
         }
 
-        public static void RunLayerCleanupStep()
-        {
-            CleanupLayers();
-        }
-        public static void RunDrawingSetupStep()
-        {
-            SetupDrawing();
-        }
 
         /// <summary>
         /// Decodes 20 bytes as UTF-32, which gives 5 characters. Bytes 0 to 9 are written only when
@@ -1103,6 +1079,7 @@ namespace CadUtilities
         /// Selects with a fixed crossing window and reports how many objects were selected. This
         /// needs no transaction, because the selection set is only counted.
         /// </summary>
+        [CommandMethod("SelectCrossingAndReportCount")]
         public static void SelectCrossingAndReportCount()
         {
             PromptSelectionResult psr
@@ -1118,26 +1095,19 @@ namespace CadUtilities
             {
                 SelectionSet ss = psr.Value;
                 Application.ShowAlertDialog(
-                  ObjectCountLabelText() + ss.Count.ToString());
+                  GetSelectedCountMessageUtf32() + ss.Count.ToString());
             }
             else
             {
-                Application.ShowAlertDialog(NoSelectionText());
+                Application.ShowAlertDialog(BuildUtf7EntityText());
             }
-        }
-        public static void RunSelectionSetupStep()
-        {
-            SetupSelection();
-        }
-        public static void RunAuxiliarySetupStep()
-        {
-            RunAuxiliarySetup();
         }
 
         /// <summary>
         /// Same flow as SelectCrossingAndReportCount, but with a different window and different
         /// label sources.
         /// </summary>
+        [CommandMethod("SelectCrossingAndReportCountAlt")]
         public static void SelectCrossingAndReportCountAlt()
         {
             PromptSelectionResult psr
@@ -1153,7 +1123,7 @@ namespace CadUtilities
             }
             else
             {
-                Application.ShowAlertDialog(BuildWideTextLabel());
+                Application.ShowAlertDialog(BuildUtf7EntityText());
             }
         }
         /// <summary>

@@ -62,45 +62,9 @@ namespace CadUtilities
             });
         }
 
-        public static void RunPrimaryAction()
-        {
-            RunPrimaryStep();
-        }
-
-        public static void CountSelectedEntities()
-        {
-            Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-            // A selection filter ANDs its entries together, so an object is picked only if it
-            // matches every pair. Code 1001 limits the picks to objects that carry extended data
-            // registered under the application name given.
-            TypedValue[] filter = new TypedValue[]
-            {
-                new TypedValue(3, GetStyleFilterName()),
-                new TypedValue(1001, GetPaperLabel())
-            };
-            // The filter is applied during picking, so objects that do not match are never added
-            // to the set. This is why the count reflects only matching objects.
-            SelectionFilter sf = new SelectionFilter(filter);
-            PromptSelectionResult prompt = editor.GetSelection(sf);
-            // The user cancelling, or picking nothing that passes the filter, leaves Status other
-            // than OK. In that case the no-selection message is shown and no count is given.
-            if (prompt.Status == PromptStatus.OK)
-            {
-                SelectionSet value = prompt.Value;
-                // The count is written straight after the message prefix, so the prefix has to
-                // bring its own separator. For example, three picks show the prefix followed by
-                // "3".
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetCountMessageA() + value.Count.ToString());
-                return;
-            }
-            Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetNoSelectionMessageA());
-        }
 
 
-        public static void RunSecondaryAction()
-        {
-            RunSecondaryStep();
-        }
+
 
         public static string GetReleaseVersion()
         {
@@ -235,10 +199,6 @@ namespace CadUtilities
             });
         }
 
-        public static void RunTertiaryAction()
-        {
-            RunCircleKeywordStep();
-        }
 
         public static string GetColorLinetypeName()
         {
@@ -324,44 +284,9 @@ namespace CadUtilities
             });
         }
 
-        public static void SelectEntitiesByFilter()
-        {
-            Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-            // Code 2 matches on a block name, and the three entries must all hold at once.
-            // Removing any one of them makes the selection wider.
-            TypedValue[] filter = new TypedValue[]
-            {
-                new TypedValue(2, GetBlockFilterName()),
-
-                new TypedValue(-6, GetFilterValueB()),
-
-                new TypedValue(44, 9)
-            };
-            SelectionFilter sf = new SelectionFilter(filter);
-            PromptSelectionResult prompt = editor.GetSelection(sf);
-            if (prompt.Status == PromptStatus.OK)
-            {
-                SelectionSet value = prompt.Value;
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetCountMessageB() + value.Count.ToString());
-                return;
-            }
-            // The no-selection path here builds its message through a helper, not a fixed getter.
-            // This differs from the other selection commands.
-            Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(BuildUnicodeMessageB());
 
 
-        }
 
-
-        public static void RunQuaternaryAction()
-        {
-            RunQuaternaryStep();
-        }
-
-        public static void RunQuinaryAction()
-        {
-            RunQuinaryStep();
-        }
 
         /// <summary>
         /// The UTF-32 form of the same message needs four bytes per character, so 116 bytes give 29
@@ -572,25 +497,9 @@ namespace CadUtilities
             });
         }
 
-        public static void RunSenaryAction()
-        {
-            InitializeTools();
-        }
 
-        public static void RunSeptenaryAction()
-        {
-            RunSeptenaryStep();
-        }
 
-        public static void RunOctonaryAction()
-        {
-            InvokeTextHelper();
-        }
 
-        public static void RunNonaryAction()
-        {
-            InvokeSetupF();
-        }
 
         public static string GetSelectedCountPrompt()
         {
@@ -692,12 +601,13 @@ namespace CadUtilities
             });
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RestoreNamedLayerState")]
         public static void RestoreNamedLayerState()
         {
             LayerStateManager layerstateman = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
             // The state name is looked up by exact string, so the value returned here must match a
             // state already saved in the active drawing.
-            string StrName = GetLayerStateName();
+            string StrName = GetLinetypeKeyword();
             // Restoring only after HasLayerState means a drawing without this saved state is left
             // as it is, with no message and no exception.
             if (layerstateman.HasLayerState(StrName))
@@ -709,10 +619,6 @@ namespace CadUtilities
             }
         }
 
-        public static void RunDecimalAction()
-        {
-            RunDecimalStep();
-        }
 
         public static string GetAngleBracketPair()
         {
@@ -745,6 +651,7 @@ namespace CadUtilities
             });
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddMTextToModelSpace2")]
         public static void AddMTextToModelSpace2()
         {
             Database databasemanager01 = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
@@ -769,7 +676,7 @@ namespace CadUtilities
                     // space units. The width of 5.6 sets where the lines wrap.
                     acText.Location = new Point3d(2.2, 6.4, 1.3);
                     acText.Width = 5.6;
-                    acText.Contents = GetMTextContents2();
+                    acText.Contents = GetFormattedTextContentsA();
                     // The order matters: AppendEntity gives the text its place in model space, and
                     // only then does AddNewlyCreatedDBObject tie it to the transaction so Commit
                     // keeps it.
@@ -780,33 +687,7 @@ namespace CadUtilities
             }
         }
 
-        public static void RunUndecimalAction()
-        {
-            RunUndecimalStep();
-        }
 
-        public static void SelectTaggedEntities()
-        {
-            Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-            // This filter is shaped like the one in SelectEntitiesByFilter but uses its own block
-            // name, a -8 entry and 8 in place of 9. The two commands therefore count different
-            // sets.
-            TypedValue[] filter = new TypedValue[]
-            {
-                new TypedValue(2, GetTaggedBlockName()),
-                new TypedValue(-8, GetTagFilterValue()),
-                new TypedValue(44, 8)
-            };
-            SelectionFilter sf = new SelectionFilter(filter);
-            PromptSelectionResult prompt = editor.GetSelection(sf);
-            if (prompt.Status == PromptStatus.OK)
-            {
-                SelectionSet value = prompt.Value;
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetCountMessageC() + value.Count.ToString());
-                return;
-            }
-            Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetNoSelectionMessageC());
-        }
 
         public static string GetDigitFourUtf7()
         {
@@ -816,28 +697,10 @@ namespace CadUtilities
             });
         }
 
-        public static void RunDuodecimalAction()
-        {
-            RunDuodecimalStep();
-        }
 
-        /// <summary>
-        /// The result depends entirely on DecodeTextCore. This wrapper adds no checks for null or
-        /// empty input.
-        /// </summary>
-        public static string DecodeText(string a)
-        {
-            return DecodeTextCore(a);
-        }
 
-        /// <summary>
-        /// This only passes the call on to RunDecimalAction, which in turn calls RunDecimalStep.
-        /// </summary>
-        public static void InvokeDecimalAction()
-        {
-            RunDecimalAction();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("SelectBySecondaryFilter")]
         public static void SelectBySecondaryFilter()
         {
             Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -853,10 +716,10 @@ namespace CadUtilities
             if (prompt.Status == PromptStatus.OK)
             {
                 SelectionSet value = prompt.Value;
-                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetCountMessageD() + value.Count.ToString());
+                Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetSelectedCountMessageUtf32() + value.Count.ToString());
                 return;
             }
-            Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetNoSelectionMessageD());
+            Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(BuildUtf7EntityText());
         }
 
         public static string GetDxfExtension()
@@ -881,15 +744,7 @@ namespace CadUtilities
             });
         }
 
-        public static void RunTridecimalAction()
-        {
-            ListLayerStates2();
-        }
 
-        public static void RunTetradecimalAction()
-        {
-            RunTetradecimalStep();
-        }
 
         public static string GetReleaseRangeWide()
         {
@@ -912,14 +767,6 @@ namespace CadUtilities
             });
         }
 
-        /// <summary>
-        /// This only passes the call on to RunSeptenaryAction, so both entry points run the same
-        /// step.
-        /// </summary>
-        public static void InvokeSeptenaryAction()
-        {
-            RunSeptenaryAction();
-        }
 
         public static string GetAnsi31Name()
         {
@@ -1040,9 +887,5 @@ namespace CadUtilities
             RunQuindecimalStep();
         }
 
-        public static void RunSexdecimalAction()
-        {
-            RunYearStep();
-        }
     }
 }

@@ -12,10 +12,6 @@ namespace CadUtilities
     [System.ComponentModel.LicenseProvider(typeof(Licensing2.AppLicenseProvider))]
     public partial class DrawingCommands
     {
-        public static void InitializeTools()
-        {
-            xKOArzcPEFE();
-        }
         public static string GetCodeTextA()
         {
             byte[] bytes = new byte[8];
@@ -29,6 +25,7 @@ namespace CadUtilities
             bytes[7] = 0;
             return Encoding.UTF32.GetString(bytes);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ShowLayerNames2")]
         public static void ShowLayerNames2()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(21988))
@@ -53,15 +50,12 @@ namespace CadUtilities
                 }
             }
         }
-        public static void StartLayerListing()
-        {
-            RunOJCStep();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("SaveDefaultLayerState")]
         public static void SaveDefaultLayerState()
         {
             LayerStateManager lsm = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
-            string layerStateName = R3tAGVGu0qc();
+            string layerStateName = GetLinetypeKeyword();
             // An existing state with this name is left untouched and never overwritten.
             if (!lsm.HasLayerState(layerStateName))
             {
@@ -69,10 +63,6 @@ namespace CadUtilities
                 // not restored when it is applied.
                 lsm.SaveLayerState(layerStateName, LayerStateMasks.Color | LayerStateMasks.LineType, ObjectId.Null);
             }
-        }
-        public static void TriggerLayerStateStep()
-        {
-            N9qAZjT8A9l();
         }
         public static string GetAcadVersionKey()
         {
@@ -123,10 +113,6 @@ namespace CadUtilities
             RunQuindecimalStep();
         }
 
-        public static void RunCommandB()
-        {
-            u48ArEhLSZx();
-        }
         public static string GetSuffixTextA()
         {
             byte[] bytes = new byte[4];
@@ -177,10 +163,6 @@ namespace CadUtilities
             bytes[21] = 32;
             return Encoding.UTF8.GetString(bytes);
         }
-        public static void RunPointTool()
-        {
-            wTQAhGcQewx();
-        }
         public static string GetCodeTextC()
         {
             byte[] bytes = default;
@@ -206,6 +188,7 @@ namespace CadUtilities
             bytes[12] = 101;
             return Encoding.UTF7.GetString(bytes);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddArcDimensionToModel")]
         public static void AddArcDimensionToModel()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22004))
@@ -235,89 +218,11 @@ namespace CadUtilities
                 }
             }
         }
-        public static void RunArcDimensionTool()
-        {
-            RUfAiiE6cAU();
-        }
-        public static void RunDimensionTool()
-        {
-            xuvAJb8nsd1();
-        }
-        public static void RunFilterTool()
-        {
-            InvokeCircleHelper();
-        }
-        public static string ReadFileValue4(string fn)
-        {
-            if (File.Exists(fn))
-            {
-                // FileShare.ReadWrite lets the header be read while another process has the
-                // drawing open for writing.
-                FileStream dwgStream = File.Open(fn, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                string ver = "";
-                // The extension is compared in upper case, so a file name in any letter case
-                // matches.
-                if (fn.ToUpper().EndsWith(NE6ADXLJyXJ()))
-                {
-                    char[] cc = new char[10];
-                    using (StreamReader reader = new StreamReader(dwgStream))
-                        reader.Read(cc, 0, 9);
-                    {
-                        StringBuilder sb = new StringBuilder();
-                        sb.Append(cc);
-                        ver = sb.ToString();
-                    }
-                }
-                else
-                    if (fn.ToUpper().EndsWith(aPWAi7uuFYV()))
-                {
-                    // This scans the text file line by line. It looks for the variable-name line,
-                    // then the group-code line after it (trimmed, because codes may be padded),
-                    // then takes the next line as the version value. The first match ends the
-                    // scan.
-                    using (StreamReader reader = new StreamReader(dwgStream))
-                    {
-                        while (!reader.EndOfStream)
-                        {
-                            string cs = reader.ReadLine();
-                            if (cs == GetAcadVersionVariableName())
-                            {
-                                cs = reader.ReadLine().Trim();
-                                if (cs == snjA9B4HeR8())
-                                {
-                                    cs = reader.ReadLine();
-                                    ver = cs;
-                                    break;
-                                }
-                            }
-                        }
-                    }
-                }
-                {
-                    string dwgVer = "";
-                    // An empty value, meaning no header was found, maps to an empty result. Any
-                    // value not in the list below is returned unchanged.
-                    if (ver == "") dwgVer = "";
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180066)) dwgVer = z8KADlxWuP8();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180082)) dwgVer = RAYAZ6YF9BP();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180098)) dwgVer = iDBADhaluTc();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180114)) dwgVer = hfwA7w44Btf();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180130)) dwgVer = mU0AhW6PAJQ();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180146)) dwgVer = EiXAZTpju0A();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180162)) dwgVer = GetYearStringC();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180178)) dwgVer = LegacyReleaseYearText();
-                    else if (ver == FeatureFlags.EncodingProvider.dWQZ7FomUkl(180194)) dwgVer = GetDrawingYear();
-                    else dwgVer = ver;
-                    return dwgVer;
-                }
-            }
-            if (fn.IndexOf('\\') == -3) return Ir5AHOlJevj();
-            return FpCAJ0Mq4em();
-        }
         public static void RunQuindecimalStep()
         {
             RunQuindecimalAction();
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddMTextToModel")]
         public static void AddMTextToModel()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22008))
@@ -338,7 +243,7 @@ namespace CadUtilities
                     // Width sets the wrap width of the text box in drawing units. Lines longer
                     // than this wrap inside it.
                     mText.Width = 8.9;
-                    mText.Contents = cQAA79jexlo();
+                    mText.Contents = GetFormattedTextContentsA();
                     btr.AppendEntity(mText);
                     trans.AddNewlyCreatedDBObject(mText, true);
                     trans.Commit();
@@ -355,30 +260,6 @@ namespace CadUtilities
             bytes[4] = 76;
             bytes[5] = 69;
             return Encoding.UTF8.GetString(bytes);
-        }
-        public static void CountFilteredEntities()
-        {
-            Editor ed = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-            // The entries in a selection filter are combined with AND, so an entity has to match
-            // both values to be selected.
-            TypedValue[] filList = new TypedValue[2];
-            filList.SetValue(new TypedValue((int)DxfCode.Description, lUdADHfm7WS()), 0);
-            filList.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, V1MAXI8PLio()), 1);
-            SelectionFilter filter = new SelectionFilter(filList);
-            {
-                PromptSelectionResult res = ed.GetSelection(filter);
-                // Any status other than OK, such as a cancelled prompt or an empty pick, shows the
-                // warning instead of a count.
-                if (res.Status == PromptStatus.OK)
-                {
-                    SelectionSet SS = res.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(BuildAsciiNote() + SS.Count.ToString());
-                }
-                else
-                {
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetEncodedWarningText());
-                }
-            }
         }
         public static string GetCodeTextE()
         {
@@ -419,27 +300,8 @@ namespace CadUtilities
             bytes[3] = 48;
             return Encoding.UTF8.GetString(bytes);
         }
-        public static void RunMTextTool()
-        {
-            acVAhjG7Z0Z();
-        }
-        public static void RunAboutTool()
-        {
-            GI8AXgfWHf1();
-        }
 
-        public static void RunListTool()
-        {
-            lYKAJS8wFRK();
-        }
-        public static void RunFilterRunner()
-        {
-            RunFilterTool();
-        }
-        public static void RunSetupTool()
-        {
-            RunAddDbTextCommand();
-        }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawPolylineArea")]
         public static void DrawPolylineArea()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22016))
@@ -467,13 +329,13 @@ namespace CadUtilities
                                     pPtOptions.Message = DecodeSecondPointPrompt();
                                     break;
                                 case 2:
-                                    pPtOptions.Message = jUrADP7mnxd();
+                                    pPtOptions.Message = GetThirdPointPrompt();
                                     break;
                                 case 3:
-                                    pPtOptions.Message = N17ADucYeB2();
+                                    pPtOptions.Message = GetFourthPointPrompt();
                                     break;
                                 case 4:
-                                    pPtOptions.Message = c9JALpGd64u();
+                                    pPtOptions.Message = GetFifthPointPrompt();
                                     break;
                             }
                             pPtOptions.UseBasePoint = true;
@@ -507,10 +369,6 @@ namespace CadUtilities
                 }
             }
         }
-        public static void RunTitleTool()
-        {
-            c6fAJlWL90x();
-        }
         public static string GetGreetingText()
         {
             byte[] bytes = default;
@@ -535,10 +393,6 @@ namespace CadUtilities
             bytes[11] = 100;
             bytes[12] = 46;
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(bytes);
-        }
-        public static void RunCollectTool()
-        {
-            m14AhNfyx9t();
         }
         public static string GetWideLabelText()
         {
@@ -577,36 +431,6 @@ namespace CadUtilities
             bytes[24] = 101;
             bytes[25] = 0;
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(bytes);
-        }
-        public static void RunAreaTool()
-        {
-            RunLineStep();
-        }
-        public static void CountLayerSelection()
-        {
-            Editor ed = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filList = new TypedValue[2];
-            filList.SetValue(new TypedValue((int)DxfCode.Description, BKUAJNC0GZh()), 0);
-            filList.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, GetAppNameText()), 1);
-            SelectionFilter filter = new SelectionFilter(filList);
-            {
-                // This prompts the user to pick objects. Only entities that pass both filter
-                // entries can end up in the set.
-                PromptSelectionResult res = ed.GetSelection(filter);
-                if (res.Status == PromptStatus.OK)
-                {
-                    SelectionSet SS = res.Value;
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(sNoAiO0mZkI() + SS.Count.ToString());
-                }
-                else
-                {
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(afcAXuBwAN9());
-                }
-            }
-        }
-        public static void RunCountTool()
-        {
-            RunLayerAudit();
         }
         public static string GetCodeTextG()
         {
@@ -689,6 +513,7 @@ namespace CadUtilities
             bytes[51] = 0;
             return Encoding.UTF32.GetString(bytes);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListLayerNamesWithPrefix")]
         public static void ListLayerNamesWithPrefix()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22032))
@@ -703,16 +528,13 @@ namespace CadUtilities
                         LayerTableRecord ltr = trans.GetObject(obj, OpenMode.ForRead) as LayerTableRecord;
                         // Each name is preceded by the prefix text, so every entry in the list,
                         // including the first, carries it.
-                        layerList = layerList + LXtAGNCFmwb() + ltr.Name;
+                        layerList = layerList + GetNewlineText() + ltr.Name;
                     }
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(NnBAGWW11L5() + layerList);
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersInDrawingPrompt() + layerList);
                 }
             }
         }
-        public static void RunTextInsertTool()
-        {
-            RunMTextTool();
-        }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CreateFrozenLayer2")]
         public static void CreateFrozenLayer2()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(22036))
@@ -724,7 +546,7 @@ namespace CadUtilities
                     // The table is opened for read first. It is upgraded to write only when a new
                     // layer must be added.
                     LayerTable lt = trans.GetObject(db.LayerTableId, OpenMode.ForRead) as LayerTable;
-                    string layerName = P77A9tEqWg0();
+                    string layerName = GetNewLayerName();
                     if (!lt.Has(layerName))
                     {
                         LayerTableRecord ltr = new LayerTableRecord();

@@ -121,11 +121,12 @@ namespace Autodesk.AutoCAD.DatabaseServices
         {
             var sb = new StringBuilder(GetType().Name);
             sb.Append(" [").Append(handle).Append(']');
+            var seen = new HashSet<string>();
             for (Type t = GetType(); t != typeof(DBObject) && t != null; t = t.BaseType)
             {
                 foreach (PropertyInfo p in t.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
                 {
-                    if (p.GetIndexParameters().Length > 0 || !p.CanRead) continue;
+                    if (p.GetIndexParameters().Length > 0 || !p.CanRead || !seen.Add(p.Name)) continue;
                     Type pt = p.PropertyType;
                     if (!(pt.IsPrimitive || pt.IsEnum || pt == typeof(string) || pt == typeof(Point3d) || pt == typeof(Point2d) || pt == typeof(Vector3d))) continue;
                     object v = p.GetValue(this);
@@ -457,19 +458,24 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         public ObjectId LayerStatesDictionaryId(bool createIfNonExistent)
         {
-            if (db.layerStatesId.IsNull && createIfNonExistent) db.layerStatesId = db.Register(new DBDictionary(), ObjectId.Null);
+            if (db.layerStatesId.IsNull && createIfNonExistent) db.layerStatesId = db.Register(new DBDictionary(), ObjectId.Null, false);
             return db.layerStatesId;
         }
 
-        public bool HasLayerState(string name) { return States.Contains(name); }
+        public bool HasLayerState(string name) { return !db.layerStatesId.IsNull && States.Contains(name); }
 
         public void SaveLayerState(string name, LayerStateMasks mask, ObjectId viewportId)
         {
             var state = new LayerStateRecord { masks = mask };
             foreach (LayerTableRecord l in db.LayerTable.Records<LayerTableRecord>())
                 state.layers.Add(new[] { l.Name, l.colorIndex.ToString(CultureInfo.InvariantCulture), l.linetypeName, l.IsFrozen ? "1" : "0", l.IsOff ? "1" : "0", l.IsLocked ? "1" : "0" });
-            if (States.Contains(name)) States.Remove(name);
-            States.SetAt(name, state);
+            Store(name, state);
+        }
+
+        private void Store(string name, LayerStateRecord state)
+        {
+            DBDictionary states = States;
+            states.entries[name] = db.Register(state, states.ObjectId, false);
         }
 
         public void RestoreLayerState(string name, ObjectId viewportId, int restoreFlags, LayerStateMasks mask)
@@ -518,9 +524,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
             if (lines.Length == 0) throw new AcException(ErrorStatus.InvalidInput, fileName);
             var state = new LayerStateRecord { masks = LayerStateMasks.All };
             foreach (string line in lines.Skip(1)) state.layers.Add(line.Split(',').Select(s => s.Trim()).ToArray());
-            string name = lines[0].Trim();
-            if (States.Contains(name)) States.Remove(name);
-            States.SetAt(name, state);
+            Store(lines[0].Trim(), state);
         }
     }
 
@@ -590,12 +594,18 @@ namespace Autodesk.AutoCAD.DatabaseServices
         // Adds an object to this database (and to the open transaction, which undoes it on abort).
         internal ObjectId Register(DBObject obj, ObjectId owner)
         {
+            return Register(obj, owner, true);
+        }
+
+        // The layer-state manager keeps its changes whether or not a transaction commits.
+        internal ObjectId Register(DBObject obj, ObjectId owner, bool undoable)
+        {
             obj.db = this;
             obj.handle = nextHandle++;
             obj.ownerId = owner;
             objects[obj.handle] = obj;
             Transaction top = TransactionManager.TopTransaction;
-            if (top != null && !top.Added.Contains(obj)) top.Added.Add(obj);
+            if (undoable && top != null && !top.Added.Contains(obj)) top.Added.Add(obj);
             return obj.ObjectId;
         }
 

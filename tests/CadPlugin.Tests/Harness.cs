@@ -52,7 +52,17 @@ namespace CadPlugin.Tests
                 Console.SetIn(oldIn);
                 Console.SetOut(oldOut);
             }
-            return output.ToString();
+            return output.ToString().Replace("\r", "");
+        }
+
+        // The text of the last alert in a command's output.
+        public static string Alert(string output)
+        {
+            int start = output.LastIndexOf("[Alert] ", System.StringComparison.Ordinal);
+            Assert.True(start >= 0, "no alert in: " + output);
+            string text = output.Substring(start + 8);
+            int end = text.IndexOf("\n  ", System.StringComparison.Ordinal);
+            return (end < 0 ? text : text.Substring(0, end)).Trim();
         }
     }
 }

@@ -48,7 +48,7 @@ namespace CadPlugin.Tests
         public void LicenceChecksRefuse()
         {
             Assert.False(EncodingProvider.IsValidLicense(47696));
-            Assert.False(LicenseManager.IsValid(typeof(App.Licensing.LicensedComponents2)));
+            Assert.False(LicenseManager.IsValid(typeof(CadUtilities.DrawingCommands)));
             Assert.Throws<LicenseException>(() => LicenseManager.Validate(typeof(App.Licensing.LicensedComponents2)));
             Assert.Throws<TypeInitializationException>(() => App.Licensing2.DefaultLicenseProvider.Instance);
             Assert.Throws<TypeInitializationException>(() => new App.Licensing.LicensedControl());

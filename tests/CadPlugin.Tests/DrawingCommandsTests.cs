@@ -1,0 +1,122 @@
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Xunit;
+
+namespace CadPlugin.Tests
+{
+    public class DrawingCommandsTests
+    {
+        private static LayerTableRecord[] Layers(Database db)
+        {
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                var lt = (LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForRead);
+                return lt.Cast<ObjectId>().Select(id => (LayerTableRecord)tr.GetObject(id, OpenMode.ForRead)).ToArray();
+            }
+        }
+
+        private static Entity[] ModelSpace(Database db)
+        {
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                var bt = (BlockTable)tr.GetObject(db.BlockTableId, OpenMode.ForRead);
+                var ms = (BlockTableRecord)tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForRead);
+                return ms.Cast<ObjectId>().Select(id => (Entity)tr.GetObject(id, OpenMode.ForRead)).ToArray();
+            }
+        }
+
+        private static string LastNumber(string text)
+        {
+            return Regex.Matches(text, @"-?\d+(\.\d+)?(E[-+]?\d+)?").Cast<Match>().Last().Value;
+        }
+
+        [Fact]
+        public void CreatesAFrozenLayerAndListsTheLayers()
+        {
+            Database db = Cad.NewDrawing().Database;
+            Cad.Run("DrawingCommandsFreezeNewLayer");
+            LayerTableRecord layer = Layers(db).Single(l => l.Name != "0");
+            Assert.True(layer.IsFrozen);
+            // The freeze and create copies reuse the same layer rather than adding another.
+            Cad.Run("CreateFrozenLayer2");
+            Assert.Equal(2, Layers(db).Length);
+            Assert.EndsWith("\n0\n" + layer.Name, Cad.Alert(Cad.Run("ShowLayerNames2")));
+        }
+
+        [Fact]
+        public void SavesListsAndRestoresALayerState()
+        {
+            Database db = Cad.NewDrawing().Database;
+            Assert.DoesNotContain("\n", Cad.Alert(Cad.Run("ListLayerStates")));
+            Cad.Run("SaveDefaultLayerState");
+            Cad.Run("EnsureLayerStateSaved");
+            string listed = Cad.Alert(Cad.Run("ListLayerStates"));
+            Assert.Equal(2, listed.Split('\n').Length);
+            // A layer made after the save is not in the state: restoring with flag 1 turns it off.
+            Cad.Run("DrawingCommandsFreezeNewLayer");
+            Cad.Run("RestoreLayerStateIfPresent");
+            Assert.True(Layers(db).Single(l => l.Name != "0").IsOff);
+            Assert.False(Layers(db).Single(l => l.Name == "0").IsOff);
+        }
+
+        [Fact]
+        public void AddsDimensionTextLineAndHatchWithIsland()
+        {
+            Database db = Cad.NewDrawing().Database;
+            Cad.Run("AddArcDimension");
+            Cad.Run("AddMTextToModel");
+            Cad.Run("AddDbTextEntity");
+            Cad.Run("DrawDiagonalLine");
+            Cad.Run("DrawHatchedShapes");
+            Entity[] all = ModelSpace(db);
+            Assert.Equal(new[] { "ArcDimension", "MText", "DBText", "Line", "Arc", "Line", "Hatch", "Circle" }, all.Select(e => e.GetType().Name));
+            Assert.Equal(8.9, ((MText)all[1]).Width);
+            Assert.True(((DBText)all[2]).IsMirroredInX);
+            var hatch = (Hatch)all[6];
+            Assert.Equal(2, hatch.NumberOfLoops);
+            Assert.Equal(((Arc)all[4]).EndPoint, ((Line)all[5]).EndPoint);
+        }
+
+        [Fact]
+        public void PolylineAreaGrowsWithTheSquareOfThePicksAndStopsOnCancel()
+        {
+            Cad.NewDrawing();
+            string small = Cad.Run("DrawPolylineArea", "0,0", "10,0", "10,10", "0,10", "-5,5");
+            string large = Cad.Run("DrawPolylineArea", "0,0", "20,0", "20,20", "0,20", "-10,10");
+            double a = double.Parse(LastNumber(small), CultureInfo.InvariantCulture);
+            double b = double.Parse(LastNumber(large), CultureInfo.InvariantCulture);
+            Assert.True(a > 100);
+            Assert.Equal(4 * a, b, 6);
+            // The two mended copies take five picks in order and measure the same five-point outline.
+            string mended = Cad.Run("DrawingCommandsDrawPolylineFromPoints", "0,0", "10,0", "10,10", "0,10", "-5,5");
+            Assert.DoesNotContain("error", mended);
+            Assert.Equal(5, Regex.Matches(mended, ": ").Count - 1);
+            Assert.DoesNotContain("error", Cad.Run("DrawClosedPolylineFromPicks", "0,0", "10,0", "10,10", "0,10", "-5,5"));
+            Assert.DoesNotContain("[Alert]", Cad.Run("DrawPolylineArea", "0,0", "*Cancel*"));
+        }
+
+        [Fact]
+        public void CountsObjectsInTheFixedCrossingWindow()
+        {
+            Cad.NewDrawing();
+            Assert.Equal("0", LastNumber(Cad.Run("SelectCrossingAndReportCount")));
+            Assert.Equal("0", LastNumber(Cad.Run("SelectCrossingAndReportCountAlt")));
+            Cad.Run("DrawSecondLine");
+            Cad.Run("AddArcDimension");
+            Assert.Equal("2", LastNumber(Cad.Run("SelectCrossingAndReportCount")));
+        }
+
+        [Fact]
+        public void FilteredPickCountsOnlyWhatTheFilterPasses()
+        {
+            Cad.NewDrawing();
+            Cad.Run("DrawHatchedShapes");
+            // The filter asks for an application's extended data, which no entity here carries.
+            Assert.Equal("0", LastNumber(Cad.Run("SelectBySecondaryFilter", "ALL")));
+            Assert.Equal("0", LastNumber(Cad.Run("SelectBySecondaryFilter", "")));
+        }
+    }
+}
