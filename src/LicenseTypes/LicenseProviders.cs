@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace LicenseTypes
 {
     // The licence provider named by [LicenseProvider]: there is no key, so it refuses every type.
-    public sealed class LicenseKeyProvider : LicenseProvider
+    public class LicenseKeyProvider : LicenseProvider
     {
         public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
         {
@@ -17,14 +17,8 @@ namespace LicenseTypes
 
 namespace Licensing2
 {
-    // The licence provider named by [LicenseProvider]: there is no key, so it refuses every type.
-    public sealed class AppLicenseProvider : LicenseProvider
+    // The other name the code gives the same refusing provider.
+    public sealed class AppLicenseProvider : LicenseTypes.LicenseKeyProvider
     {
-        public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
-        {
-            if (allowExceptions)
-                throw new LicenseException(type, instance, "No licence is installed for " + type.FullName + ".");
-            return null;
-        }
     }
 }
