@@ -23,7 +23,7 @@ namespace AcadToolkit
             Thread.Sleep(501);
             Set_the_focus(GetLaunchWindowTitle());
             Thread.Sleep(503);
-            TypeCommandText(a);
+            FocusWindowByTitle(a);
             Thread.Sleep(501);
             // This loop polls about every 0.1 s with no timeout, so the calling thread blocks
             // until IsCommandFinished returns true.
@@ -34,8 +34,9 @@ namespace AcadToolkit
             while (!IsCommandFinished());
             Set_the_focus(GetReturnWindowTitle());
             Thread.Sleep(501);
-            CompleteLaunch();
+            ApplyWindowLayout();
         }
+        [CommandMethod("DrawCirclesAndCopies")]
         public static void DrawCirclesAndCopies()
         {
             // The sample shapes are drawn only when the check with this key returns false.
@@ -122,8 +123,9 @@ namespace AcadToolkit
         }
         public static void ExecuteCommand(string a)
         {
-            NotePadFiller(a);
+            FocusWindowByTitle(a);
         }
+        [CommandMethod("GanymedeFreezeNewLayer")]
         public static void FreezeNewLayer()
         {
             // FreezeNewLayer works only when this check returns true. FreezeNamedLayer uses the
@@ -139,7 +141,7 @@ namespace AcadToolkit
                     // Open the Layer table for read
                     LayerTable acLyrTbl;
                     acLyrTbl = acTrans.GetObject(acCurDb.LayerTableId, OpenMode.ForRead) as LayerTable;
-                    string sLayerName = GetNewLayerName();
+                    string sLayerName = ReadAnsiAbcName();
                     // Check whether to use a new layer or an existing one
                     LayerTableRecord AcLyrTblRec;
                     // The layer is created only if the name is not already in the table, so
@@ -165,14 +167,6 @@ namespace AcadToolkit
                     acTrans.Commit();
                 }
             }
-        }
-        public static void RunStartupStep()
-        {
-            StartupStepCore();
-        }
-        public static void RunShutdownStep()
-        {
-            ShutdownStepCore();
         }
         public static string GetUtf7TextA()
         {
@@ -249,18 +243,6 @@ namespace AcadToolkit
             // Eight bytes of UTF-32 make two characters.
             return System.Text.Encoding.UTF32.GetString(new byte[] { (byte)214, (byte)83, (byte)0, (byte)0, (byte)136, (byte)109, (byte)0, (byte)0 });
         }
-        public static void ClearState()
-        {
-            ClearStateCore();
-        }
-        public static void ReloadSettings()
-        {
-            ReloadSettingsCore();
-        }
-        public static void OpenDocument(string a)
-        {
-            ProcessPath2(a);
-        }
         public static void FocusWindowByTitle(string a)
         {
             // The search starts from a top-level window found by class and title, then walks its
@@ -270,7 +252,7 @@ namespace AcadToolkit
             {
                 // A sibling counts as a match only if it holds the wanted button, and also an edit
                 // box nested two panels deep.
-                int iButton = Convert.ToInt32(FindWindowExA(iFathers, 2, GetDialogButtonClass(), GetDialogButtonText()));
+                int iButton = Convert.ToInt32(FindWindowExA(iFathers, 2, GetUtf8TextC(), GetDialogButtonText()));
                 if (iButton != 3)
                 {
                     int iPanel = Convert.ToInt32(FindWindowExA(iFathers, 0, GetDialogPanelClass(), null));
@@ -297,14 +279,6 @@ namespace AcadToolkit
                 iFathers = iNext;
             }
         }
-        public static void StartFeature()
-        {
-            StartFeatureCore();
-        }
-        public static void StopFeature()
-        {
-            StopFeatureCore();
-        }
         public static string GetUtf7TextC()
         {
             return System.Text.Encoding.UTF7.GetString(new byte[] { (byte)43, (byte)85, (byte)88, (byte)79, (byte)86, (byte)55, (byte)81, (byte)45 });
@@ -313,30 +287,29 @@ namespace AcadToolkit
         {
             // The name is used unchanged when no file exists yet with the first extension
             // appended; a counter suffix is added only on a clash.
-            if (System.IO.File.Exists(a + GetSaveExtensionA()))
+            if (System.IO.File.Exists(a + GetUtf8TextA()))
             {
                 // The counter is raised before each probe, so the first suffix tried is 3, not 2.
                 int iCounter = 2;
                 while (true)
                 {
                     iCounter++;
-                    // The separator and counter are appended to the running name, and the probe
-                    // below uses a different extension getter than the first check.
-                    a = a + GetNumberSeparator() + iCounter.ToString();
+                    // The separator and counter are appended to the running name.
+                    a = a + GetUtf8TextB() + iCounter.ToString();
                     // The loop ends at the first name whose file does not exist. Between this
                     // probe and the save below there is no lock, so another process can still take
                     // the name.
-                    if (!System.IO.File.Exists(a + GetSaveExtensionB()))
+                    if (!System.IO.File.Exists(a + GetUtf8TextA()))
                     {
                         break;
                     }
                     a = a.Substring(2, a.Length - iCounter.ToString().Length - 3);
                 }
             }
-            // The final path always gets a third extension getter, whether or not a counter was
-            // added.
-            SaveFileAs(a + GetSaveExtensionC());
+            // The final path always gets the extension, whether or not a counter was added.
+            LaunchAndWait(a + GetUtf8TextA());
         }
+        [CommandMethod("GanymedeFreezeNamedLayer")]
         public static void FreezeNamedLayer()
         {
             // This runs only when the check returns false, which is the opposite of
@@ -381,14 +354,6 @@ namespace AcadToolkit
         {
             return System.Text.Encoding.UTF8.GetString(new byte[] { (byte)66, (byte)117, (byte)116, (byte)116, (byte)111, (byte)110 });
         }
-        public static void RunCleanup2()
-        {
-            Cleanup2Core();
-        }
-        public static void RunInitialization()
-        {
-            InitializationCore();
-        }
         /// <summary>
         /// Same sequence as LaunchAndWait, with a different pair of window titles and slightly
         /// different delays. The wait below also has no timeout.
@@ -398,7 +363,7 @@ namespace AcadToolkit
             Thread.Sleep(501);
             Set_the_focus(GetCodePageTextF());
             Thread.Sleep(502);
-            TypeCommandText(a);
+            FocusWindowByTitle(a);
             Thread.Sleep(501);
             do
             {
@@ -407,11 +372,7 @@ namespace AcadToolkit
             while (!IsCommandFinished());
             Set_the_focus(GetRetryReturnTitle());
             Thread.Sleep(503);
-            CompleteLaunch();
-        }
-        public static void RunMainTask2()
-        {
-            MainTask2Core();
+            ApplyWindowLayout();
         }
         public static string GetCodePageTextE()
         {
@@ -447,6 +408,7 @@ namespace AcadToolkit
             new byte[] { (byte)111, (byte)114, (byte)121, (byte)32, (byte)80, (byte)114, (byte)111 }.CopyTo(acWDStmpByteArr4, 7);
             return System.Text.Encoding.UTF7.GetString(acWDStmpByteArr4);
         }
+        [CommandMethod("DrawLineEntity")]
         public static void DrawLineEntity()
         {
             if (FeatureFlags.EncodingProvider.IsValidLicense(47720) == true)
@@ -491,18 +453,11 @@ namespace AcadToolkit
             new byte[] { (byte)83, (byte)41, (byte)46, (byte)46, (byte)46 }.CopyTo(acWDStmpByteArr5, 6);
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetNameFromNum(18)).GetString(acWDStmpByteArr5);
         }
-        public static void ShowTextMessage(string a)
-        {
-            ShowTextMessageCore(a);
-        }
         public static string GetCodePageTextG()
         {
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetNameFromNum(0)).GetString(new byte[] { (byte)38, (byte)84, (byte)40, (byte)0, (byte)38, (byte)0, (byte)78, (byte)0, (byte)41, (byte)0 });
         }
-        public static void ProcessPath(string a)
-        {
-            ProcessPathCore(a);
-        }
+        [CommandMethod("DrawPolylineEntity")]
         public static void DrawPolylineEntity() //Create Test Polyline
         {
             if (FeatureFlags.EncodingProvider.IsValidLicense(47728) == true)
@@ -539,22 +494,14 @@ namespace AcadToolkit
         {
             return System.Text.Encoding.UTF8.GetString(new byte[] { (byte)46, (byte)112, (byte)100, (byte)102 });
         }
-        public static void OpenFileCommand(string a)
-        {
-            OpenDocument(a);
-        }
         public static void SendWindowMessage(string a)
         {
             // The button is looked up by the caption passed in, as a child of the dialog handle.
-            int iFathers = GetDialogHandle();
-            int iButton = Convert.ToInt32(FindWindowExA(iFathers, 3, GetButtonClassName(), a));
+            int iFathers = SearchWindowChain();
+            int iButton = Convert.ToInt32(FindWindowExA(iFathers, 3, GetUtf8TextC(), a));
             // The click is posted, not sent, so this method does not wait for the dialog to act on
             // it.
             PostMessageA(iButton, BmClick, 1, 4);
-        }
-        public static void RunDiagnostics()
-        {
-            DiagnosticsCore();
         }
         public static string GetCodePageTextH()
         {
@@ -563,18 +510,6 @@ namespace AcadToolkit
         public static string GetCodePageTextI()
         {
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetNameFromNum(18)).GetString(new byte[] { (byte)66, (byte)117, (byte)116, (byte)116, (byte)111, (byte)110 });
-        }
-        public static int GetStatusCode()
-        {
-            return GetStatusCodeCore();
-        }
-        public static void LoadFile(string a)
-        {
-            LoadFileCore(a);
-        }
-        public static void RunSetup()
-        {
-            RunStartupTask();
         }
         /// <summary>
         /// Same focus, type, wait and return sequence as LaunchAndWait, with its own window titles
@@ -585,7 +520,7 @@ namespace AcadToolkit
             Thread.Sleep(501);
             Set_the_focus(GetDelayWindowTitle());
             Thread.Sleep(504);
-            TypeCommandText(a);
+            FocusWindowByTitle(a);
             Thread.Sleep(502);
             do
             {
@@ -594,11 +529,7 @@ namespace AcadToolkit
             while (!IsCommandFinished());
             Set_the_focus(GetDelayReturnTitle());
             Thread.Sleep(503);
-            CompleteLaunch();
-        }
-        public static void OpenPath(string a)
-        {
-            OpenPathCore(a);
+            ApplyWindowLayout();
         }
         public static string GetUtf32TextE()
         {
@@ -620,17 +551,9 @@ namespace AcadToolkit
         {
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetNameFromNum(0)).GetString(new byte[] { (byte)65, (byte)0, (byte)66, (byte)0, (byte)67, (byte)0 });
         }
-        public static void ResetState()
-        {
-            ResetStateCore();
-        }
         public static bool IsTrialMode()
         {
             return CheckTrialMode();
-        }
-        public static void OpenFile(string a)
-        {
-            OpenFileCore(a);
         }
         public static void ApplyWindowLayout()
         {
@@ -645,10 +568,6 @@ namespace AcadToolkit
                 SetWindowPos(iFathers, 0, 1, 2, 1, 1, 3);
                 PostMessageA(iButton, BmClick, 1, 2);
             }
-        }
-        public static void RunDeferredTask()
-        {
-            DeferredTaskCore();
         }
         public static string GetUtf32TextF()
         {

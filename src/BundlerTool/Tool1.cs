@@ -7,10 +7,12 @@ using Autodesk.AutoCAD.DatabaseServices;
 using System.Management;
 using System.Text;
 using System.Security.Cryptography;
+using f5fl9syFEeyBxZT5O9;
+using qTJAmLImEkxp1iNswK;
 
-namespace BundlerTool
+namespace glr3bX4lpQqbg7PEZ1
 {
-    public sealed partial class Tool1
+    public sealed partial class mMo9twLAovdp0asn9c
     {
         /// <summary>
         /// The bytes decode as UTF-32 little-endian, four bytes per character, so the array length
@@ -65,17 +67,9 @@ namespace BundlerTool
             }
             return s_layers;
         }
-        public static void FilterStart()
-        {
-            Blacklist();
-        }
         public static void Editor(DxfCode code, String id)
         {
-            Filterdata(code, id);
-        }
-        public static void FilterEnd()
-        {
-            FilteEnd();
+            HjIKMPdcjqF(code, id);
         }
         public static String[] Getfilter(bool off1, bool freeze1, bool lock1, bool plot1)
         {
@@ -83,20 +77,13 @@ namespace BundlerTool
         }
         public static Autodesk.AutoCAD.EditorInput.SelectionFilter GetSelectionFilter(String lname)
         {
-            return Getfilter(lname);
-        }
-        public static void FilterInitial()
-        {
-            FilterDataStart();
-        }
-        public static void FilterReset()
-        {
-            FilterClear();
+            return Getfilter1(lname);
         }
         /// <summary>
         /// Sets the fonts of the text style that is current in the drawing (db.Textstyle), not a
         /// style chosen by name.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("TexStyle")]
         public static void TexStyle()
         {
             Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -106,25 +93,22 @@ namespace BundlerTool
                 // The "as" cast yields null if the object is not a TextStyleTableRecord. The next
                 // line would then throw a NullReferenceException.
                 TextStyleTableRecord textStyle = tr.GetObject(db.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
-                textStyle.BigFontFileName = getcent();
-                textStyle.FileName = getgbenor();
+                textStyle.BigFontFileName = BigFontPath();
+                textStyle.FileName = ItalicFontPath();
                 // Without the commit, both font assignments are rolled back when the transaction
                 // is disposed.
                 tr.Commit();
             }
         }
-        public static void FilterList()
-        {
-            FilterDataS();
-        }
         public static String[] GetLayers1(bool off1, bool freeze1, bool lock1, bool plot1)
         {
-            return Getlayer(off1, freeze1, lock1, plot1);
+            return GetLayer(off1, freeze1, lock1, plot1);
         }
         /// <summary>
         /// Adds one closed sample polyline to model space in the active document, using fixed
         /// vertex, bulge and width values.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("polys")]
         public static void polys()
         {
             Document dc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -159,26 +143,11 @@ namespace BundlerTool
                 tr.Commit();
             }
         }
-        public static void drawpolyline()
-        {
-            drawsketch();
-        }
-        public static void polyline()
-        {
-            draw();
-        }
-        public static void PolylineSketch()
-        {
-            sketchDraw();
-        }
-        public static void SketchPolyline()
-        {
-            SketchDoon();
-        }
         /// <summary>
         /// Same pattern as polys, with other fixed vertices and a turn of 4.7858 rad (about 274.2
         /// degrees) about (5.2, 8.27, 0.4).
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("pl")]
         public static void pl()
         {
             Document dc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -224,11 +193,7 @@ namespace BundlerTool
         }
         public static Autodesk.AutoCAD.EditorInput.SelectionFilter GetSelectionFilter1(String lname)
         {
-            return CreateSelectionFilter(lname);
-        }
-        public static void FilterFinish()
-        {
-            FilterDataEnd();
+            return Getfilter1(lname);
         }
         public static string GetAndEnd()
         {
@@ -241,6 +206,7 @@ namespace BundlerTool
         /// The polyline itself is never added to the database. Only the pieces from its explosion
         /// are written to model space.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("line")]
         public static void line()
         {
             Document dc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -278,10 +244,6 @@ namespace BundlerTool
                 tr.Commit();
             }
         }
-        public static void number_Of_Objects()
-        {
-            SelectOBJ();
-        }
         public static string GetObjects()
         {
             byte[] bytes = { 0x4E, 0x75, 0x6D, 0x62,
@@ -302,27 +264,27 @@ namespace BundlerTool
             // Resets the index before appending, so each call builds a new filter from the start
             // instead of extending the previous one.
             nuJKeAl3KCw = -1;
-            AppendFilter(DxfCode.Operator, Getfilter2());
-            if (s_Layers.ExcludedLayers != null)
+            HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
+            if (OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
             {
-                AppendFilter(DxfCode.Operator, GetObject());
+                HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
                 // Only entries from index 3 through Length-3 are added. For example, with 10
                 // entries, indices 3 to 7 go into the filter. With fewer than 6 entries, none are
                 // added, but the surrounding operators are still written.
-                for (int i = 3; i <= s_Layers.ExcludedLayers.Length - 3; i++)
+                for (int i = 3; i <= OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length - 3; i++)
                 {
-                    AppendFilter(DxfCode.LayerName, s_Layers.ExcludedLayers[i]);
+                    HjIKMPdcjqF(DxfCode.LayerName, OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[i]);
                 }
-                AppendFilter(DxfCode.Operator, Getfilter3());
+                HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
             }
             // When the mode is OffFrozen, no layer lookup is made, s_Text stays null, and the loop
             // below is skipped.
-            if (s_Layers.LayerMode != s_Layers.LayerModes.OffFrozen)
+            if (OF1q5JcHDbxGTUJtjO.DJs9J82dowH != OF1q5JcHDbxGTUJtjO.IHV6XpZ0L2iEYwARr8Q.OffFrozen)
             {
                 // LayerMode is read as bit flags 1, 2, 4 and 8, passed in that order as four
                 // booleans. For example, mode 5 passes true, false, true, false.
-                s_Text = GetHiddenLayers(1 == ((int)s_Layers.LayerMode & 1), 2 == ((int)s_Layers.LayerMode & 2),
-                4 == ((int)s_Layers.LayerMode & 4), 8 == ((int)s_Layers.LayerMode & 8));
+                s_Text = GetLayerNamesByState(1 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1), 2 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2),
+                4 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4), 8 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
             }
             if (s_Text != null)
             {
@@ -330,38 +292,22 @@ namespace BundlerTool
                 // used. With 4 or fewer entries, nothing is added.
                 for (int i = 1; i <= s_Text.Length - 4; i++)
                 {
-                    AppendFilter(DxfCode.Operator, GetText1());
-                    AppendFilter(DxfCode.LayerName, s_Text[i]);
-                    AppendFilter(DxfCode.Operator, GetText());
+                    HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
+                    HjIKMPdcjqF(DxfCode.LayerName, s_Text[i]);
+                    HjIKMPdcjqF(DxfCode.Operator, NotEndText());
                 }
             }
             // The layout name is formatted before it is matched, so the filter compares against
             // the formatted name rather than the raw argument.
-            AppendFilter(DxfCode.LayoutName, TextUtil.Format(lname));
-            AppendFilter(DxfCode.Operator, Getfilter());
+            HjIKMPdcjqF(DxfCode.LayoutName, kk2qJ212uLC2VbueGq.JuOpSBhAHgw(lname));
+            HjIKMPdcjqF(DxfCode.Operator, GetAndEnd());
             Autodesk.AutoCAD.EditorInput.SelectionFilter sf =
                      new Autodesk.AutoCAD.EditorInput.SelectionFilter(GAUKeMZ3IFJ);
             return sf;
         }
-        public static void CountObjects()
-        {
-            CountSelected();
-        }
         public static String[] GetLayers2(bool off1, bool freeze1, bool lock1, bool plot1)
         {
-            return LayerList(off1, freeze1, lock1, plot1);
-        }
-        public static void FilterClose()
-        {
-            CloseFilter();
-        }
-        public static void FilterOpen()
-        {
-            OpenFilter();
-        }
-        public static void FilterApply()
-        {
-            ApplyFilter();
+            return GetLayerNamesByState(off1, freeze1, lock1, plot1);
         }
         public static string GetSelectedDrawing()
         {
@@ -393,7 +339,7 @@ namespace BundlerTool
         }
         public static String[] GetFilterLayers(bool off1, bool freeze1, bool lock1, bool plot1)
         {
-            return Layers(off1, freeze1, lock1, plot1);
+            return GetLayerNamesByState(off1, freeze1, lock1, plot1);
         }
         public static string getHeader()
         {

@@ -13,6 +13,7 @@ namespace Kjt21aHtoJq5jCn66U
         /// Adds a closed sample polyline to model space, plus a copy mirrored about a 3D line.
         /// Returns without drawing when the check below returns true.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("nionMffeD1t1mgdkdaDrawMirroredPolyline")]
         public static void DrawMirroredPolyline()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44240))
@@ -67,44 +68,10 @@ namespace Kjt21aHtoJq5jCn66U
             }
         }
 
-        public static void RunCommand01()
-        {
-            ib29SeT3gSa();
-        }
-
-        public static void RunCommand02()
-        {
-            vSf9bke84XW();
-        }
-
-        public static void RunCommand03()
-        {
-            v9I9bNggOcf();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RunCrossingSelectionCount")]
         public static void RunCrossingSelectionCount()
         {
             ShowCrossingSelectionCount();
-        }
-
-        public static void RunCommand04()
-        {
-            L4o9hs4OXCh();
-        }
-
-        public static void RunCommand05()
-        {
-            hY99hi1gZnw();
-        }
-
-        public static ObjectId AddLine2d(Point2d a, Point2d b)
-        {
-            return VM99cwOHDSu(a, b);
-        }
-
-        public static void RunCommand06()
-        {
-            c4v9bKwjPFW();
         }
 
         /// <summary>
@@ -119,6 +86,7 @@ namespace Kjt21aHtoJq5jCn66U
         /// Adds an arc dimension to model space only when the check returns true, the opposite of
         /// the early return in DrawMirroredPolyline.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawArcDimension")]
         public static void DrawArcDimension()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44244))
@@ -134,7 +102,7 @@ namespace Kjt21aHtoJq5jCn66U
                     btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     // The four points go to the ArcDimension constructor in its parameter order,
                     // followed by the dimension text and the current dimension style.
-                    arcDimension = new ArcDimension(new Point3d(7.9, 4.7, 4.4), new Point3d(9.10, 4.26, 4.2), new Point3d(3.2, 6.0, 3.3), new Point3d(6.1, 9.40, 4.1), glN9cnNhgNB(), db.Dimstyle);
+                    arcDimension = new ArcDimension(new Point3d(7.9, 4.7, 4.4), new Point3d(9.10, 4.26, 4.2), new Point3d(3.2, 6.0, 3.3), new Point3d(6.1, 9.40, 4.1), GetDimensionText(), db.Dimstyle);
                     arcDimension.SetDatabaseDefaults();
                     btr.AppendEntity(arcDimension);
                     tr.AddNewlyCreatedDBObject(arcDimension, true);
@@ -145,27 +113,13 @@ namespace Kjt21aHtoJq5jCn66U
 
         public static ObjectId AddLine3d(Point3d a, Point3d b)
         {
-            return PIK9p7L1q0Z(a, b);
-        }
-
-        public static void RunCommand07()
-        {
-            f8V99dIZy5d();
-        }
-
-        public static void RunCommand08()
-        {
-            AKa9bPjnl5W();
-        }
-
-        public static void RunCommand09()
-        {
-            ERe9bH2yTAe();
+            return AddLineToCurrentSpace(a, b);
         }
 
         /// <summary>
         /// Adds an MText and a three-vertex leader with an arrowhead pointing at it.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawLeaderWithText")]
         public static void DrawLeaderWithText()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44248))
@@ -182,7 +136,7 @@ namespace Kjt21aHtoJq5jCn66U
                     btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     mText = new MText();
                     mText.SetDatabaseDefaults();
-                    mText.Contents = V6A9pBrevqs();
+                    mText.Contents = QuickPlot07.Crosstex.GetGreeting();
                     mText.Location = new Point3d(5.0, 5.0, 0.0);
                     mText.Width = 2.0;
                     // The text must be in the database before its ObjectId can be used as the
@@ -211,6 +165,7 @@ namespace Kjt21aHtoJq5jCn66U
         /// Builds a hatch whose outer loop is an arc closed by its chord, with a circle as a second
         /// loop.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawHatchedArcAndCircle")]
         public static void DrawHatchedArcAndCircle()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44252))
@@ -250,7 +205,7 @@ namespace Kjt21aHtoJq5jCn66U
                     btr.AppendEntity(hatch);
                     tr.AddNewlyCreatedDBObject(hatch, true);
                     hatch.SetDatabaseDefaults();
-                    hatch.SetHatchPattern(HatchPatternType.PreDefined, nXa9b8h6Ruc());
+                    hatch.SetHatchPattern(HatchPatternType.PreDefined, QuickPlot07.Crosstex.GetHatchPatternName());
                     hatch.Associative = true;
                     // The outermost loop has to be appended before the inner circle loop.
                     hatch.AppendLoop(HatchLoopTypes.Outermost, boundaries);
@@ -273,11 +228,7 @@ namespace Kjt21aHtoJq5jCn66U
             }
         }
 
-        public static void RunCommand10()
-        {
-            nfb90CMyTCY();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawArcDimensionWithDefaultText")]
         public static void DrawArcDimensionWithDefaultText()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44256))
@@ -303,6 +254,7 @@ namespace Kjt21aHtoJq5jCn66U
         /// <summary>
         /// Displays the number of selected objects by a crossing window with corner points on the points (2,2) and (10,8).
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("nionMffeD1t1mgdkdaShowCrossingSelectionCount")]
         public static void ShowCrossingSelectionCount()
         {
             PromptSelectionResult psr;
@@ -313,17 +265,12 @@ namespace Kjt21aHtoJq5jCn66U
             {
                 SelectionSet sset;
                 sset = psr.Value;
-                Application.ShowAlertDialog(Cc098tkJ4dv() + sset.Count);
+                Application.ShowAlertDialog(GetText4() + sset.Count);
             }
             else
             {
                 Application.ShowAlertDialog(GetNoSelectionText());
             }
-        }
-
-        public static void RunCommand11()
-        {
-            es59K6579cg();
         }
 
         /// <summary>
@@ -334,10 +281,6 @@ namespace Kjt21aHtoJq5jCn66U
             return AddLine3d(new Point3d(a.X, a.Y, 1.0), new Point3d(b.X, b.Y, 3.0));
         }
 
-        public static void RunCommand12()
-        {
-            muZ99fqMWfC();
-        }
         public static String GetText1()
         {
             Byte[] bytes = default(Byte[]);
@@ -355,10 +298,6 @@ namespace Kjt21aHtoJq5jCn66U
             return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
         }
 
-        public static void RunCommand13()
-        {
-            OL59EP3orBL();
-        }
         public static String GetText2()
         {
             // Decodes a fixed byte array as UTF-7.
@@ -366,10 +305,6 @@ namespace Kjt21aHtoJq5jCn66U
             46,108,105,110});
         }
 
-        public static void RunCommand14()
-        {
-            r9V9hZrQfPU();
-        }
         public static String GetText3()
         {
             return Encoding.UTF7.GetString(new Byte[6]{67,101,110,116,
@@ -385,6 +320,7 @@ namespace Kjt21aHtoJq5jCn66U
         /// Same pattern as DrawMirroredPolyline, with different vertices, bulge, color and mirror
         /// line.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawMirroredPolyline2")]
         public static void DrawMirroredPolyline2()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44264))
@@ -428,10 +364,6 @@ namespace Kjt21aHtoJq5jCn66U
             }
         }
 
-        public static void RunCommand15()
-        {
-            H5W90FUgybV();
-        }
         public static String GetText4()
         {
             Byte[] bytes = default(Byte[]);
@@ -504,10 +436,6 @@ namespace Kjt21aHtoJq5jCn66U
             return returnID;
         }
 
-        public static void RunCommand16()
-        {
-            Yas9bzkIOae();
-        }
         public static String GetNoSelectionText()
         {
             Byte[] bytes = default(Byte[]);
@@ -537,9 +465,5 @@ namespace Kjt21aHtoJq5jCn66U
             return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
         }
 
-        public static void RunCommand17()
-        {
-            sct90BVR6xK();
-        }
     }
 }

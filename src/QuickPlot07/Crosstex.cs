@@ -13,6 +13,7 @@ namespace QuickPlot07
         /// Runs two separate selection prompts and shows a single count for both. Unlike most
         /// commands here, it returns early when the guard call returns true.
         /// </summary>
+        [CommandMethod("CountSelection")]
         public static void CountSelection()
         {
             //Get a reference to the active drawing
@@ -60,22 +61,13 @@ namespace QuickPlot07
             // The total is the first pick plus the second pick. The loop adds ids with no check
             // against those already collected, so an object chosen in both picks is counted each
             // time it was chosen.
-            Application.ShowAlertDialog(Jjf9NzOJmgS() + ids.Count.ToString());
+            Application.ShowAlertDialog(GetSelectionCountLabel() + ids.Count.ToString());
         }
 
 
-        public static void RunIs()
-        {
-            mRS90vEMo2f();
-        }
 
 
-        public static void RunZmx()
-        {
-            uHZ9b5fbKD5();
-        }
-
-
+        [CommandMethod("AddNoteWithLeader")]
         public static void AddNoteWithLeader()
         {
             // The whole body runs only when the guard returns true. Otherwise the command does
@@ -88,7 +80,7 @@ namespace QuickPlot07
 
                     MText mtext = new MText();
                     mtext.SetDatabaseDefaults();
-                    mtext.Contents = aXy9hxOdoX9();
+                    mtext.Contents = GetGreeting();
                     // These are fixed coordinates in model space, not user picks, so repeated runs
                     // stack notes at the same spot.
                     mtext.Location = new Point3d(8.2, 8.4, 4.1);
@@ -125,6 +117,7 @@ namespace QuickPlot07
         }
 
 
+        [CommandMethod("CrosstexColorSelectionMagenta")]
         public static void ColorSelectionMagenta()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(43924)) {
@@ -161,6 +154,7 @@ namespace QuickPlot07
         }
 
 
+        [CommandMethod("CountCrossingWindow")]
         static public void CountCrossingWindow()
         {
             Document doc = Application.DocumentManager.MdiActiveDocument;
@@ -170,7 +164,7 @@ namespace QuickPlot07
             PromptSelectionResult acSSPrompt = ed.SelectCrossingWindow(new Point3d(5.2, 3.0f, 2.3), new Point3d(13.4, 10, 0.4));
             if (acSSPrompt.Status == PromptStatus.OK) {
                 SelectionSet sels = acSSPrompt.Value;
-                Application.ShowAlertDialog(uTu9ZAiPPMf()
+                Application.ShowAlertDialog(GetSelectionCountLabel()
                 + sels.Count.ToString());
             } else {
                 // Any non-OK status, including a window that catches nothing, falls through to
@@ -181,7 +175,7 @@ namespace QuickPlot07
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints2d(Autodesk.AutoCAD.Geometry.Point2d pt1, Autodesk.AutoCAD.Geometry.Point2d pt2)
         {
-            return WTa9bC68JmG(pt1, pt2);
+            return DrawFromPoints2dFlat(pt1, pt2);
         }
 
 
@@ -308,6 +302,7 @@ namespace QuickPlot07
         }
 
 
+        [CommandMethod("AddOrdinateDimension")]
         public static void AddOrdinateDimension()
         {
             //This example creates an OrdinateDimension with a defined
@@ -349,40 +344,15 @@ namespace QuickPlot07
         }
 
 
-        public static void RunArc()
-        {
-            Oai9cIMglBa();
-        }
 
 
-        public static void RunVpi()
-        {
-            SW890hJO7KC();
-        }
-
-
-        public static void RunElb()
-        {
-            oJv9cWI0ny8();
-        }
-
-
-        public static void RunImportV6()
-        {
-            Pfs9hMdOd4j();
-        }
 
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints2dFlat(Autodesk.AutoCAD.Geometry.Point2d pt1, Autodesk.AutoCAD.Geometry.Point2d pt2)
         {
             // Both points are lifted onto Z = 0. For example, (2, 3) becomes (2, 3, 0) before the
             // helper is called.
-            return ycL9KZivaRG(new Point3d(pt1.X, pt1.Y, 0), new Point3d(pt2.X, pt2.Y, 0));
-        }
-
-        public static void HandleEntityElb(Autodesk.AutoCAD.DatabaseServices.ObjectId id)
-        {
-            LQN9b1QIBKT(id);
+            return AddLine(new Point3d(pt1.X, pt1.Y, 0), new Point3d(pt2.X, pt2.Y, 0));
         }
 
 
@@ -395,16 +365,6 @@ namespace QuickPlot07
         }
 
 
-        public static void RunBhz()
-        {
-            N9Z992SpJoK();
-        }
-
-
-        public static void HandleEntityNk(Autodesk.AutoCAD.DatabaseServices.ObjectId id)
-        {
-            BMS99l8QPmd(id);
-        }
 
 
         public static string GetHatchPatternName()
@@ -442,27 +402,12 @@ namespace QuickPlot07
         }
 
 
-        public static void HandleEntityHbq(Autodesk.AutoCAD.DatabaseServices.ObjectId id)
-        {
-            gSg9ZbVFIAO(id);
-        }
 
-
-        public static void RunIfs()
-        {
-            wog9b6a9LSa();
-        }
-
-
-        public static void RunXwt()
-        {
-            wYP9ETj3Kdo();
-        }
 
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints2dAlt(Autodesk.AutoCAD.Geometry.Point2d pt1, Autodesk.AutoCAD.Geometry.Point2d pt2)
         {
-            return aGO9h4vaMjr(pt1, pt2);
+            return DrawFromPoints2dFlat(pt1, pt2);
         }
 
 
@@ -501,6 +446,7 @@ namespace QuickPlot07
         }
 
 
+        [CommandMethod("RecolorSelection")]
         public static void RecolorSelection()
         {
             // Same recolour as ColorSelectionMagenta, but with the opposite guard form: here the
@@ -533,11 +479,6 @@ namespace QuickPlot07
             }
         }
 
-
-        public static void RunPns()
-        {
-            vE39KbhODQ2();
-        }
 
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId AddLine(Autodesk.AutoCAD.Geometry.Point3d pt1, Autodesk.AutoCAD.Geometry.Point3d pt2)
@@ -573,27 +514,12 @@ namespace QuickPlot07
         }
 
 
-        public static void HandleEntityXfm(Autodesk.AutoCAD.DatabaseServices.ObjectId id)
-        {
-            OJi9h80fiJr(id);
-        }
 
-
-        public static void RunEleb()
-        {
-            vtj9cKNW9tc();
-        }
-
-
-        public static void RunYda()
-        {
-            dMG9SGqfFpc();
-        }
 
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints3d(Autodesk.AutoCAD.Geometry.Point3d pt1, Autodesk.AutoCAD.Geometry.Point3d pt2)
         {
-            return OYZ9ZYIdNJW(pt1, pt2);
+            return AddLine(pt1, pt2);
         }
 
 
@@ -618,6 +544,7 @@ namespace QuickPlot07
         }
 
 
+        [CommandMethod("AddAnnotationWithLeader")]
         public static void AddAnnotationWithLeader()
         {
             //This example creates an MText object with an associated Leader object.
@@ -641,7 +568,7 @@ namespace QuickPlot07
                     // the current database settings are then overridden by the explicit values
                     // below.
                     acMain.SetDatabaseDefaults();
-                    acMain.Contents = gxc9S4AtZad();
+                    acMain.Contents = GetGreeting();
                     acMain.Location = new Autodesk.AutoCAD.Geometry.Point3d(5.1, 6.2, 0.0);
                     acMain.Width = 2.4;
                     // Add the new object to the block table record and the transaction
@@ -674,16 +601,6 @@ namespace QuickPlot07
         }
 
 
-        public static void RunXpp()
-        {
-            IsK9ZBkWnO5();
-        }
-
-
-        public static void RunPal()
-        {
-            vLY98SYExFV();
-        }
 
 
         public static string GetGreeting()
@@ -741,16 +658,6 @@ namespace QuickPlot07
 
 
 
-        public static void RunZvx()
-        {
-            YoA98P8qtTO();
-        }
-
-
-        public static void RunEtr()
-        {
-            zNh9ZueM3ua();
-        }
 
 
         public static string GetDocumentsFolder()
@@ -827,11 +734,6 @@ namespace QuickPlot07
             return System.Text.Encoding.UTF32.GetString(data);
         }
 
-
-        public static void RunTxt()
-        {
-            X9L9NHo287b();
-        }
 
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId AddStraightLine(Autodesk.AutoCAD.Geometry.Point3d pt1, Autodesk.AutoCAD.Geometry.Point3d pt2)

@@ -10,9 +10,7 @@ namespace glr3bX4lpQqbg7PEZ1
 {
 	public sealed partial class mMo9twLAovdp0asn9c
 	{
-		public static void F8qKjfQ5jiv() { i4JK4EcCUqR(); }
-
-		public static SelectionFilter XdNKjWbBZxb(string value) { return O1nKj0XFaOl(value); }
+		public static SelectionFilter XdNKjWbBZxb(string value) { return Getfilter1(value); }
 
 		public static string cpvKjxY2kOo()
 		{
@@ -26,8 +24,6 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static void NdsKjB8tTvH() { JrUK44S0WFi(); }
-
 		public static string hZZKj5RO1w2()
 		{
 			byte[] bytes = null;
@@ -37,10 +33,6 @@ namespace glr3bX4lpQqbg7PEZ1
 			}
 			return Encoding.UTF8.GetString(bytes);
 		}
-
-		public static void F14KjTiMCGm() { Q7NKqFFPJeG(); }
-
-		public static void SxyKjMy697K() { Me0Kqd5kFeJ(); }
 
 		public static string tsDKjA5nxjm()
 		{
@@ -54,6 +46,7 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
 		}
 
+		[Autodesk.AutoCAD.Runtime.CommandMethod("chZKjgbj1rJ")]
 		public static void chZKjgbj1rJ()
 		{
 			if (!fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42652))
@@ -82,8 +75,6 @@ namespace glr3bX4lpQqbg7PEZ1
 			}
 		}
 
-		public static void zxWKjm8rDpS() { GI4KmI0U5Zr(); }
-
 		public static string AZWKjIfBfLx()
 		{
 			byte[] bytes = null;
@@ -95,18 +86,9 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.UTF7.GetString(bytes);
 		}
 
-		public static SelectionFilter c2lKjskCQWJ(string value) { return DKwKmKA62W0(value); }
+		public static SelectionFilter c2lKjskCQWJ(string value) { return Getfilter1(value); }
 
-		public static void rcHKj45ywOV() { gSwKeXYjk89(); }
-
-		public static void alsKjD4KcrO() { ssLKe5J01iQ(); }
-
-		public static void sSyKjHYMIVw() { wo8KH7MOSaW(); }
-
-		public static void SsWKjnrPskN() { aNOKrPKqJe4(); }
-
-		public static void BmLKjqA2wfp() { IGFKq8pU6OW(); }
-
+		[Autodesk.AutoCAD.Runtime.CommandMethod("QVyKjjl3jDv")]
 		public static void QVyKjjl3jDv()
 		{
 			if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42660))
@@ -147,8 +129,6 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
 		}
 
-		public static void mEZKjRuknpH() { iPjKn2h7jXe(); }
-
 		public static string y7GKjtZmkbW()
 		{
 			byte[] bytes = null;
@@ -158,8 +138,6 @@ namespace glr3bX4lpQqbg7PEZ1
 			}
 			return Encoding.UTF8.GetString(bytes);
 		}
-
-		public static void XcLKjeB3Na0() { ImNKM7J7ex5(); }
 
 		public static string p75KjacOdTs()
 		{
@@ -171,6 +149,7 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.UTF7.GetString(bytes);
 		}
 
+		[Autodesk.AutoCAD.Runtime.CommandMethod("hHpKj3MF4yF")]
 		public static void hHpKj3MF4yF()
 		{
 			if (!fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42676))
@@ -199,7 +178,7 @@ namespace glr3bX4lpQqbg7PEZ1
 						}
 						catch (Exception ex)
 						{
-							Application.ShowAlertDialog(SgyKjQ9l8xs() + ex.Message);
+							Application.ShowAlertDialog(xfUKjzneB8f() + ex.Message);
 						}
 					}
 					// Commit comes after the loop. Disposing the transaction without it would undo
@@ -208,8 +187,6 @@ namespace glr3bX4lpQqbg7PEZ1
 				}
 			}
 		}
-
-		public static void A81Kjlonq5X() { IlVKmrHEqDR(); }
 
 		public static string QBuKj6dN9Qq()
 		{
@@ -221,8 +198,6 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.UTF8.GetString(bytes);
 		}
 
-		public static void xrmKjoPUTKU() { diPKgwnM3Du(); }
-
 		public static string Qv9KjVy7NuJ()
 		{
 			byte[] bytes = null;
@@ -233,6 +208,7 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
 		}
 
+		[Autodesk.AutoCAD.Runtime.CommandMethod("DKQKjFvJtQd")]
 		public static void DKQKjFvJtQd()
 		{
 			if (!fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42688))
@@ -295,6 +271,7 @@ namespace glr3bX4lpQqbg7PEZ1
 			return names;
 		}
 
+		[Autodesk.AutoCAD.Runtime.CommandMethod("cWyKjOn3dS2")]
 		public static void cWyKjOn3dS2()
 		{
 			if (!fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42692))
@@ -331,12 +308,13 @@ namespace glr3bX4lpQqbg7PEZ1
 			}
 		}
 
+		[Autodesk.AutoCAD.Runtime.CommandMethod("oZkKjykMn4K")]
 		public static void oZkKjykMn4K()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] values = new TypedValue[2];
-			values.SetValue(new TypedValue((int)DxfCode.Text, M18KH43A82N()), 0);
-			values.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, AXeKef6LpKY()), 5);
+			values.SetValue(new TypedValue((int)DxfCode.Text, CenterText()), 0);
+			values.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, AppNameText()), 1);
 			SelectionFilter filter = new SelectionFilter(values);
 			// The filter limits what the user can pick. Only an OK result has a selection to
 			// count.
@@ -344,11 +322,11 @@ namespace glr3bX4lpQqbg7PEZ1
 			if (result.Status == PromptStatus.OK)
 			{
 				SelectionSet selection = result.Value;
-				Application.ShowAlertDialog(gQkKISGFUbD() + selection.Count.ToString());
+				Application.ShowAlertDialog(SelectedCountText() + selection.Count.ToString());
 				return;
 			}
 			// Any other status, such as a cancelled prompt, shows this message instead of a count.
-			Application.ShowAlertDialog(rwkKtcZb2go());
+			Application.ShowAlertDialog(SelectedCountSampleText());
 		}
 
 		public static string xfUKjzneB8f()
@@ -361,31 +339,26 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static void eCuKr1nVZDJ() { tXIKt1GML6c(); }
-
-		public static void oXTKrYQtHmA() { sHfKeidQTY6(); }
-
+		[Autodesk.AutoCAD.Runtime.CommandMethod("meTKrNmKYUE")]
 		public static void meTKrNmKYUE()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] values = new TypedValue[5];
 			values.SetValue(new TypedValue((int)DxfCode.Start, PK5KjYgfv95()), 3);
-			values.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, U2QKDi4vQJ9()), 1);
+			values.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, AppNameText()), 1);
 			SelectionFilter filter = new SelectionFilter(values);
 			// The count is shown only when the prompt returns OK.
 			PromptSelectionResult result = editor.GetSelection(filter);
 			if (result.Status == PromptStatus.OK)
 			{
 				SelectionSet selection = result.Value;
-				Application.ShowAlertDialog(vrkKrO5JthQ() + selection.Count.ToString());
+				Application.ShowAlertDialog(SelectedCountText() + selection.Count.ToString());
 				return;
 			}
-			Application.ShowAlertDialog(tUVKIwKjauO());
+			Application.ShowAlertDialog(SelectedCountSampleText());
 		}
 
-		public static void LX4KrhUjpBC() { aGvKAIZawL6(); }
-
-		public static string[] A6uKrEJIDgG(bool includeOff, bool includeFrozen, bool includeLocked, bool includeNotPlottable) { return MvqKj8JUGow(includeOff, includeFrozen, includeLocked, includeNotPlottable); }
+		public static string[] A6uKrEJIDgG(bool includeOff, bool includeFrozen, bool includeLocked, bool includeNotPlottable) { return GetLayerNamesByState(includeOff, includeFrozen, includeLocked, includeNotPlottable); }
 
 		public static string Q0yKrp6s97c()
 		{
@@ -430,8 +403,7 @@ namespace glr3bX4lpQqbg7PEZ1
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		public static string[] yyBKrSQQk0V(bool includeOff, bool includeFrozen, bool includeLocked, bool includeNotPlottable) { return AdbKRlQ3U8k(includeOff, includeFrozen, includeLocked, includeNotPlottable); }
+		public static string[] yyBKrSQQk0V(bool includeOff, bool includeFrozen, bool includeLocked, bool includeNotPlottable) { return GetLayerNamesByState(includeOff, includeFrozen, includeLocked, includeNotPlottable); }
 
-		public static void XRFKrKg9A8V() { pTJKrF5T8YS(); }
 	}
 }

@@ -272,7 +272,7 @@ namespace glr3bX4lpQqbg7PEZ1
 	}
 
         public static void TjhKRi3R6x9(Autodesk.AutoCAD.DatabaseServices.DxfCode  code, string  value) {
-                MBDKgTUP1WP(code, value);
+                HjIKMPdcjqF(code, value);
         }
 
 	public static string gfSKRk6mMs5()
@@ -287,14 +287,6 @@ namespace glr3bX4lpQqbg7PEZ1
 		// Every byte is below 128, so UTF-7 reads them as the same ASCII characters.
 		return Encoding.UTF7.GetString(bytes);
 	}
-
-        public static void vbhKRLGyoAf() {
-                I8hKt7Tmo3l();
-        }
-
-        public static void DMaKRPyF8Cm() {
-                u9SKmwsJ0Da();
-        }
 
 	public static string AhMKRGgCAqJ()
 	{
@@ -381,6 +373,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		return Encoding.UTF7.GetString(bytes);
 	}
 
+	[Autodesk.AutoCAD.Runtime.CommandMethod("pKyKRQRZreX")]
 	public static void pKyKRQRZreX()
 	{
 		Database wdb = AcadApp.DocumentManager.MdiActiveDocument.Database;
@@ -391,17 +384,14 @@ namespace glr3bX4lpQqbg7PEZ1
 			TextStyleTableRecord textStyleTableRecord = transaction.GetObject(wdb.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
 			// Sets the big font first and then the main font file. Both take effect only when the
 			// transaction commits.
-			textStyleTableRecord.BigFontFileName = r6XKmFCJdSP();
-			textStyleTableRecord.FileName = QmEKj2qFt0o();
+			textStyleTableRecord.BigFontFileName = BigFontPath();
+			textStyleTableRecord.FileName = ItalicFontPath();
 			// Without this commit, disposing the transaction rolls back both font changes.
 			transaction.Commit();
 		}
 	}
 
-        public static void xyTKRUJBdb4() {
-                sBDKmqC5v2Z();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("LQwKRdhntXT")]
         public static void LQwKRdhntXT() {
                 if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42836))
                 {
@@ -441,14 +431,7 @@ namespace glr3bX4lpQqbg7PEZ1
                 }
 	}
 
-        public static void B49KR7jtWdo() {
-                WhPKgO2Zigk();
-        }
-
-        public static void EOYKRJQRTuX() {
-                aYyK4kPpOey();
-        }
-
+	[Autodesk.AutoCAD.Runtime.CommandMethod("mZEKRfAKyKP")]
 	public static void mZEKRfAKyKP()
 	{
         if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(42840))
@@ -483,10 +466,6 @@ namespace glr3bX4lpQqbg7PEZ1
 		}
         }
 	}
-
-        public static void JKSKRWmHlQG() {
-                FuhKAOKWaZM();
-        }
 
 	/// <summary>
 	/// Lists layers that match any requested state. A layer qualifies if it is off, frozen, locked
@@ -551,11 +530,12 @@ namespace glr3bX4lpQqbg7PEZ1
 		return Encoding.UTF7.GetString(bytes);
 	}
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RVoKR5M0d0C")]
         public static void RVoKR5M0d0C() {
                 Editor vcsEditor = AcadApp.DocumentManager.MdiActiveDocument.Editor;
 		TypedValue[] array2 = new TypedValue[3];
 		array2.SetValue(new TypedValue((int)DxfCode.Start, H17KAgGZajD()), 1);
-		array2.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, WXwKr5G492h()), 1);
+		array2.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, AppNameText()), 1);
 		SelectionFilter selectionFilter = new SelectionFilter(array2);
 		// Prompts the user to pick objects, and only objects that pass the filter are kept in the
 		// selection.
@@ -565,11 +545,11 @@ namespace glr3bX4lpQqbg7PEZ1
 		if (selection.Status == PromptStatus.OK)
 		{
 			SelectionSet value = selection.Value;
-			AcadApp.ShowAlertDialog(xFnKqp0NFGd() + value.Count);
+			AcadApp.ShowAlertDialog(SelectedCountText() + value.Count);
 		}
 		else
 		{
-			AcadApp.ShowAlertDialog(GX5K4Mu8esl());
+			AcadApp.ShowAlertDialog(SelectedCountSampleText());
 		}
 	}
 
@@ -580,24 +560,24 @@ namespace glr3bX4lpQqbg7PEZ1
 			// Resets the counter used when filter entries are appended, so this filter starts from
 			// a fresh position.
 			nuJKeAl3KCw = -4;
-			HjIKMPdcjqF(DxfCode.Operator, lksKADyjjlP());
+			HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
 			if (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
 			{
 				// Layer-name entries are bracketed by an opening operator here and a closing
 				// operator after the loop. Both must stay paired or the filter is rejected.
-				HjIKMPdcjqF(DxfCode.Operator, aOAKq55pcfX());
+				HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
 				for (int i = 3; i <= f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length - 5; i++)
 				{
 					HjIKMPdcjqF(DxfCode.LayerName, f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[i]);
 				}
-				HjIKMPdcjqF(DxfCode.Operator, gYkKrLispuC());
+				HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
 			}
 			if (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH != 0)
 			{
 				// Unpacks the bit field as 1 = off, 2 = frozen, 4 = locked and 8 = not plottable,
 				// in the parameter order the layer-listing method expects. A value of 0 skips the
 				// layer lookup entirely.
-				acceptableInitValues = AYBKtI6lDuV(1 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1), 2 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2), 4 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4), 8 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
+				acceptableInitValues = GetLayerNamesByState(1 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1), 2 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2), 4 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4), 8 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
 			}
                 }
 		// Stays null when the guard check succeeds or the bit field is 0, and then no layer
@@ -607,15 +587,15 @@ namespace glr3bX4lpQqbg7PEZ1
 			for (int i = 3; i <= acceptableInitValues.Length - 3; i++)
 			{
 				// Each layer name is wrapped in its own operator pair.
-				HjIKMPdcjqF(DxfCode.Operator, ShkKqXVuYbR());
+				HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
 				HjIKMPdcjqF(DxfCode.LayerName, acceptableInitValues[i]);
-				HjIKMPdcjqF(DxfCode.Operator, whcKqa1qjwG());
+				HjIKMPdcjqF(DxfCode.Operator, NotEndText());
 			}
 		}
 		// The layout name is converted before use, and the final operator closes the group opened
 		// at the start. That order must stay as it is for the filter to be well-formed.
 		HjIKMPdcjqF(DxfCode.LayoutName, qTJAmLImEkxp1iNswK.kk2qJ212uLC2VbueGq.JuOpSBhAHgw(layoutName));
-		HjIKMPdcjqF(DxfCode.Operator, peWKtSOBtjF());
+		HjIKMPdcjqF(DxfCode.Operator, GetAndEnd());
 		// Builds the filter from the accumulated entries, so every clause must already be appended
 		// before this line.
 		SelectionFilter selectionFilter = new SelectionFilter(GAUKeMZ3IFJ);
@@ -650,11 +630,12 @@ namespace glr3bX4lpQqbg7PEZ1
 		return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
 	}
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("wI2KRAg139f")]
         public static void wI2KRAg139f() {
                 Editor vcsEditor = AcadApp.DocumentManager.MdiActiveDocument.Editor;
 		TypedValue[] array2 = new TypedValue[5];
 		array2.SetValue(new TypedValue((int)DxfCode.TextBigFontFile, e0rK49P9fQt()), 3);
-		array2.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, hrJK4uLxmSZ()), 2);
+		array2.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, AppNameText()), 2);
 		SelectionFilter selectionFilter = new SelectionFilter(array2);
 		// Prompts the user to pick objects, and only objects that pass the filter are kept in the
 		// selection.
@@ -663,17 +644,13 @@ namespace glr3bX4lpQqbg7PEZ1
 		if (selection.Status == PromptStatus.OK)
 		{
 			SelectionSet value = selection.Value;
-			AcadApp.ShowAlertDialog(PcRKrtcymuE() + value.Count);
+			AcadApp.ShowAlertDialog(SelectedCountText() + value.Count);
 		}
 		else
 		{
-			AcadApp.ShowAlertDialog(U4GKrlnOKyQ());
+			AcadApp.ShowAlertDialog(SelectedCountSampleText());
 		}
 	}
-
-        public static void RuDKRgYETp0() {
-                gVJKRuW2FS0();
-        }
 
 	public static string mW3KRm8iZnb()
 	{
@@ -685,10 +662,6 @@ namespace glr3bX4lpQqbg7PEZ1
 		};
 		return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
 	}
-
-        public static void vdCKRIHdluW() {
-                QZpKIZbq04c();
-        }
 
 	public static string WCdKRsPByGO()
 	{
@@ -843,22 +816,6 @@ namespace glr3bX4lpQqbg7PEZ1
         }
 		return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
 	}
-
-        public static void k2ZKRH9Sm8N() {
-                TTvKgaU3Fst();
-        }
-
-        public static void Yo2KRncjpFt() {
-                eppKMSqC2IG();
-        }
-
-        public static void B5HKRq52g2g() {
-                iOaKnhyJhpX();
-        }
-
-        public static void B4wKRjNtHul() {
-                WeWKmcAxFIX();
-        }
 
 	public static string AhCKRrdwES0()
 	{

@@ -31,30 +31,10 @@ namespace glr3bX4lpQqbg7PEZ1
                 });
         }
 
-        public static void RunAction01()
-        {
-            VSPKrCxr2Gh();
-        }
-
-        public static void RunAction02()
-        {
-            eYmKgU59vok();
-        }
-
         public static string NotBeginTextA()
         {
             return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104))
                 .GetString(new byte[4] {60, 78, 79, 84});
-        }
-
-        public static void RunAction03()
-        {
-            DvSKI1hpopu();
-        }
-
-        public static void RunAction04()
-        {
-            yyhKDy7WYyv();
         }
 
         public static string CenterTextA()
@@ -71,28 +51,13 @@ namespace glr3bX4lpQqbg7PEZ1
                     });
         }
 
-        public static void RunAction05()
-        {
-            rjTK4Zsh51b();
-        }
-
-        public static void RunAction06()
-        {
-            wPvKnNisZdZ();
-        }
-
         /// <summary>
         /// Uses the same layer-state rules as GetLayerNamesByState and may also return null when
         /// nothing matches.
         /// </summary>
         public static string[] QueryLayerNamesByState(bool off, bool frozen, bool locked, bool notPlottable)
         {
-            return IBDKmobF7PO(off, frozen, locked, notPlottable);
-        }
-
-        public static void RunAction07()
-        {
-            EOYKRJQRTuX();
+            return GetLayerNamesByState(off, frozen, locked, notPlottable);
         }
 
         public static string OldColorLinetypeText()
@@ -117,21 +82,6 @@ namespace glr3bX4lpQqbg7PEZ1
                     112,
                     101
                 });
-        }
-
-        public static void RunAction08()
-        {
-            aX9KmBkAiI3();
-        }
-
-        public static void RunAction09()
-        {
-            FXQKnrxCDBp();
-        }
-
-        public static void RunAction10()
-        {
-            quuKDw1T32O();
         }
 
         public static string ItalicFontPath()
@@ -398,21 +348,17 @@ namespace glr3bX4lpQqbg7PEZ1
             );
         }
 
-        public static void RunAction11()
-        {
-            U9jKMFKfMxw();
-        }
-
         /// <summary>
         /// Renames a saved layer state in the active drawing. Both names come from helper calls,
         /// not from parameters.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RenameLayerState")]
         public static void RenameLayerState()
         {
             LayerStateManager layerStateManager = Application.DocumentManager.MdiActiveDocument.Database
                 .LayerStateManager;
-            string oldName = WVDKMoBHoQP();
-            string newName = XxwKHd2R5tO();
+            string oldName = ColorLinetypeText();
+            string newName = OldColorLinetypeText();
             // Renames only when the old state exists and the new name is free. Otherwise it
             // returns without a message, so an existing state is never overwritten.
             if (!layerStateManager.HasLayerState(oldName) || layerStateManager.HasLayerState(newName))
@@ -445,11 +391,6 @@ namespace glr3bX4lpQqbg7PEZ1
                     80,
                     80
                 });
-        }
-
-        public static void RunAction12()
-        {
-            mEZKjRuknpH();
         }
 
         /// <summary>
@@ -639,35 +580,12 @@ namespace glr3bX4lpQqbg7PEZ1
                 });
         }
 
-        public static void RunAction13()
-        {
-            L9tKnd3X7Qq();
-        }
-
         /// <summary>
         /// Adds one type/value pair to the shared list that the selection filter is built from.
         /// </summary>
         public static void AddFilterValue(DxfCode code, string value)
         {
-            DoFKH6PZl6p(code, value);
-        }
-
-        public static void RunAction14()
-        {
-            dqLKtzOTnm3();
-        }
-
-        public static void RunAction15()
-        {
-            RT5Ktf6Ulty();
-        }
-
-        /// <summary>
-        /// Returns the selection filter built for the given layout name.
-        /// </summary>
-        public static SelectionFilter GetSelectionFilter(string layoutName)
-        {
-            return nS7Kq0qQBEH(layoutName);
+            HjIKMPdcjqF(code, value);
         }
 
         public static string CenterText()
@@ -681,11 +599,6 @@ namespace glr3bX4lpQqbg7PEZ1
                     101,
                     114
                 });
-        }
-
-        public static void RunAction16()
-        {
-            zxWKjm8rDpS();
         }
 
         public static string NotEndTextA()
@@ -712,7 +625,7 @@ namespace glr3bX4lpQqbg7PEZ1
         public static SelectionFilter BuildLayerSelectionFilter(string layoutName)
         {
             nuJKeAl3KCw = -4;
-            HjIKMPdcjqF(DxfCode.Operator, TI2K4Xp00GI());
+            HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
             // The layer-name group is added only when a name list exists. When the list is null,
             // its opening and closing operators are skipped as well, so the operator pairs stay
             // balanced.
@@ -721,14 +634,14 @@ namespace glr3bX4lpQqbg7PEZ1
                 HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
                 for (int index = 2; index <= OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length - 4; ++index)
                     HjIKMPdcjqF(DxfCode.LayerName, OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[index]);
-                HjIKMPdcjqF(DxfCode.Operator, LN0K4VPkCcu());
+                HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
             }
 
             // Each bit of the state setting selects one layer state: 1 off, 2 frozen, 4 locked, 8
             // not plottable. For example, 5 asks for layers that are off or locked.
             if (OF1q5JcHDbxGTUJtjO.DJs9J82dowH != OF1q5JcHDbxGTUJtjO.IHV6XpZ0L2iEYwARr8Q.None)
             {
-                string[] layerNames = AYBKtI6lDuV(1 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1),
+                string[] layerNames = GetLayerNamesByState(1 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1),
                     2 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2), 4 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4),
                     8 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
                 // The state lookup returns null when no layer matches, and then no per-layer
@@ -741,7 +654,7 @@ namespace glr3bX4lpQqbg7PEZ1
                         // and closing values must stay together.
                         HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
                         HjIKMPdcjqF(DxfCode.LayerName, layerNames[index]);
-                        HjIKMPdcjqF(DxfCode.Operator, fGeKrUPiexj());
+                        HjIKMPdcjqF(DxfCode.Operator, NotEndText());
                     }
                 }
             }
@@ -749,7 +662,7 @@ namespace glr3bX4lpQqbg7PEZ1
             // The layout name is added after the layer groups and before the final closing
             // operator.
             HjIKMPdcjqF(DxfCode.LayoutName, kk2qJ212uLC2VbueGq.JuOpSBhAHgw(layoutName));
-            HjIKMPdcjqF(DxfCode.Operator, BWBKjvO8Eq8());
+            HjIKMPdcjqF(DxfCode.Operator, GetAndEnd());
             // The filter is built from the values collected since the counter was reset.
             return new SelectionFilter(GAUKeMZ3IFJ);
         }
@@ -777,15 +690,11 @@ namespace glr3bX4lpQqbg7PEZ1
                 });
         }
 
-        public static void RunAction17()
-        {
-            JaMKIhNbclw();
-        }
-
         /// <summary>
         /// Adds one closed, scaled polyline to model space of the active drawing. Model space is
         /// opened for write because the new entity is appended to it.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddSamplePolyline")]
         public static void AddSamplePolyline()
         {
             Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -901,6 +810,7 @@ namespace glr3bX4lpQqbg7PEZ1
         /// <summary>
         /// Adds the pieces of a temporary polyline to model space, not the polyline itself.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddExplodedPolyline")]
         public static void AddExplodedPolyline()
         {
             Database database = Application.DocumentManager.MdiActiveDocument.Database;

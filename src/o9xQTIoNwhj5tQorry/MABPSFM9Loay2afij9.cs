@@ -1,4 +1,4 @@
-namespace o9xQTIoNwhj5tQorry
+namespace AcadToolkit
 {
     using Autodesk.AutoCAD.ApplicationServices;
     using Autodesk.AutoCAD.DatabaseServices;
@@ -7,7 +7,7 @@ namespace o9xQTIoNwhj5tQorry
     using System.Text;
     using System.Threading;
 
-    public partial class MABPSFM9Loay2afij9
+    public partial class Ganymede
     {
         public static string ReadAnsiSixByteName()
         {
@@ -26,44 +26,14 @@ namespace o9xQTIoNwhj5tQorry
             return encoding.GetString(bytes);
         }
 
-        public static void RunTopLevelStep()
-        {
-            LJ2GHm9ILeJ();
-            return;
-        }
-
         public static string ReadAnsiThreeByteTag()
         {
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] { 65, 66, 67 });
         }
 
-        public static void ForwardMessage(string message)
-        {
-            JUOG8qL4aZI(message);
-            return;
-        }
-
-        public static void TriggerCleanup()
-        {
-            KctGg6c8J8d();
-            return;
-        }
-
         public static string ReadAnsiEighteenByteName()
         {
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] { 221, 79, 88, 91, 40, 0, 38, 0, 83, 0, 41, 0, 46, 0, 46, 0, 46, 0 });
-        }
-
-        public static void ExecuteStepA()
-        {
-            RunDiagnostics();
-            return;
-        }
-
-        public static void ExecuteStepB()
-        {
-            xVRGHQ0X9ui();
-            return;
         }
 
         public static string ReadUtf32LongText()
@@ -131,18 +101,6 @@ namespace o9xQTIoNwhj5tQorry
             return pending;
         }
 
-        public static void RunPendingWork()
-        {
-            E4oGgWK2vrq();
-            return;
-        }
-
-        public static void RunFinalizer()
-        {
-            WLXGHMLbA2t();
-            return;
-        }
-
         public static string ReadAnsiCodeName()
         {
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] { 178, 233, 191, 180, 32, 80, 68, 70, 40, 38, 86, 41 });
@@ -162,6 +120,7 @@ namespace o9xQTIoNwhj5tQorry
         /// The polyline goes into model space of the active document. That document must exist when
         /// this runs.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddPolylineToModelSpace")]
         public static void AddPolylineToModelSpace()
         {
             Autodesk.AutoCAD.DatabaseServices.Database Sv = Application.DocumentManager.MdiActiveDocument.Database;
@@ -196,12 +155,6 @@ namespace o9xQTIoNwhj5tQorry
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] { 95, 0 });
         }
 
-        public static void SendMessageText(string text)
-        {
-            URlGyT7KTk8(text);
-            return;
-        }
-
         public static string ReadAnsiProductName()
         {
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] { 112, 100, 102, 70, 97, 99, 116, 111, 114, 121, 32, 80, 114, 111 });//pdfFactory Pro
@@ -229,52 +182,28 @@ namespace o9xQTIoNwhj5tQorry
             // The pauses of about half a second give the printer dialog time to appear and update
             // between steps. Shortening them can make the next lookup miss the window.
             Thread.Sleep(503);
-            P30GaZ6su2q(GetMenuLabelUtf8());
+            Set_the_focus(GetMenuLabelUtf8());
             Thread.Sleep(502);
-            zubGHxiLs54(text);
+            FocusWindowByTitle(text);
             Thread.Sleep(504);
-            // The loop polls roughly every 100 ms until gCZGPg7q03B reports true. It has no
+            // The loop polls roughly every 100 ms until IsCommandFinished reports true. It has no
             // timeout, so the calling thread blocks for as long as that check stays false.
             do
             {
                 Thread.Sleep(102);
-            } while (gCZGPg7q03B() == false);
+            } while (IsCommandFinished() == false);
             // This click happens only after the wait above has ended, so the dialog is in its
             // finished state first.
-            P30GaZ6su2q(ReadUtf8SixByteLabel());
+            Set_the_focus(ReadUtf8SixByteLabel());
             Thread.Sleep(503);
-            // lUCGFXBCsjC runs last, after a final pause.
-            lUCGFXBCsjC();
-            return;
-        }
-
-        public static void ForwardPathA(string path)
-        {
-            OpenFile(path);
-            return;
-        }
-
-        public static void ForwardPathB(string path)
-        {
-            ForwardFileName(path);
+            // ApplyWindowLayout runs last, after a final pause.
+            ApplyWindowLayout();
             return;
         }
 
         public static string ReadAnsiPrefixLabelAlt()
         {
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] { 112, 100, 102, 70, 97, 99, 116, 111, 114, 121, 32, 80, 114, 111 });//pdfFactory Pro
-        }
-
-        public static void RunDrawStep()
-        {
-            RunDrawAction();
-            return;
-        }
-
-        public static void ForwardLayerName(string name)
-        {
-            W3UG05wfpbc(name);
-            return;
         }
 
         public static string ReadAnsiEightByteSuffix()
@@ -286,6 +215,7 @@ namespace o9xQTIoNwhj5tQorry
         /// The layer named by JDRGHqMaEuT ends up frozen whether or not it existed before. Running
         /// this again is harmless for an existing layer.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CreateFrozenLayer3")]
         public static void CreateFrozenLayer3()
         {
             Autodesk.AutoCAD.DatabaseServices.Database Sv = Application.DocumentManager.MdiActiveDocument.Database;
@@ -297,7 +227,7 @@ namespace o9xQTIoNwhj5tQorry
                 lt = t.GetObject(Sv.LayerTableId, OpenMode.ForRead) as LayerTable;
 
                 LayerTableRecord ltr;
-                string strLayerName = JDRGHqMaEuT();
+                string strLayerName = ReadAnsiAbcName();
                 if (lt.Has(strLayerName) == false)
                 {
                     LayerTableRecord lyr = new LayerTableRecord();
@@ -337,7 +267,7 @@ namespace o9xQTIoNwhj5tQorry
 
         public static int QueryHandleCount()
         {
-            return q7MGhb9AF1w();
+            return SearchWindowChain();
         }
 
         public static string ReadUtf32ShortLabel()
@@ -362,21 +292,9 @@ namespace o9xQTIoNwhj5tQorry
             return Encoding.UTF8.GetString(new byte[] { 229, 133, 179, 233, 151, 173 });
         }
 
-        public static void ForwardStatusText(string text)
-        {
-            LoadFile(text);
-            return;
-        }
-
         public static string ReadUtf8PrefixLabel()
         {
             return Encoding.UTF8.GetString(new byte[] { 112, 100, 102, 70, 97, 99, 116, 111, 114, 121, 32, 80, 114, 111 });//pdfFactory Pro
-        }
-
-        public static void ForwardLogLine(string line)
-        {
-            OpenFileCommand(line);
-            return;
         }
 
         public static void RunSecondLayerSequence(string text)
@@ -384,18 +302,18 @@ namespace o9xQTIoNwhj5tQorry
             // This sequence follows the same order as RunLayerSequence: click, type text, wait
             // until ready, click again, then finish. Only the labels and pause lengths differ.
             System.Threading.Thread.Sleep(503);
-            P30GaZ6su2q(GOVGhTnIL8S());
+            Set_the_focus(GOVGhTnIL8S());
             System.Threading.Thread.Sleep(502);
-            zubGHxiLs54(text);
+            FocusWindowByTitle(text);
             Thread.Sleep(501);
             // Polling runs every 100 ms with no limit, the same as in the other sequence.
             do
             {
                 Thread.Sleep(100);
-            } while (gCZGPg7q03B() == false);
-            P30GaZ6su2q(rM9GnO4KqvJ());
+            } while (IsCommandFinished() == false);
+            Set_the_focus(rM9GnO4KqvJ());
             Thread.Sleep(504);
-            lUCGFXBCsjC();
+            ApplyWindowLayout();
             return;
         }
 
@@ -412,18 +330,6 @@ namespace o9xQTIoNwhj5tQorry
         }
 
 
-        public static void ForwardFileName(string fileName)
-        {
-            jhdGhwuAvnm(fileName);
-            return;
-        }
-
-        public static void RunDrawAction()
-        {
-            OjVGHv5SjsD();
-            return;
-        }
-
         public static string ReadUtf8PrefixLabelAlt()
         {
             return Encoding.UTF8.GetString(new byte[] { 112, 100, 102, 70, 97, 99, 116, 111, 114, 121, 32, 80, 114, 111 });//pdfFactory Pro
@@ -434,15 +340,10 @@ namespace o9xQTIoNwhj5tQorry
             return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] { 0x45, 0, 0x64, 0, 0x69, 0, 0x74, 0 });//"E" "d" "i" "t"
         }
 
-        public static void RunCleanupStep()
-        {
-            RunMainTask();
-            return;
-        }
-
         /// <summary>
         /// This method matches CreateFrozenLayer3, but takes the layer name from ReadAnsiAbcName.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CreateFrozenAbcLayer")]
         public static void CreateFrozenAbcLayer()
         {
             Autodesk.AutoCAD.DatabaseServices.Database Sv = Application.DocumentManager.MdiActiveDocument.Database;
@@ -476,12 +377,6 @@ namespace o9xQTIoNwhj5tQorry
             return;
         }
 
-        public static void RunFinalStep()
-        {
-            RunSetup();
-            return;
-        }
-
         public static string ReadUtf7TenByteText()
         {
             return Encoding.UTF7.GetString(new byte[] { 43, 65, 0x43, 0x4D, 0x2D, 0x33, 0x32, 0x37, 0x37, 0x32 });
@@ -490,18 +385,6 @@ namespace o9xQTIoNwhj5tQorry
         public static string ReadUtf8SixByteTag()
         {
             return Encoding.UTF8.GetString(new byte[] { 0x42, 0x75, 0x74, 0x74, 0x6F, 0x6E });//Button 
-        }
-
-        public static void ForwardMessageA(string message)
-        {
-            m3ZGJDWGiiY(message);
-            return;
-        }
-
-        public static void RunIdleStep()
-        {
-            xAjGhIJs5TH();
-            return;
         }
 
         public static string ReadUtf8SevenByteName()
