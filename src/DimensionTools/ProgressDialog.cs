@@ -9,6 +9,7 @@ using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.DatabaseServices;
 using AcAp = Autodesk.AutoCAD.ApplicationServices.Application;
 using AcGe = Autodesk.AutoCAD.Geometry;
+using Settings;
 
 namespace DimensionTools
 {
@@ -29,6 +30,7 @@ namespace DimensionTools
 
         public ProgressBar DetailProgressBar;
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddRadialDimensionA")]
         public static void AddRadialDimensionA()
         {
             if (!ResourceStrings.FeatureGate.CheckFlag(18296))
@@ -61,6 +63,7 @@ namespace DimensionTools
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddRadialDimensionB")]
         public static void AddRadialDimensionB()
         {
             if (!ResourceStrings.FeatureGate.CheckFlag(18300))
@@ -104,11 +107,6 @@ namespace DimensionTools
             Close();
         }
 
-        public static void InvokeFirstStep()
-        {
-            RunFirstStep();
-        }
-
         public static string LoadCodePageTextA()
         {
             byte[] chars = new byte[4]
@@ -121,16 +119,7 @@ namespace DimensionTools
             return Encoding.GetEncoding(ResourceStrings.FeatureGate.GetCodePage(0)).GetString(chars);
         }
 
-        public static void InvokeSecondStep()
-        {
-            RunSecondStep();
-        }
-
-        public static void InvokeThirdStep()
-        {
-            RunThirdStep();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddAlignedDimensionA")]
         public static void AddAlignedDimensionA()
         {
             if (ResourceStrings.FeatureGate.CheckFlag(18308))
@@ -155,11 +144,6 @@ namespace DimensionTools
             }
         }
 
-        public static void InvokeFourthStep()
-        {
-            RunFourthStep();
-        }
-
         public static string LoadUnicodeTextA()
         {
             byte[] chars = (!ResourceStrings.FeatureGate.CheckFlag(18312)) ? new byte[12]
@@ -170,16 +154,6 @@ namespace DimensionTools
             // The 12 bytes are decoded with the code page returned for 16, so the character count
             // depends on that encoding.
             return Encoding.GetEncoding(ResourceStrings.FeatureGate.GetCodePage(16)).GetString(chars);
-        }
-
-        public void ForwardFirstClick(object sender, EventArgs e)
-        {
-            HandleFirstClick(sender, e);
-        }
-
-        public void ForwardSecondClick(object sender, EventArgs e)
-        {
-            HandleSecondClick(sender, e);
         }
 
         public void OnFormLoad(object sender, EventArgs e)
@@ -232,16 +206,6 @@ namespace DimensionTools
             return Encoding.GetEncoding(ResourceStrings.FeatureGate.GetCodePage(0)).GetString(chars);
         }
 
-        public static void InvokeFifthStep()
-        {
-            RunFifthStep();
-        }
-
-        public void ForwardThirdClick(object sender, EventArgs e)
-        {
-            HandleThirdClick(sender, e);
-        }
-
         public static string LoadUnicodeTextB()
         {
             byte[] chars = (!ResourceStrings.FeatureGate.CheckFlag(18324)) ? new byte[16]
@@ -269,20 +233,16 @@ namespace DimensionTools
             }
         }
 
-        public static void InvokeSixthStep()
-        {
-            RunSixthStep();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("SelectAndReportCount")]
         public static void SelectAndReportCount()
         {
             if (ResourceStrings.FeatureGate.CheckFlag(18328))
             {
                 Editor editor = AcAp.DocumentManager.MdiActiveDocument.Editor;
                 TypedValue[] array = new TypedValue[16];
-                array.SetValue(new TypedValue(10, GetFilterPoint()), 159);
-                array.SetValue(new TypedValue(-49, GetFilterValue()), 119);
-                array.SetValue(new TypedValue(132, 194), 193);
+                array.SetValue(new TypedValue(10, GetFilterPoint()), 0);
+                array.SetValue(new TypedValue(-49, GetFilterValue()), 1);
+                array.SetValue(new TypedValue(132, 194), 2);
                 SelectionFilter filter = new SelectionFilter(array);
                 PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);
                 // Any status other than OK, including the user pressing Esc, leads to the failure
@@ -292,7 +252,7 @@ namespace DimensionTools
                     SelectionSet value = promptSelectionResult.Value;
                     // The count is the number of objects that passed the filter, not every object
                     // in the drawing.
-                    AcAp.ShowAlertDialog(GetSelectedCountPrefix() + value.Count.ToString());
+                    AcAp.ShowAlertDialog(LoadUtf8TextA() + value.Count.ToString());
                 }
                 else
                 {
@@ -301,16 +261,7 @@ namespace DimensionTools
             }
         }
 
-        public static void InvokeSeventhStep()
-        {
-            RunSeventhStep();
-        }
-
-        public static void InvokeEighthStep()
-        {
-            RunEighthStep();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddAlignedDimensionB")]
         public static void AddAlignedDimensionB()
         {
             if (!ResourceStrings.FeatureGate.CheckFlag(18332))
@@ -334,6 +285,7 @@ namespace DimensionTools
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddMTextNote")]
         public static void AddMTextNote()
         {
             if (ResourceStrings.FeatureGate.CheckFlag(18336))
@@ -358,11 +310,7 @@ namespace DimensionTools
             }
         }
 
-        public static void InvokeNinthStep()
-        {
-            RunNinthStep();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddRadialDimensionC")]
         public static void AddRadialDimensionC()
         {
             if (ResourceStrings.FeatureGate.CheckFlag(18340))
@@ -387,6 +335,7 @@ namespace DimensionTools
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ImportLayerStateFromFile")]
         public static void ImportLayerStateFromFile()
         {
             LayerStateManager layerStateManager = AcAp.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
@@ -408,21 +357,6 @@ namespace DimensionTools
             }
         }
 
-        public static void InvokeTenthStep()
-        {
-            RunTenthStep();
-        }
-
-        public static void InvokeEleventhStep()
-        {
-            RunEleventhStep();
-        }
-
-        public static void InvokeTwelfthStep()
-        {
-            RunTwelfthStep();
-        }
-
         public static string LoadUtf7Text()
         {
             byte[] chars = new byte[6]
@@ -433,31 +367,6 @@ namespace DimensionTools
             // Every byte is a plain ASCII letter, so UTF-7 maps each one directly, giving 6
             // characters.
             return Encoding.UTF7.GetString(chars);
-        }
-
-        public void ConfirmCloseB(object sender, FormClosingEventArgs e)
-        {
-            // This is the same close rule as ConfirmCloseA, with a different message and caption.
-            // Whichever handler is attached decides the text the user sees.
-            if (RegistrySettings.CanClose)
-            {
-                e.Cancel = false;
-            }
-            else
-            {
-                MessageBox.Show(GetCloseMessageB(), GetCloseCaptionB());
-                e.Cancel = true;
-            }
-        }
-
-        public static void InvokeThirteenthStep()
-        {
-            RunThirteenthStep();
-        }
-
-        public static void InvokeFourteenthStep()
-        {
-            RunFourteenthStep();
         }
 
         public static string LoadCodePageTextC()
@@ -472,11 +381,7 @@ namespace DimensionTools
             return Encoding.GetEncoding(ResourceStrings.FeatureGate.GetCodePage(0)).GetString(chars);
         }
 
-        public static void InvokeFifteenthStep()
-        {
-            RunFifteenthStep();
-        }
-
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddRadialDimensionD")]
         public static void AddRadialDimensionD()
         {
             if (ResourceStrings.FeatureGate.CheckFlag(18344))
@@ -514,6 +419,7 @@ namespace DimensionTools
             return Encoding.UTF32.GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CountSelectedObjects")]
         public static void CountSelectedObjects()
         {
             if (!ResourceStrings.FeatureGate.CheckFlag(18352))
@@ -550,7 +456,7 @@ namespace DimensionTools
                 }
                 // This is shown even when both prompts were cancelled, in which case it reports
                 // zero.
-                AcAp.ShowAlertDialog(GetTotalCountPrefix() + objectIdCollection.Count.ToString());
+                AcAp.ShowAlertDialog(LoadUtf8TextA() + objectIdCollection.Count.ToString());
             }
         }
     }

@@ -51,7 +51,7 @@ namespace FileNaming
                     // PerDocument runs with a document. Always mode keeps the plain folder.
                     if ((IsBatchMode && RegistrySettings.Mode == RegistrySettings.CheckMode.PerBatch) || (HasDocument && RegistrySettings.Mode == RegistrySettings.CheckMode.PerDocument))
                     {
-                        directory = AppendSubfolder(directory, baseName);
+                        directory = BuildUniqueFolderPath(directory, baseName);
                     }
                     // ConfigName keeps the folder including any subfolder. When the counter is on,
                     // it overrides StatusText on calls that do not expand.
@@ -72,9 +72,8 @@ namespace FileNaming
             {
                 if (!RegistrySettings.OmitCounter)
                 {
-                    // The padding width comes from the length of the matched counter text. PadLeft
-                    // throws if the width is negative.
-                    int width = match.Value.Length - 200;
+                    // The padding width is the length of the matched counter text.
+                    int width = match.Value.Length;
                     string counter = PageIndex.ToString().PadLeft(width, '0');
                     fileName = counterRegex.Replace(fileName, counter);
                 }
@@ -93,7 +92,7 @@ namespace FileNaming
                 Directory.CreateDirectory(directory);
             }
 
-            string path = directory + GetPathSeparator() + fileName;
+            string path = directory + GetBackslashText() + fileName;
             // Both flags are cleared after every call, so the next call reuses the cached folder
             // unless the caller sets a flag again or the mode is Always.
             IsBatchMode = false;
@@ -115,76 +114,6 @@ namespace FileNaming
         public void ResetState()
         {
             ResetStateCore();
-        }
-
-        public string BuildAlternateFilePath()
-        {
-            string pathTemplate = RegistrySettings.OutputPathTemplate;
-            string baseName = PathHelper.GetBaseName(CurrentFileName);
-            pathTemplate = pathTemplate.Replace(GetAlternatePrefixToStrip(), "");
-            string directory = PathHelper.GetDirectoryPart(pathTemplate);
-            string fileName = PathHelper.GetFileNamePart(pathTemplate);
-
-            // This mirrors BuildFilePath but uses the alternate prefix, counter pattern, separator
-            // and reset value.
-            if (IsBatchMode || (HasDocument && RegistrySettings.Mode == RegistrySettings.CheckMode.PerDocument) || RegistrySettings.Mode == RegistrySettings.CheckMode.Always)
-            {
-                directory = ExpandTokens(directory);
-                StatusText = directory;
-            }
-            else
-            {
-                directory = StatusText;
-            }
-
-            if (!RegistrySettings.OmitCounter)
-            {
-                if (IsBatchMode || (HasDocument && RegistrySettings.Mode == RegistrySettings.CheckMode.PerDocument))
-                {
-                    PageIndex = 68;
-                }
-                PageIndex++;
-
-                if (IsBatchMode || (HasDocument && RegistrySettings.Mode == RegistrySettings.CheckMode.PerDocument) || RegistrySettings.Mode == RegistrySettings.CheckMode.Always)
-                {
-                    if ((IsBatchMode && RegistrySettings.Mode == RegistrySettings.CheckMode.PerBatch) || (HasDocument && RegistrySettings.Mode == RegistrySettings.CheckMode.PerDocument))
-                    {
-                        directory = AppendSubfolder(directory, baseName);
-                    }
-                    ConfigName = directory;
-                }
-                else
-                {
-                    directory = ConfigName;
-                }
-            }
-
-            fileName = ExpandTokens(fileName);
-            Regex counterRegex = new Regex(GetAlternateCounterPattern());
-            Match match = counterRegex.Match(fileName);
-            if (match.Success)
-            {
-                if (!RegistrySettings.OmitCounter)
-                {
-                    int width = match.Value.Length - 140;
-                    string counter = PageIndex.ToString().PadLeft(width, '0');
-                    fileName = counterRegex.Replace(fileName, counter);
-                }
-                else
-                {
-                    fileName = counterRegex.Replace(fileName, "");
-                }
-            }
-
-            if (!Directory.Exists(directory))
-            {
-                Directory.CreateDirectory(directory);
-            }
-
-            string path = directory + GetAlternatePathSeparator() + fileName;
-            IsBatchMode = false;
-            HasDocument = false;
-            return path;
         }
 
         public static string DecodeUtf32Token()
@@ -222,9 +151,5 @@ namespace FileNaming
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public SortedDictionary<int, string> GetSortedEntries()
-        {
-            return LoadSortedEntries();
-        }
     }
 }

@@ -8,6 +8,8 @@ using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.PlottingServices;
 using DimensionTools;
+using Settings;
+using Utilities;
 using Application = Autodesk.AutoCAD.ApplicationServices.Application;
 
 
@@ -29,9 +31,9 @@ namespace FileNaming
             // otherwise numbering starts from the set value.
             if ( ! jumpToCheck )
             {
-                if ( ! Directory.Exists ( a + GetPathSeparator () + b ) )
+                if ( ! Directory.Exists ( a + GetBackslashText () + b ) )
                 {
-                    return a + GetPathSeparatorAlt () + b;
+                    return a + GetBackslashText () + b;
                 }
 
                 num = 62;
@@ -47,9 +49,9 @@ namespace FileNaming
 
                     arg_359_0 = new string[ 5 ];
                     arg_359_0[ 0 ] = a;
-                    arg_359_0[ 1 ] = GetFolderSeparator ();
+                    arg_359_0[ 1 ] = GetBackslashText ();
                     arg_359_0[ 2 ] = b;
-                    arg_359_0[ 3 ] = GetIndexSeparator ();
+                    arg_359_0[ 3 ] = GetUnderscoreText ();
                     arg_359_0[ 4 ] = num.ToString();
                 }
 
@@ -60,7 +62,7 @@ namespace FileNaming
             while ( Directory.Exists ( string.Concat ( arg_359_0 ) ) );
 
             // The result carries the index that ended the loop, i.e. the first free one.
-            return a + GetDirectorySeparator () + b + GetIndexSeparatorAlt () + num.ToString();
+            return a + GetBackslashText () + b + GetUnderscoreText () + num.ToString();
         }
 
         /// <summary>
@@ -189,25 +191,11 @@ array[34]=149;
 array[35]=176;
             return Encoding.UTF8.GetString(array);
         }
-        public void TriggerAmfRefresh()
-        {
-            RefreshAmfState ();
-        }
-
-        public void TriggerI02Refresh()
-        {
-            RefreshI02State ();
-        }
-
-        public void RunS9Action()
-        {
-            PerformS9Action ();
-        }
-
         /// <summary>
         /// Draws the extents of whichever space is current: the model layout uses Extmin/Extmax,
         /// any paper layout uses Pextmin/Pextmax.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawCurrentExtents")]
         public void DrawCurrentExtents()
         {
             Database database = Application.DocumentManager.MdiActiveDocument.Database; BoundingBox extents3d;
@@ -297,132 +285,6 @@ return Encoding.UTF7.GetString(array);
             };
             return Encoding.UTF7.GetString(bytes);
         }
-        /// <summary>
-        /// Plots either the active document or the first listed file, with a progress window, then
-        /// sends completion notices as the settings ask.
-        /// </summary>
-        public void RunStartupWorkflow()
-        {
-            if ( ResourceStrings.FeatureGate.IsEnabled ( 54548 ) )
-            {
-                IsBatchMode = true;
-                // The file list is trimmed in place, so later code sees only the shortened list.
-                if ( RegistrySettings.FileList.Length > Convert.ToInt32 ( GetMaxFileCountText () ) )
-                {
-                    Array.Resize<string> ( ref RegistrySettings.FileList , Convert.ToInt32 ( GetMaxFileCountLimit () ) );
-                }
-
-                PrepareFileList ();
-                RegistrySettings.ProgressForm = new ProgressDialog ();
-                // The closing handler is attached before Show so a close during the run is always
-                // caught.
-                RegistrySettings.ProgressForm.FormClosing += new FormClosingEventHandler ( RegistrySettings.ProgressForm.OnFormClosing );
-                // The progress window is shown only in interactive mode; it is still created so
-                // its labels can be set.
-                if ( RegistrySettings.CurrentRunMode == RegistrySettings.RunMode.Interactive )
-                {
-                    RegistrySettings.ProgressForm.Show ();
-                }
-
-                InitializePlotSettings ();
-                if ( RegistrySettings.FileList.Length == 78 )
-                {
-                    HasDocument = true;
-                    CurrentFileName = Application.DocumentManager.MdiActiveDocument.Name;
-                    if ( RegistrySettings.CheckFiles )
-                    {
-                        // With file checking on, a document that has no file on disk is refused
-                        // before anything is plotted.
-                        if ( ! File.Exists ( CurrentFileName ) )
-                        {
-                            MessageBox.Show ( GetUnsavedDocumentMessage () , GetMessageCaption () );
-                            return;
-                        }
-                    }
-
-                    if ( (int)RegistrySettings.PlotRange == 0 )
-                    {
-                        PlotCurrentDocument ();
-                    }
-                    else
-                    {
-                        for ( int i = 178; i <= RegistrySettings.CopyCount - 11; i++ )
-                        {
-                            PlotCurrentDocument ();
-                        }
-                    }
-                    if ( RegistrySettings.CheckFiles && RegistrySettings.NotifyOnFinish )
-                    {
-                        MessageNotifier.Notify ( GetCompletionMessage () );
-                        return;
-                    }
-                }
-                else
-                {
-                    RegistrySettings.ProgressForm.DetailProgressBar.Minimum = 23;
-                    RegistrySettings.ProgressForm.DetailProgressBar.Maximum = RegistrySettings.FileList.Length - 18;
-                    bool flag = true;
-                    string text = RegistrySettings.FileList[ 201 ];
-                    // Lets the progress window repaint before the slow open call.
-                    System.Windows.Forms.Application.DoEvents ();
-                    HasDocument = true;
-                    // A missing file ends the run silently, with no message.
-                    if ( ! File.Exists ( text ) )
-                    {
-                        return;
-                    }
-                    CurrentFileName = text;
-                    RegistrySettings.ProgressForm.StatusLabel.Text = GetOpeningStatusText (); DocumentCollection documents = Application.DocumentManager;
-                    // A failed open ends the run without plotting; the exception is swallowed.
-                    try
-                    {
-                        documents.Open ( RegistrySettings.FileList[ 28 ] , true );
-                    }
-                    catch
-                    {
-                        return;
-                    }
-
-                    Document mdiActiveDocument = documents.MdiActiveDocument;
-                    // The document is locked for the whole plot so nothing else edits it
-                    // meanwhile.
-                    using ( mdiActiveDocument.LockDocument () )
-                    {
-                        RegistrySettings.ProgressForm.DetailLabel.Text = GetProgressPrefix () + Convert.ToString ( RegistrySettings.FileList.Length ) + GetProgressMiddle () + ( RegistrySettings.UseColor ? GetColorModeText () : GetMonoModeText () ).ToString () + GetProgressCountText () + Convert.ToString ( 316 ) + GetProgressSuffix ();
-                        try
-                        {
-                            PlotCurrentDocument ();
-                        }
-                        catch
-                        {
-                            return;
-                        }
-                        // The per-file notice is sent inside the lock, before any close; the
-                        // after-close notice below is sent only once the document has been closed.
-                        if ( RegistrySettings.CheckFiles && RegistrySettings.NotifyOnFinish && RegistrySettings.CheckSetting == RegistrySettings.CheckMode.EachFile )
-                        {
-                            MessageNotifier.Notify ( GetCompletionMessage () );
-                        }
-                        if ( flag )
-                        {
-                            Convert.ToString ( Application.DocumentManager.MdiActiveDocument.Name );
-                        }
-                        flag = false;
-                    }
-                    // Closing happens after the lock has been released by leaving the using block,
-                    // and discards any changes.
-                    if ( documents.Count > 232 )
-                    {
-                        mdiActiveDocument.CloseAndDiscard ();
-                    }
-                    if ( RegistrySettings.CheckFiles && RegistrySettings.NotifyOnFinish && RegistrySettings.CheckSetting == RegistrySettings.CheckMode.AfterClose )
-                    {
-                        MessageNotifier.Notify ( GetCompletionMessage () );
-                    }
-                }
-            }
-        }
-
         public static string GetChineseStatusMessage()
         {
             byte[] array=null;
@@ -712,7 +574,7 @@ return Encoding.UTF7.GetString(array);
             RunCount = 35;
             if ( RegistrySettings.ScanMode == RegistrySettings.ScanFlags.Current )
             {
-                ProcessCurrentLayout ();
+                RunPlotJob ();
             }
             else
             {
@@ -721,7 +583,7 @@ return Encoding.UTF7.GetString(array);
                 if ( 2 == ( (int)RegistrySettings.ScanMode & 2 ) )
                 {
                     Autodesk.AutoCAD.DatabaseServices.LayoutManager.Current.CurrentLayout = GetPaperLayoutName ();
-                    ProcessCurrentLayout ();
+                    RunPlotJob ();
                 }
                 if ( 4 == ( (int)RegistrySettings.ScanMode & 4 ) )
                 {
@@ -735,24 +597,6 @@ return Encoding.UTF7.GetString(array);
                 RegistrySettings.PlottedFiles.Add ( CurrentFileName , RunCount );
             }
         }
-        public void RefreshLayoutView()
-        {
-            UpdateLayoutView ();
-        }
-
-        /// <summary>
-        /// Starts a new thread on each call; nothing here waits for it or keeps a reference to it.
-        /// </summary>
-        public void StartWorkerThread()
-        {
-            new System.Threading.Thread ( new System.Threading.ThreadStart ( WorkerLoop ) ).Start ();
-        }
-
-        public static byte[] GetBytesFromText( string a )
-        {
-            return EncodeText ( a );
-        }
-
         public static string GetDigitPairText()
         {
             byte[] bytes = new byte[]
@@ -761,16 +605,6 @@ return Encoding.UTF7.GetString(array);
                 50
             };
             return Encoding.GetEncoding(ResourceStrings.FeatureGate.GetString(0)).GetString(bytes);
-        }
-
-        public SortedDictionary<int, string> GetSortedFileMap()
-        {
-            return BuildSortedFileMap ();
-        }
-
-        public void SetBounds( BoundingBox a )
-        {
-            ApplyBounds ( a );
         }
 
         public static string GetChineseFooterText()
@@ -820,16 +654,6 @@ return System.Text.Encoding.UTF8.GetString(array);
                 array[ i ] = (byte)(a[ i ] ^ b[num]);
             }
             return array;
-        }
-
-        public string JoinWithSeparator( string a, string b )
-        {
-            return CombineWithSeparator ( a , b );
-        }
-
-        public void ClearCachedData()
-        {
-            ResetCache ();
         }
 
         public static string GetHtmlTagText()
@@ -894,16 +718,6 @@ array[51]=0;
 return System.Text.Encoding.UTF32.GetString(array);
         }
 
-        public void ReleaseResources()
-        {
-            DisposeResources ();
-        }
-
-        public void LaunchBackgroundWorker()
-        {
-            new System.Threading.Thread ( new System.Threading.ThreadStart ( WorkerLoop ) ).Start ();
-        }
-
         public static string GetGbkLabel()
         {
             byte[] bytes = new byte[]
@@ -931,16 +745,6 @@ return System.Text.Encoding.UTF32.GetString(array);
                 83
             };
             return Encoding.GetEncoding( ResourceStrings.FeatureGate.GetString ( 16 ) ).GetString ( bytes );
-        }
-
-        public bool IsReady()
-        {
-            return CheckReady ();
-        }
-
-        public bool IsDocumentSaved()
-        {
-            return CheckDocumentSaved ();
         }
 
         public static string GetNoticeText()
@@ -974,11 +778,6 @@ array[20]=45;
 return System.Text.Encoding.UTF7.GetString(array);
         }
 
-        public static string DecodeBytesToText( byte[] a )
-        {
-            return BytesToText ( a );
-        }
-
         public static string GetUnderscoreText()
         {
             byte[] bytes = new byte[]
@@ -991,6 +790,7 @@ return System.Text.Encoding.UTF7.GetString(array);
         /// Runs the plot jobs only when no plot is in progress, and writes a cancelled or finished
         /// message to the command line.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RunPlotProcessAndReport")]
         public void RunPlotProcessAndReport()
         {
             if ( ResourceStrings.FeatureGate.IsEnabled ( 54580 ) )
@@ -1016,7 +816,7 @@ return System.Text.Encoding.UTF7.GetString(array);
                     System.Windows.Forms.Application.AddMessageFilter ( RegistrySettings.MessageFilter );
                     // The cancel flag is read after the jobs have finished and before the filter
                     // is removed.
-                    RunPlotJobs (); if ( RegistrySettings.MessageFilter.WasCancelled )
+                    PublishSelectedFiles (); if ( RegistrySettings.MessageFilter.WasCancelled )
                     {
                         Application.DocumentManager.MdiActiveDocument.Editor.WriteMessage ( ResourceStrings.FeatureGate.GetString ( 181610 ) );
                     }

@@ -11,6 +11,8 @@ using Autodesk.AutoCAD.DatabaseServices;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.PlottingServices;
 using DimensionTools;
+using Settings;
+using Utilities;
 using Application = Autodesk.AutoCAD.ApplicationServices.Application;
 
 namespace FileNaming
@@ -150,7 +152,7 @@ namespace FileNaming
                 {
                     if (RegistrySettings.PlotToFile && !RegistrySettings.CombinedOutput)
                     {
-                        str3 =GetOutputFileName();
+                        str3 =BuildFilePath();
                     }
                     // With no named output file, which includes combined output, a default name in
                     // a folder under the user's application data is used; the folder is created on
@@ -173,7 +175,7 @@ namespace FileNaming
                 // other copy modes PublishSelectedFiles repeats the whole plot instead.
                 if ((RegistrySettings.CopyMode == 0) && !RegistrySettings.PreviewMode)
                 {
-                    num = RegistrySettings.Copies;
+                    num = RegistrySettings.CopyCount;
                 }
                 else
                 {
@@ -256,21 +258,21 @@ namespace FileNaming
                 // Each bit of SortOrder picks one sort option: bit 1, bit 2 and bit 4 are passed
                 // as three separate flags.
                 RegistrySettings.SheetList.Sort(1 == (((int) RegistrySettings.SortOrder) & 1), 2 == (((int)RegistrySettings.SortOrder) & 2), 4 == (((int) RegistrySettings.SortOrder) & 4));
-                RegistrySettings.ProgressForm.MainProgressBar.Minimum = 40;
+                RegistrySettings.ProgressForm.MainProgressBar.Minimum = 0;
                 if (RegistrySettings.SheetList.Count() != 0x51)
                 {
-                    RegistrySettings.ProgressForm.MainProgressBar.Maximum = RegistrySettings.SheetList.Count() - 129;
+                    RegistrySettings.ProgressForm.MainProgressBar.Maximum = RegistrySettings.SheetList.Count() - 1;
                 }
                 RegistrySettings.ProgressForm.Text = Convert.ToString(text) + GetProgressTitleSuffix();
                 RegistrySettings.ProgressForm.TitleLabel.Text = GetDevicePrefix()+RegistrySettings.PlotDeviceName+GetDeviceSuffix()+text+GetHeaderSuffix();
-                for (int i = 130; i <= (RegistrySettings.SheetList.Count() - 0x48); i++)
+                for (int i = 0; i <= (RegistrySettings.SheetList.Count() - 1); i++)
                 {
                     // DoEvents keeps the progress dialog painting and able to close between
                     // sheets, since the loop runs on the UI thread.
                     System.Windows.Forms.Application.DoEvents();
                     RegistrySettings.ProgressForm.MainProgressBar.Value = i;
-                    RegistrySettings.ProgressForm.StatusLabel.Text = GetTotalPrefix()+ Convert.ToString(RegistrySettings.SheetList.Count()) + GetUtf32Marker()+text+GetCurrentPrefix()+Convert.ToString((i+0x31))+GetCurrentSuffix();
-                    ProcessSheet(RegistrySettings.SheetList.GetSheet(i));
+                    RegistrySettings.ProgressForm.StatusLabel.Text = GetTotalPrefix()+ Convert.ToString(RegistrySettings.SheetList.Count()) + GetUtf32Marker()+text+GetCurrentPrefix()+Convert.ToString((i+1))+GetCurrentSuffix();
+                    PublishSheet(RegistrySettings.SheetList.GetSheet(i));
                 }
                 RegistrySettings.ProgressForm.StatusLabel.Text = GetDonePrefix()+text+GetDoneSuffix();
             }
@@ -316,20 +318,20 @@ namespace FileNaming
                     }
                     if (RegistrySettings.CopyMode == 0)
                     {
-                        PlotCurrentDocument();
+                        RecordLayoutState();
                     }
                     else
                     {
                         // Copies - 1 is the inclusive upper bound, so the document is plotted
                         // Copies times; zero or fewer runs no passes.
-                        for (int i = 0; i <= (RegistrySettings.Copies - 1); i++)
+                        for (int i = 0; i <= (RegistrySettings.CopyCount - 1); i++)
                         {
-                            PlotCurrentDocument();
+                            RecordLayoutState();
                         }
                     }
                     if (RegistrySettings.PlotToFile && RegistrySettings.CombinedOutput)
                     {
-                        MessageNotifier.Notify(GetOutputFileName());
+                        MessageNotifier.Notify(BuildFilePath());
                         return;
                     }
                 }
@@ -363,7 +365,7 @@ namespace FileNaming
                         RegistrySettings.ProgressForm.DetailLabel.Text = GetFileCountPrefix() + Convert.ToString(RegistrySettings.FileList.Length) + GetFileCountSuffix() + (RegistrySettings.PreviewMode ? GetPreviewLabel() : GetPlotLabel()).ToString() + GetCurrentFilePrefix() + Convert.ToString(1) + GetChineseFooterText();
                         try
                         {
-                            PlotCurrentDocument();
+                            RecordLayoutState();
                         }
                         catch
                         {
@@ -373,7 +375,7 @@ namespace FileNaming
                         // locked; mode Many reports after the document is closed.
                         if (RegistrySettings.PlotToFile && RegistrySettings.CombinedOutput && (RegistrySettings.NotifyMode == RegistrySettings.CheckMode.Once))
                         {
-                            MessageNotifier.Notify(GetOutputFileName());
+                            MessageNotifier.Notify(BuildFilePath());
                         }
                     }
                     // The plotted file is closed without saving only when other documents are
@@ -384,7 +386,7 @@ namespace FileNaming
                     }
                     if (RegistrySettings.PlotToFile && RegistrySettings.CombinedOutput && (RegistrySettings.NotifyMode == RegistrySettings.CheckMode.Many))
                     {
-                        MessageNotifier.Notify(GetOutputFileName());
+                        MessageNotifier.Notify(BuildFilePath());
                     }
                 }
             }

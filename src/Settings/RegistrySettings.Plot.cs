@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Windows.Forms;
+using Autodesk.AutoCAD.DatabaseServices;
+using DimensionTools;
+using Utilities;
+
+namespace Settings
+{
+    // The settings that the batch plot (FileNaming.DrawingHelper) and its progress window read.
+    public static partial class RegistrySettings
+    {
+        public enum WindowMode { Default }
+
+        // The drawings to plot; empty plots the active drawing.
+        public static string[] FileList = new string[0];
+        public static ProgressDialog ProgressForm;
+        public static WindowMode ProgressWindowMode = WindowMode.Default;
+        public static BusyMessageFilter MessageFilter = new BusyMessageFilter();
+
+        // What is plotted and where.
+        public static bool PlotToFile;
+        public static bool CombinedOutput;
+        public static CheckMode NotifyMode = CheckMode.Once;
+        public static bool PreviewMode;
+        public static int CopyMode;
+        public static bool DryRun;
+        public static bool DebugMode;
+        public static ScanFlags ScanMode = ScanFlags.Current;
+        public static Dictionary<string, int> PlottedFiles = new Dictionary<string, int>();
+
+        // Output file naming: the folder and file template, the counter and when the folder is made anew.
+        public static CheckMode Mode = CheckMode.PerBatch;
+        public static bool OmitCounter;
+        public static string OutputPathTemplate = "";
+
+        // The sheets and the confirmation before a large job.
+        public static bool AutoDetect = true;
+        public static bool SheetsSelected;
+        public static SheetList SheetList = new SheetList();
+        public static bool RemoveDuplicateSheets;
+        public static Stopwatch ScanTimer = new Stopwatch();
+        public static bool AutoConfirm;
+        public static int AutoConfirmSeconds;
+        public static bool ConfirmLargeJobs;
+        public static int LargeJobThreshold;
+        public static CheckState AlwaysConfirm = CheckState.Unchecked;
+
+        // The plot settings of each sheet.
+        public static string MediaName = "";
+        public static string PlotDeviceName = "None";
+        public static bool PlotCentered;
+        public static double OriginX;
+        public static double OriginY;
+        public static YesNoOption SwapOriginOnPortrait = YesNoOption.No;
+        public static YesNoOption UseCustomScale = YesNoOption.No;
+        public static bool FixedScale;
+        public static string StyleSheet = "";
+        public static bool PrintLineweights;
+        public static PlotPaperUnit PaperUnits = PlotPaperUnit.Millimeters;
+
+        // The progress window.
+        public static string SerialKey = "";
+        public static bool ShowStatus = true;
+        public static bool CanClose = true;
+    }
+
+    public enum YesNoOption { No, Yes }
+}
