@@ -179,7 +179,7 @@ namespace FileNaming
                 }
                 else
                 {
-                    num = 0x70;
+                    num = 1;
                 }
                 // Begin and end calls must pair up in this order: plot, document, page, graphics;
                 // the engine is disposed only after EndPlot.

@@ -1,0 +1,176 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using Autodesk.AutoCAD.ApplicationServices;
+using Autodesk.AutoCAD.DatabaseServices;
+using Autodesk.AutoCAD.Geometry;
+using FileNaming;
+using Settings;
+using Utilities;
+using Xunit;
+
+namespace CadPlugin.Tests
+{
+    // Restores every RegistrySettings field that a test changed.
+    public sealed class SettingsScope : IDisposable
+    {
+        private readonly FieldInfo[] fields = typeof(RegistrySettings).GetFields(BindingFlags.Public | BindingFlags.Static);
+        private readonly object[] saved;
+        public SettingsScope() { saved = fields.Select(f => f.GetValue(null)).ToArray(); }
+        public void Dispose()
+        {
+            if (RegistrySettings.ProgressForm != null && !RegistrySettings.ProgressForm.IsDisposed) RegistrySettings.ProgressForm.Dispose();
+            for (int i = 0; i < fields.Length; i++) fields[i].SetValue(null, saved[i]);
+        }
+    }
+
+    public class DrawingHelperTests
+    {
+        internal static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "issue7-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        internal static void AddFrame(double x, double y, double w, double h)
+        {
+            Database db = Application.DocumentManager.MdiActiveDocument.Database;
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                var space = (BlockTableRecord)tr.GetObject(db.CurrentSpaceId, OpenMode.ForWrite);
+                var frame = new Polyline();
+                frame.AddVertexAt(0, new Point2d(x, y), 0, 0, 0);
+                frame.AddVertexAt(1, new Point2d(x + w, y), 0, 0, 0);
+                frame.AddVertexAt(2, new Point2d(x + w, y + h), 0, 0, 0);
+                frame.AddVertexAt(3, new Point2d(x, y + h), 0, 0, 0);
+                frame.Closed = true;
+                space.AppendEntity(frame);
+                tr.AddNewlyCreatedDBObject(frame, true);
+                tr.Commit();
+            }
+        }
+
+        [Fact]
+        public void BatchPlotShowsProgressAndStopsAtTheLicence()
+        {
+            using (new SettingsScope())
+            {
+                Document doc = Cad.NewDrawing();
+                AddFrame(0, 0, 420, 297);
+                string output = Cad.Run("RunPlotProcessAndReport");
+                Assert.Contains("FeatureGate.181632", output);
+                Assert.True(RegistrySettings.ProgressForm.Visible);
+                // The drawing is recorded by RecordLayoutState; RunPlotJob refused before any sheet.
+                Assert.Equal(35, RegistrySettings.PlottedFiles[doc.Name]);
+                Assert.False(LicenseChecker.IsLicensed());
+                Assert.False(File.Exists(Path.GetFileNameWithoutExtension(doc.Name) + "-1.plt"));
+            }
+        }
+
+        [Fact]
+        public void BatchPlotOfListedFilesOpensTheFirstAndClosesIt()
+        {
+            using (new SettingsScope())
+            {
+                Cad.NewDrawing();
+                string file = Path.Combine(TempDir(), "listed.dwg");
+                File.WriteAllText(file, "");
+                RegistrySettings.FileList = new[] { file, file + ".missing" };
+                int open = Application.DocumentManager.Count;
+                new DrawingHelper().PublishSelectedFiles();
+                Assert.Equal(DrawingHelper.GetOpeningText(), RegistrySettings.ProgressForm.TitleLabel.Text);
+                Assert.StartsWith(DrawingHelper.GetFileCountPrefix() + "2" + DrawingHelper.GetFileCountSuffix() + DrawingHelper.GetPlotLabel(), RegistrySettings.ProgressForm.DetailLabel.Text);
+                Assert.Equal(1, RegistrySettings.ProgressForm.DetailProgressBar.Maximum);
+                Assert.Equal(35, RegistrySettings.PlottedFiles[file]);
+                Assert.Equal(open, Application.DocumentManager.Count);
+            }
+        }
+
+        [Fact]
+        public void PublishSheetPlotsEachSheetToItsOwnFile()
+        {
+            using (new SettingsScope())
+            {
+                Cad.NewDrawing();
+                AddFrame(0, 1000, 420, 297);
+                AddFrame(0, 0, 840, 594);
+                AddFrame(1000, 0, 297, 420);
+                string dir = TempDir();
+                RegistrySettings.PlotToFile = true;
+                RegistrySettings.OutputPathTemplate = dir + "\\Sheet_GetCounterPattern";
+                RegistrySettings.PlotDeviceName = "DWG To PDF.pc3";
+                RegistrySettings.MediaName = "ISO_A3_(420.00_x_297.00_MM)";
+                RegistrySettings.UseCustomScale = YesNoOption.Yes;
+                RegistrySettings.CopyCount = 2;
+                var helper = new DrawingHelper { IsBatchMode = true, HasDocument = true, CurrentFileName = "plan.dwg" };
+                helper.InitializePlot();
+                RegistrySettings.SheetList.DetectSheets();
+                RegistrySettings.SheetList.Sort(false, false, false);
+                foreach (BoundingBox sheet in RegistrySettings.SheetList.ToList()) helper.PublishSheet(sheet);
+
+                string[] files = Directory.GetFiles(Path.Combine(dir, "plan")).OrderBy(f => f).ToArray();
+                Assert.Equal(new[] { "255", "256", "257" }.Select(n => "Sheet_" + n.PadLeft(17, '0') + ".pdf"), files.Select(Path.GetFileName));
+                string[] texts = files.Select(File.ReadAllText).ToArray();
+                Assert.All(texts, t => Assert.Contains("device: DWG To PDF.pc3", t));
+                Assert.All(texts, t => Assert.Contains("(420 x 297 mm)", t));
+                Assert.All(texts, t => Assert.Contains("copies: 2", t));
+                Assert.Contains("scale: 1:1\nrotation: Degrees000", texts[0].Replace("\r", ""));
+                Assert.Contains("scale: 1:2\nrotation: Degrees000", texts[1].Replace("\r", ""));
+                Assert.Contains("scale: 1:1\nrotation: Degrees090", texts[2].Replace("\r", ""));
+
+                // Preview plots nothing to file.
+                RegistrySettings.PreviewMode = true;
+                helper.PublishSheet(RegistrySettings.SheetList.GetSheet(0));
+                Assert.Equal(3, Directory.GetFiles(dir, "*", SearchOption.AllDirectories).Length);
+                Assert.Equal(4, helper.RunCount);
+            }
+        }
+
+        [Fact]
+        public void OutputNamesExpandTokensAndCountFromTheReset()
+        {
+            using (new SettingsScope())
+            {
+                string dir = TempDir();
+                Environment.SetEnvironmentVariable("ISSUE7_TOKEN", "plot");
+                RegistrySettings.OutputPathTemplate = dir + "\\GetPrefixToStrip%ISSUE7_TOKEN%-GetCounterPattern";
+                var helper = new DrawingHelper { IsBatchMode = true, CurrentFileName = "a/b/site.dwg" };
+                Assert.Equal(dir + "\\site\\plot-00000000000000255", helper.BuildFilePath());
+                Assert.Equal(dir + "\\site\\plot-00000000000000256", helper.BuildFilePath());
+
+                // Always: the folder is expanded each time, with no subfolder and no reset of the counter.
+                RegistrySettings.Mode = RegistrySettings.CheckMode.Always;
+                Assert.Equal(dir + "\\plot-00000000000000257", helper.BuildFilePath());
+
+                RegistrySettings.OmitCounter = true;
+                Assert.Equal(dir + "\\plot-", helper.BuildFilePath());
+            }
+        }
+
+        [Fact]
+        public void EachRunGetsAFolderOfItsOwn()
+        {
+            string dir = TempDir();
+            var helper = new DrawingHelper();
+            Assert.Equal(dir + "\\site", helper.BuildUniqueFolderPath(dir, "site"));
+            Directory.CreateDirectory(Path.Combine(dir, "site"));
+            Assert.Equal(dir + "\\site_63", helper.BuildUniqueFolderPath(dir, "site"));
+            Directory.CreateDirectory(Path.Combine(dir, "site_63"));
+            Assert.Equal(dir + "\\site_64", helper.BuildUniqueFolderPath(dir, "site"));
+        }
+
+        [Fact]
+        public void DrawCurrentExtentsFramesTheSpace()
+        {
+            Document doc = Cad.NewDrawing();
+            LayoutManager.Current.CurrentLayout = "Layout1";
+            AddFrame(10, 20, 30, 40);
+            string output = Cad.Run("DrawCurrentExtents");
+            Assert.Contains("added   " + doc.Name + ": Polyline", output);
+            Assert.Contains("vertices=(10,20,0) (40,20,0) (40,60,0) (10,60,0)", output);
+            Assert.False(doc.Database.TileMode);
+        }
+    }
+}
