@@ -13,11 +13,11 @@ using Xunit;
 namespace CadPlugin.Tests
 {
     // Restores every RegistrySettings field that a test changed.
-    public sealed class SettingsScope : IDisposable
+    public sealed class PlotSettingsScope : IDisposable
     {
         private readonly FieldInfo[] fields = typeof(RegistrySettings).GetFields(BindingFlags.Public | BindingFlags.Static);
         private readonly object[] saved;
-        public SettingsScope() { saved = fields.Select(f => f.GetValue(null)).ToArray(); }
+        public PlotSettingsScope() { saved = fields.Select(f => f.GetValue(null)).ToArray(); }
         public void Dispose()
         {
             if (RegistrySettings.ProgressForm != null && !RegistrySettings.ProgressForm.IsDisposed) RegistrySettings.ProgressForm.Dispose();
@@ -55,7 +55,7 @@ namespace CadPlugin.Tests
         [Fact]
         public void BatchPlotShowsProgressAndStopsAtTheLicence()
         {
-            using (new SettingsScope())
+            using (new PlotSettingsScope())
             {
                 Document doc = Cad.NewDrawing();
                 AddFrame(0, 0, 420, 297);
@@ -72,7 +72,7 @@ namespace CadPlugin.Tests
         [Fact]
         public void BatchPlotOfListedFilesOpensTheFirstAndClosesIt()
         {
-            using (new SettingsScope())
+            using (new PlotSettingsScope())
             {
                 Cad.NewDrawing();
                 string file = Path.Combine(TempDir(), "listed.dwg");
@@ -91,7 +91,7 @@ namespace CadPlugin.Tests
         [Fact]
         public void PublishSheetPlotsEachSheetToItsOwnFile()
         {
-            using (new SettingsScope())
+            using (new PlotSettingsScope())
             {
                 Cad.NewDrawing();
                 AddFrame(0, 1000, 420, 297);
@@ -131,7 +131,7 @@ namespace CadPlugin.Tests
         [Fact]
         public void OutputNamesExpandTokensAndCountFromTheReset()
         {
-            using (new SettingsScope())
+            using (new PlotSettingsScope())
             {
                 string dir = TempDir();
                 Environment.SetEnvironmentVariable("ISSUE7_TOKEN", "plot");

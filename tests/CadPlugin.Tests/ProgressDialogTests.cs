@@ -16,7 +16,7 @@ namespace CadPlugin.Tests
         [Fact]
         public void ProgressWindowSitsBottomRightAndStopAsksToClose()
         {
-            using (new SettingsScope())
+            using (new PlotSettingsScope())
             using (var dialog = new ProgressDialog())
             {
                 RegistrySettings.ShowStatus = false;
