@@ -27,16 +27,18 @@ namespace CadPlugin.Tests
                 Assert.False(dialog.StatusLabel.Visible);
                 dialog.FormClosing += dialog.OnFormClosing;
 
-                // Closing is refused with a message while CanClose is off; a timer answers the message.
+                // Closing is refused with a message while CanClose is off; a timer closes the message.
                 RegistrySettings.CanClose = false;
+                string shown = null;
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text == ProgressDialog.GetCloseCaptionA()).ToList()) f.Close();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != dialog).ToList()) { shown = f.Text; f.Close(); }
                 };
                 timer.Start();
                 dialog.StopButton.PerformClick();
                 timer.Stop();
+                Assert.Equal(ProgressDialog.GetCloseCaptionA(), shown);
                 Assert.True(dialog.Aborted);
                 Assert.True(dialog.Visible);
 
