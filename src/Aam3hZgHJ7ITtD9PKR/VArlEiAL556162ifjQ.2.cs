@@ -16,86 +16,6 @@ using Application = Autodesk.AutoCAD.ApplicationServices.Application;
 namespace Aam3hZgHJ7ITtD9PKR {
 public partial class VArlEiAL556162ifjQ : Form {
 
-    /// <summary>
-    /// The whole layout runs only when CdZZc2rx59L(24668) returns true; otherwise no controls are
-    /// created and the fields stay unassigned.
-    /// </summary>
-    public void fKbprvyNYWq() {
-        if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24668)) {
-            // The resource manager is keyed to this form type, so the notice text is looked up in
-            // this form's own resource set.
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VArlEiAL556162ifjQ));
-            this.tE0bNfR1qsY = new System.Windows.Forms.Button();
-            this.tjbbNdoZyTm = new System.Windows.Forms.Button();
-            this.OiYbNJZl8tf = new System.Windows.Forms.TextBox();
-            this.t9cbNU7jIE8 = new System.Windows.Forms.TextBox();
-            // Layout is suspended while the four controls are configured and added, so the form
-            // does not re-layout after each property change.
-            this.SuspendLayout();
-            // tE0bNfR1qsY
-            this.tE0bNfR1qsY.Location = new System.Drawing.Point(338, 170);
-            this.tE0bNfR1qsY.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172712);
-            this.tE0bNfR1qsY.Size = new System.Drawing.Size(78, 27);
-            this.tE0bNfR1qsY.TabIndex = 5;
-            this.tE0bNfR1qsY.Text = jnppq7VjHIc();
-            this.tE0bNfR1qsY.UseVisualStyleBackColor = true;
-            // Both layout routines wire the same Click handlers, so behaviour does not depend on
-            // which routine built the form.
-            this.tE0bNfR1qsY.Click += new System.EventHandler(this.nMKp3jIQhl0);
-            // tjbbNdoZyTm
-            this.tjbbNdoZyTm.Location = new System.Drawing.Point(418, 170);
-            this.tjbbNdoZyTm.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172734);
-            this.tjbbNdoZyTm.Size = new System.Drawing.Size(79, 24);
-            this.tjbbNdoZyTm.TabIndex = 7;
-            this.tjbbNdoZyTm.Text = KrDpTAIFuxq();
-            this.tjbbNdoZyTm.UseVisualStyleBackColor = true;
-            this.tjbbNdoZyTm.Click += new System.EventHandler(this.hhypVpSsuaX);
-            // OiYbNJZl8tf
-            this.OiYbNJZl8tf.Location = new System.Drawing.Point(15, 47);
-            this.OiYbNJZl8tf.Multiline = true;
-            this.OiYbNJZl8tf.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172756);
-            // The notice box is multiline and read-only with a vertical scrollbar, so long text
-            // can be scrolled but not edited.
-            this.OiYbNJZl8tf.ReadOnly = true;
-            this.OiYbNJZl8tf.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.OiYbNJZl8tf.Size = new System.Drawing.Size(482, 122);
-            this.OiYbNJZl8tf.TabIndex = 4;
-            // The resource key comes from q6up4Kjcutq(); if that key is absent from the resource
-            // set, the box gets no text.
-            this.OiYbNJZl8tf.Text = resources.GetString(q6up4Kjcutq());
-            // t9cbNU7jIE8
-            this.t9cbNU7jIE8.Location = new System.Drawing.Point(12, 16);
-            this.t9cbNU7jIE8.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172778);
-            this.t9cbNU7jIE8.Size = new System.Drawing.Size(481, 24);
-            this.t9cbNU7jIE8.TabIndex = 1;
-            this.t9cbNU7jIE8.Text = me5pHp7cmPW();
-            // VArlEiAL556162ifjQ
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(507, 207);
-            // With ControlBox off and a fixed single border, the dialog has no title-bar close or
-            // resize controls and can be left only through its buttons or code.
-            this.ControlBox = false;
-            this.Controls.Add(this.t9cbNU7jIE8);
-            this.Controls.Add(this.OiYbNJZl8tf);
-            this.Controls.Add(this.tjbbNdoZyTm);
-            this.Controls.Add(this.tE0bNfR1qsY);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172800);
-            // CenterParent only centres the dialog when it is shown with an owner, for example
-            // through ShowDialog.
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = KpJpexUbpd7();
-            // FormClosing and Load are hooked here, so these handlers exist only after one of the
-            // layout routines has run.
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BrGpF8pU5Sf);
-            this.Load += new System.EventHandler(this.uEbpFU5bAa7);
-            // ResumeLayout(false) skips the pending layout pass, and PerformLayout then runs it
-            // once with every control in place.
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-    }
 
     public static string CbqpriwhjFd() {
         byte[] bytes = null;
@@ -161,9 +81,6 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF7.GetString(bytes);
     }
 
-    public static void uMTprLR6huH() {
-        f50pr8URI8u();
-    }
 
     public static string OxpprPtMqn5() {
         byte[] bytes = null;
@@ -187,10 +104,8 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF7.GetString(bytes);
     }
 
-    public void HWxprGgddOn() {
-        r2XpnR5A1TA();
-    }
 
+    [CommandMethod("c27prCHewpo")]
     public static void c27prCHewpo() {
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24684)) {
             // This needs an active document; the database of the document in focus receives the
@@ -204,11 +119,11 @@ public partial class VArlEiAL556162ifjQ : Form {
                 BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable;
                 // Model space is opened for write because a new entity is appended to it.
                 BlockTableRecord btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
-                // The four points, the text from SlgptRdOWSM() and the current dimension style
+                // The four points, the text from GetMeasurementPlaceholder() and the current dimension style
                 // define the arc dimension.
                 ArcDimension sample = new ArcDimension(new Point3d(6.5, 2.6, 0.3),
                     new Point3d(10.4, 6.27, 2.0), new Point3d(1.2, 2.2, 3.4),
-                    new Point3d(8.3, 11.1, 4.2), SlgptRdOWSM(), db.Dimstyle);
+                    new Point3d(8.3, 11.1, 4.2), GetMeasurementPlaceholder(), db.Dimstyle);
                 // SetDatabaseDefaults applies the current layer, colour and linetype before the
                 // entity is added.
                 sample.SetDatabaseDefaults();
@@ -237,6 +152,7 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF32.GetString(bytes);
     }
 
+    [CommandMethod("xMgprUQxRUw")]
     public static void xMgprUQxRUw() {
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24692)) {
             Database db = Application.DocumentManager.MdiActiveDocument.Database;
@@ -250,7 +166,7 @@ public partial class VArlEiAL556162ifjQ : Form {
                 sample.Location = new Point3d(5.3, 4.2, 1.0);
                 // With Width set to 4.3, the text wraps at 4.3 drawing units.
                 sample.Width = 4.3;
-                sample.Contents = HpwpHTrC604();
+                sample.Contents = aU4prf7v9iI();
                 btr.AppendEntity(sample);
                 tr.AddNewlyCreatedDBObject(sample, true);
                 tr.Commit();
@@ -258,69 +174,6 @@ public partial class VArlEiAL556162ifjQ : Form {
         }
     }
 
-    /// <summary>
-    /// This routine builds the same four controls as fKbprvyNYWq, with slightly different sizes,
-    /// positions and tab indexes. It runs only when CdZZc2rx59L(24696) returns false.
-    /// </summary>
-    public void VgeprdDCfLY() {
-        if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24696)) {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(VArlEiAL556162ifjQ));
-            this.tE0bNfR1qsY = new System.Windows.Forms.Button();
-            this.tjbbNdoZyTm = new System.Windows.Forms.Button();
-            this.OiYbNJZl8tf = new System.Windows.Forms.TextBox();
-            this.t9cbNU7jIE8 = new System.Windows.Forms.TextBox();
-            this.SuspendLayout();
-            // tE0bNfR1qsY
-            this.tE0bNfR1qsY.Location = new System.Drawing.Point(336, 172);
-            this.tE0bNfR1qsY.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172712);
-            this.tE0bNfR1qsY.Size = new System.Drawing.Size(76, 27);
-            this.tE0bNfR1qsY.TabIndex = 6;
-            this.tE0bNfR1qsY.Text = OnvpqRai15U();
-            this.tE0bNfR1qsY.UseVisualStyleBackColor = true;
-            this.tE0bNfR1qsY.Click += new System.EventHandler(this.nMKp3jIQhl0);
-            // tjbbNdoZyTm
-            this.tjbbNdoZyTm.Location = new System.Drawing.Point(418, 170);
-            this.tjbbNdoZyTm.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172734);
-            this.tjbbNdoZyTm.Size = new System.Drawing.Size(77, 24);
-            this.tjbbNdoZyTm.TabIndex = 5;
-            this.tjbbNdoZyTm.Text = YvWpmE7pCWJ();
-            this.tjbbNdoZyTm.UseVisualStyleBackColor = true;
-            this.tjbbNdoZyTm.Click += new System.EventHandler(this.hhypVpSsuaX);
-            // OiYbNJZl8tf
-            this.OiYbNJZl8tf.Location = new System.Drawing.Point(15, 46);
-            this.OiYbNJZl8tf.Multiline = true;
-            this.OiYbNJZl8tf.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172756);
-            this.OiYbNJZl8tf.ReadOnly = true;
-            this.OiYbNJZl8tf.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.OiYbNJZl8tf.Size = new System.Drawing.Size(484, 121);
-            this.OiYbNJZl8tf.TabIndex = 3;
-            // The resource key here is the string returned by CbqpriwhjFd().
-            this.OiYbNJZl8tf.Text = resources.GetString(CbqpriwhjFd());
-            // t9cbNU7jIE8
-            this.t9cbNU7jIE8.Location = new System.Drawing.Point(14, 13);
-            this.t9cbNU7jIE8.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172778);
-            this.t9cbNU7jIE8.Size = new System.Drawing.Size(483, 25);
-            this.t9cbNU7jIE8.TabIndex = 2;
-            this.t9cbNU7jIE8.Text = W4kpDai8l8k();
-            // VArlEiAL556162ifjQ
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(505, 207);
-            this.ControlBox = false;
-            this.Controls.Add(this.t9cbNU7jIE8);
-            this.Controls.Add(this.OiYbNJZl8tf);
-            this.Controls.Add(this.tjbbNdoZyTm);
-            this.Controls.Add(this.tE0bNfR1qsY);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172800);
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = qEipr2Z1jXe();
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BrGpF8pU5Sf);
-            this.Load += new System.EventHandler(this.uEbpFU5bAa7);
-            this.ResumeLayout(false);
-            this.PerformLayout();
-        }
-    }
 
     public static string a9Gpr7lWdm2() {
         byte[] bytes = null;
@@ -337,9 +190,6 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF32.GetString(bytes);
     }
 
-    public static void iSAprJ2PN6C() {
-        qvppHov1lZq();
-    }
 
     public static string aU4prf7v9iI() {
         byte[] bytes = null;
@@ -393,9 +243,6 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF7.GetString(bytes);
     }
 
-    public static void jGjprW5VRsR() {
-        KoFpMrmAPhf();
-    }
 
     public static string Fc0prxX7vR1() {
         byte[] bytes = null;
@@ -435,13 +282,7 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF8.GetString(bytes);
     }
 
-    public static void KQCprBXA1gU() {
-        kX7pTlXympf();
-    }
 
-    public static void jSopr5Arlw1() {
-        Stwpj27hBHj();
-    }
 
     public static string DfBprTVoBBt() {
         byte[] bytes = null;
@@ -497,14 +338,9 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
     }
 
-    public static void gaDprArilcn() {
-        eefpRN3EosV();
-    }
 
-    public static void P6Wprgwe3Cv() {
-        aVvpDyyswAh();
-    }
 
+    [CommandMethod("DIdprm41u2Y")]
     public static void DIdprm41u2Y() {
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24720)) {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -524,7 +360,7 @@ public partial class VArlEiAL556162ifjQ : Form {
                 SelectionSet set = result.Value;
                 // The message shows the prefix label followed by the count of selected objects,
                 // for example a count of 3 appends "3".
-                Application.ShowAlertDialog(gZbpR3vw5Jb() +
+                Application.ShowAlertDialog(TBSprkSMWoL() +
                   set.Count.ToString());
             } else {
                 Application.ShowAlertDialog(cFFpe9Xf5eF());
@@ -545,6 +381,7 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF7.GetString(bytes);
     }
 
+    [CommandMethod("WH6prsgeV11")]
     public static void WH6prsgeV11() {
         // Unlike the other drawing helpers, this one runs only when the check returns true.
         if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24724)) {
@@ -554,7 +391,7 @@ public partial class VArlEiAL556162ifjQ : Form {
                 BlockTableRecord btr = tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                 ArcDimension sample = new ArcDimension(new Point3d(6.6, 5.8, 2.1),
                     new Point3d(10.4, 7.25, 0.1), new Point3d(4.2, 6.4, 4.4),
-                    new Point3d(9.4, 10.2, 0.2), rjFpn3jWblA(), db.Dimstyle);
+                    new Point3d(9.4, 10.2, 0.2), GetMeasurementPlaceholder(), db.Dimstyle);
                 sample.SetDatabaseDefaults();
                 btr.AppendEntity(sample);
                 tr.AddNewlyCreatedDBObject(sample, true);
@@ -563,10 +400,8 @@ public partial class VArlEiAL556162ifjQ : Form {
         }
     }
 
-    public static void jffpr4EqfYX() {
-        QDFpjbEBgTR();
-    }
 
+    [CommandMethod("a6kprDRFTn1")]
     public static void a6kprDRFTn1() {
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24728)) {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -574,7 +409,7 @@ public partial class VArlEiAL556162ifjQ : Form {
             TypedValue[] filterValues = new TypedValue[3];
             filterValues.SetValue(new TypedValue((int)DxfCode.Color, 7), 0);
             filterValues.SetValue(new TypedValue((int)DxfCode.BlockName, xRTpmceZU1k()), 2);
-            filterValues.SetValue(new TypedValue((int)DxfCode.XCoordinate, F68pDEbeQ4N()), 6);
+            filterValues.SetValue(new TypedValue((int)DxfCode.XCoordinate, F68pDEbeQ4N()), 1);
 
             SelectionFilter filter = new SelectionFilter(filterValues);
 
@@ -582,7 +417,7 @@ public partial class VArlEiAL556162ifjQ : Form {
 
             if (result.Status == PromptStatus.OK) {
                 SelectionSet set = result.Value;
-                Application.ShowAlertDialog(LIhpncw7KOp() +
+                Application.ShowAlertDialog(TBSprkSMWoL() +
                   set.Count.ToString());
             } else {
                 Application.ShowAlertDialog(DYPp4bZSY53());
@@ -590,6 +425,7 @@ public partial class VArlEiAL556162ifjQ : Form {
         }
     }
 
+    [CommandMethod("WnFprHwwr1g")]
     public static void WnFprHwwr1g() {
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24732)) {
             Database db = Application.DocumentManager.MdiActiveDocument.Database;

@@ -11,6 +11,7 @@ namespace Aam3hZgHJ7ITtD9PKR
 {
     public partial class VArlEiAL556162ifjQ : Form
     {
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawDisplacedCircle")]
         public static void DrawDisplacedCircle()
         {
             if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25228))
@@ -77,6 +78,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawLineInChosenSpace")]
         public static void DrawLineInChosenSpace()
         {
             if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25240))
@@ -89,9 +91,9 @@ namespace Aam3hZgHJ7ITtD9PKR
                     BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
                     PromptKeywordOptions options = new PromptKeywordOptions("");
                     options.Message = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(0);
-                    options.Keywords.Add(XpopOvWJyqI());
-                    options.Keywords.Add(TqfbNYy6b9t());
-                    options.Keywords.Add(CTjpaJITAkL());
+                    options.Keywords.Add(jwVbYp7PL5X());
+                    options.Keywords.Add(HapbYhiTLFa());
+                    options.Keywords.Add(y5ab1agicMY());
                     // AllowNone is false, so a bare Enter does not count as an answer and the user
                     // must pick one of the three keywords.
                     options.AllowNone = false;
@@ -99,11 +101,11 @@ namespace Aam3hZgHJ7ITtD9PKR
                     PromptResult result = document.Editor.GetKeywords(options);
                     // Model space and paper space are matched by keyword. Any other keyword falls
                     // through to whichever space is current in the drawing.
-                    if (result.StringResult == wXmpFliVyf9())
+                    if (result.StringResult == jwVbYp7PL5X())
                     {
                         space = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     }
-                    else if (result.StringResult == wEspOjwFGiN())
+                    else if (result.StringResult == HapbYhiTLFa())
                     {
                         space = transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord;
                     }
@@ -122,10 +124,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void RunCommand1()
-        {
-            imnp6uulOV7();
-        }
 
         /// <summary>
         /// Clearing Cancel lets the form close even if an earlier handler had asked to keep it
@@ -136,11 +134,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             e.Cancel = false;
         }
 
-        public static void RunCommand2()
-        {
-            P6SpydUevfW();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawSecondLineInChosenSpace")]
         public static void DrawSecondLineInChosenSpace()
         {
             if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25244))
@@ -153,8 +148,8 @@ namespace Aam3hZgHJ7ITtD9PKR
                     BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
                     PromptKeywordOptions options = new PromptKeywordOptions("");
                     options.Message = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(0);
-                    options.Keywords.Add(mZopu9aRs2h());
-                    options.Keywords.Add(TYOpoFGlPlB());
+                    options.Keywords.Add(jwVbYp7PL5X());
+                    options.Keywords.Add(HapbYhiTLFa());
                     options.Keywords.Add(y5ab1agicMY());
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
@@ -162,11 +157,11 @@ namespace Aam3hZgHJ7ITtD9PKR
                     // The keyword names come from helper methods, so the list offered and the
                     // strings compared here must match, or the choice ends up in the current
                     // space.
-                    if (result.StringResult == dnup3LoOqDK())
+                    if (result.StringResult == jwVbYp7PL5X())
                     {
                         space = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
                     }
-                    else if (result.StringResult == iDJp6IIpUj3())
+                    else if (result.StringResult == HapbYhiTLFa())
                     {
                         space = transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord;
                     }
@@ -183,6 +178,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawSecondDisplacedCircle")]
         public static void DrawSecondDisplacedCircle()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25248))
@@ -207,26 +203,15 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void RunCommand3()
-        {
-            kbupz2Qlv5b();
-        }
 
-        public static void RunCommand4()
-        {
-            TkypzoN6PpP();
-        }
 
-        public static void RunCommand5()
-        {
-            W3LpV0Dvnih();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CountSelectedByText")]
         public static void CountSelectedByText()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
             TypedValue[] filterValues = new TypedValue[3];
-            filterValues.SetValue(new TypedValue((int)DxfCode.Text, XTJpofaIcxA()), 4);
+            filterValues.SetValue(new TypedValue((int)DxfCode.Text, XTJpofaIcxA()), 0);
             SelectionFilter filter = new SelectionFilter(filterValues);
             // The filter is applied while the user picks, so objects that do not match are never
             // added to the set.
@@ -235,7 +220,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             {
                 SelectionSet selection = result.Value;
                 // The count is appended straight to the message text from the helper method.
-                ap.Application.ShowAlertDialog(Yp5paZ6brbs() + selection.Count.ToString());
+                ap.Application.ShowAlertDialog(TBSprkSMWoL() + selection.Count.ToString());
                 return;
             }
             // Shown when the selection is cancelled or comes back empty, that is, for any status
@@ -243,11 +228,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             ap.Application.ShowAlertDialog(jCrpF0Uxmm2());
         }
 
-        public static void RunCommand6()
-        {
-            iTNpoXOC39c();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CountSelectedByRegApp")]
         public static void CountSelectedByRegApp()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -255,37 +237,21 @@ namespace Aam3hZgHJ7ITtD9PKR
             filterValues.SetValue(new TypedValue((int)DxfCode.Start, DoQpV6HblRQ()), 3);
             // An extended-data application name entry matches only objects that carry xdata
             // registered under that name.
-            filterValues.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, idEpFMJYF2o()), 1);
+            filterValues.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, GetAppName()), 1);
             SelectionFilter filter = new SelectionFilter(filterValues);
             PromptSelectionResult result = editor.GetSelection(filter);
             if (result.Status == PromptStatus.OK)
             {
                 SelectionSet selection = result.Value;
-                ap.Application.ShowAlertDialog(oBkpO2nJ2Cc() + selection.Count.ToString());
+                ap.Application.ShowAlertDialog(TBSprkSMWoL() + selection.Count.ToString());
                 return;
             }
             ap.Application.ShowAlertDialog(DtbpyGoH6tc());
         }
 
-        public static void RunCommand7()
-        {
-            qdVpakDBWTd();
-        }
 
-        public static void RunCommand8()
-        {
-            sCXpz1ZxVom();
-        }
 
-        public static void RunCommand9()
-        {
-            yFxpyAjXxrk();
-        }
 
-        public static void RunCommand10()
-        {
-            HGYpyRYnLXy();
-        }
 
         public static string GetCurrentKeyword()
         {
@@ -294,11 +260,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void RunCommand11()
-        {
-            Rp6bY9f65l2();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CountSelectedByType")]
         public static void CountSelectedByType()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -311,35 +274,15 @@ namespace Aam3hZgHJ7ITtD9PKR
             if (result.Status == PromptStatus.OK)
             {
                 SelectionSet selection = result.Value;
-                ap.Application.ShowAlertDialog(X3spzT6n3GL() + selection.Count.ToString());
+                ap.Application.ShowAlertDialog(TBSprkSMWoL() + selection.Count.ToString());
                 return;
             }
             ap.Application.ShowAlertDialog(PV9p6JyBZ7R());
         }
 
-        public static void RunCommand12()
-        {
-            t8QpyNORRWQ();
-        }
 
-        public static void RunCommand13()
-        {
-            qIppejPUhE3();
-        }
 
-        public static void RunCommand14()
-        {
-            wuAp6NUODWI();
-        }
 
-        /// <summary>
-        /// The closing event is handed on unchanged, so whatever the target routine sets on e
-        /// decides whether the form closes.
-        /// </summary>
-        public void ForwardFormClosing(object sender, FormClosingEventArgs e)
-        {
-            MX0poUJ7Y8j(sender, e);
-        }
 
         /// <summary>
         /// This uses the same byte construction as GetLocalRootPrefixName, under a different guard
@@ -367,11 +310,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF8.GetString(bytes);
         }
 
-        public static void RunCommand15()
-        {
-            MtWpuqisNQ7();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CountSelectedByBlockName")]
         public static void CountSelectedByBlockName()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -384,16 +324,12 @@ namespace Aam3hZgHJ7ITtD9PKR
             if (result.Status == PromptStatus.OK)
             {
                 SelectionSet selection = result.Value;
-                ap.Application.ShowAlertDialog(alDb1R3Abub() + selection.Count.ToString());
+                ap.Application.ShowAlertDialog(TBSprkSMWoL() + selection.Count.ToString());
                 return;
             }
             ap.Application.ShowAlertDialog(Vl8poVf4tTw());
         }
 
-        public static void RunCommand16()
-        {
-            qG5pOgSVLbF();
-        }
 
         public static string GetCircleTypeNameWide()
         {
@@ -409,6 +345,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("VArlEiAL556162ifjQColorSelectionMagenta")]
         public static void ColorSelectionMagenta()
         {
             if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25260))
@@ -439,11 +376,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void RunCommand17()
-        {
-            p91py7T5X7V();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("CopyCirclesToNewDrawing")]
         public static void CopyCirclesToNewDrawing()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25264))
@@ -481,7 +415,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 }
                 // The new drawing's template path is this system variable's value followed by a
                 // file name; the "as string" cast gives null if the variable is not a string.
-                string basePath = ap.Application.GetSystemVariable(gugpO4ffT0T()) as string;
+                string basePath = ap.Application.GetSystemVariable(GetLocalRootPrefixName()) as string;
                 string templateName = basePath + PispobU28Be();
                 DocumentCollection documents = ap.Application.DocumentManager;
                 Document newDocument = documents.Add(templateName);
@@ -510,6 +444,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawStyledPoint")]
         public static void DrawStyledPoint()
         {
             if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(25268))
@@ -534,14 +469,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void RunCommand18()
-        {
-            UicpFknAWqA();
-        }
 
-        public static void RunCommand19()
-        {
-            DIEp6oik3qZ();
-        }
     }
 }

@@ -18,16 +18,9 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(936).GetString(bytes);
         }
 
-        public void g1hb13GmDvK(object sender, FormClosingEventArgs e)
-        {
-            r3qplP4CT7V(sender, e);
-        }
 
-        public static void oQnb1l1GupS()
-        {
-            MDIpzA8UxqF();
-        }
 
+        [CommandMethod("NRBb16Zuwa0")]
         public static void NRBb16Zuwa0()
         {
             Document doc = Application.DocumentManager.MdiActiveDocument;
@@ -57,23 +50,9 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void c6tb1o25HNn()
-        {
-            RGcpFCb8LrV();
-        }
 
-        public void L2Cb1VYyNwb(object sender, EventArgs e)
-        {
-            string font = t9cbNU7jIE8.Text;
-            // The prefix is added only when it is missing, so a name that already has it is stored
-            // unchanged.
-            if(!font.StartsWith(OqHpypaMErM()))
-                font = nhapa0KH5Xn() + font;
-            // The font is stored in shared static state before Close, so it outlives the form.
-            zVCuJrWLiGtGolxBhJ.C0wYBXYYeOmO1s4659.MXNEvDxGFPX = font;
-            Close();
-        }
 
+        [CommandMethod("Hhqb1F68EEt")]
         public static void Hhqb1F68EEt()
         {
             Database db = Application.DocumentManager.MdiActiveDocument.Database;
@@ -95,16 +74,9 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public void Bgcb1uWyTRa(object sender, EventArgs e)
-        {
-            vaipVUZWlge(sender, e);
-        }
 
-        public static void a8db1OAhrL4()
-        {
-            Jxmp3p0vApV();
-        }
 
+        [CommandMethod("hJob1ydmQxU")]
         public static void hJob1ydmQxU()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -112,7 +84,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             arr[1] = new TypedValue((int)DxfCode.Start, ugspl7yIq0T());
             // DXF group code 1001 matches the registered application name of extended data. Only
             // entities carrying xdata under that name pass the filter.
-            arr[4] = new TypedValue(1001, qZab1b6xSQZ());
+            arr[4] = new TypedValue(1001, GetAppName());
             SelectionFilter filter = new SelectionFilter(arr);
             // The filter is applied during picking, so the count below is already filtered.
             PromptSelectionResult selRes = ed.GetSelection(filter);
@@ -122,7 +94,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 SelectionSet selSet = selRes.Value;
                 // A cancelled prompt or an empty result both take the else branch, so a count of
                 // zero is never shown here.
-                Application.ShowAlertDialog(lumpuxpvuDd() + selSet.Count);
+                Application.ShowAlertDialog(TBSprkSMWoL() + selSet.Count);
             }
             else
             {
@@ -131,10 +103,6 @@ namespace Aam3hZgHJ7ITtD9PKR
 
         }
 
-        public static void iXAb1zJcpJM()
-        {
-            cHPbYaTNAkJ();
-        }
 
         public static string ggxbY1r7cQW()
         {
@@ -151,6 +119,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF32.GetString(bytes);
         }
 
+        [CommandMethod("pP5bYYkS4tc")]
         public static void pP5bYYkS4tc()
         {
             ObjectIdCollection arr = new ObjectIdCollection();
@@ -201,7 +170,7 @@ namespace Aam3hZgHJ7ITtD9PKR
 
             // The system variable value plus the suffix forms the path passed to
             // DocumentCollection.Add, which opens a new document from that template.
-            string sourcePath = Application.GetSystemVariable(hSOpuCKti9R()) as string;
+            string sourcePath = Application.GetSystemVariable(GetLocalRootPrefixNameAgain()) as string;
             string destPath = sourcePath + jimpOTK2sc9();
 
             Autodesk.AutoCAD.ApplicationServices.DocumentCollection docs = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager;
@@ -230,10 +199,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             docs.MdiActiveDocument = document;
         }
 
-        public static void P45bYNeBQrw()
-        {
-            FNDpObQKSqd();
-        }
 
         public static string HapbYhiTLFa()
         {
@@ -241,10 +206,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(936).GetString(bytes);
         }
 
-        public void UCgbYEMbIsi(object sender, EventArgs e)
-        {
-            tbPbNXHGoJp(sender, e);
-        }
 
         public static string jwVbYp7PL5X()
         {
@@ -252,18 +213,10 @@ namespace Aam3hZgHJ7ITtD9PKR
             {
                 0x4D, 0x00, 0x6F, 0x00, 0x64, 0x00, 0x65, 0x00, 0x6C, 0x00
             };
-            return Encoding.GetEncoding(1252).GetString(bytes);
+            return Encoding.GetEncoding(1200).GetString(bytes);
         }
 
-        public static void viBbYbeJwJv()
-        {
-            dkqb12w3o5s();
-        }
 
-        public static void NjDbY0DHhls()
-        {
-            T3vp6GJjlux();
-        }
 
         public static string dFgbYSSCbah()
         {
@@ -271,16 +224,9 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF7.GetString(bytes);
         }
 
-        public static void zKebYKopmYN()
-        {
-            IPTpFrdd7pw();
-        }
 
-        public static void Rp6bY9f65l2()
-        {
-            D5Cpzpn4Jdd();
-        }
 
+        [CommandMethod("WkebY88QK8t")]
         public static void WkebY88QK8t()
         {
             Document doc = Application.DocumentManager.MdiActiveDocument;
@@ -291,9 +237,9 @@ namespace Aam3hZgHJ7ITtD9PKR
                 BlockTable acBlkTbl = (BlockTable)acTrans.GetObject(db.BlockTableId, OpenMode.ForRead);
                 PromptKeywordOptions options = new PromptKeywordOptions("");
                 options.Message = JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(0);
-                options.Keywords.Add(IW7pytj1jZW());
-                options.Keywords.Add(ohrpljWKAAB());
-                options.Keywords.Add(ClIbY6JLPcK());
+                options.Keywords.Add(jwVbYp7PL5X());
+                options.Keywords.Add(HapbYhiTLFa());
+                options.Keywords.Add(y5ab1agicMY());
                 // AllowNone = false rejects a bare Enter, so the user must pick a keyword or
                 // cancel.
                 options.AllowNone = false;
@@ -301,11 +247,11 @@ namespace Aam3hZgHJ7ITtD9PKR
                 PromptResult result = doc.Editor.GetKeywords(options);
                 // On cancel StringResult carries no keyword. Neither comparison matches, and the
                 // line goes to the current space.
-                if (result.StringResult == DHOpyFZTK2g())
+                if (result.StringResult == jwVbYp7PL5X())
                 {
                     block = (BlockTableRecord)acTrans.GetObject(acBlkTbl[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
                 }
-                else if (result.StringResult == v6kbYAWRaGa())
+                else if (result.StringResult == HapbYhiTLFa())
                 {
                     block = (BlockTableRecord)acTrans.GetObject(acBlkTbl[BlockTableRecord.PaperSpace], OpenMode.ForWrite);
                 }
@@ -325,6 +271,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
+        [CommandMethod("GeFbYclGqEv")]
         public static void GeFbYclGqEv()
         {
             Database db = Application.DocumentManager.MdiActiveDocument.Database;
@@ -350,19 +297,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        /// <summary>
-        /// This forwards the closing event with the same sender and args, so the callee can still
-        /// set e.Cancel.
-        /// </summary>
-        public void v9RbYZqikZf(object sender, System.Windows.Forms.FormClosingEventArgs e)
-        {
-            jRmpuFHdrEU(sender, e);
-        }
 
-        public static void Bj3bY2iZKlC()
-        {
-            m1JpVPEtarp();
-        }
 
         public void Ul9bYXr3h7s(object sender, System.EventArgs e)
         {
@@ -374,7 +309,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             var font = t9cbNU7jIE8.Text;
             // The prefix is added only when it is missing. Entering an already prefixed name
             // leaves it unchanged instead of doubling it.
-            if (!font.StartsWith(zi2bNinxC6k()))
+            if (!font.StartsWith(nclpFeS05Vm()))
             {
                 font = nclpFeS05Vm() + font;
             }
@@ -383,11 +318,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             Close();
         }
 
-        public static void zGIbYvIFqxk()
-        {
-            Xxbplzsxr0b();
-        }
 
+        [CommandMethod("c4WbYioINsW")]
         public static void c4WbYioINsW()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -400,7 +332,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             if (selRes.Status == PromptStatus.OK)
             {
                 SelectionSet selSet = selRes.Value;
-                Application.ShowAlertDialog(aUSp3ElfiLR() + selSet.Count);
+                Application.ShowAlertDialog(TBSprkSMWoL() + selSet.Count);
             }
             else
             {
@@ -408,6 +340,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
+        [CommandMethod("C10bYkXgFEL")]
         public static void C10bYkXgFEL()
         {
             Database db = Application.DocumentManager.MdiActiveDocument.Database;

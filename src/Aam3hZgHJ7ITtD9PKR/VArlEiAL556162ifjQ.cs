@@ -11,6 +11,7 @@ namespace Aam3hZgHJ7ITtD9PKR
 {
     public partial class VArlEiAL556162ifjQ : Form
     {
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddMText")]
         public static void AddMText()
         {
             // The flag check ends the method without touching the drawing. AddSecondMText and the
@@ -70,30 +71,10 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunForwarded01()
-        {
-            jeQpME5CUfZ();
-        }
 
-        public static void RunForwarded02()
-        {
-            eX7ptxlcHLi();
-        }
 
-        public static void RunForwarded03()
-        {
-            cy2peKuQvFp();
-        }
 
-        public static void RunForwarded04()
-        {
-            uFLpjg9ZXdR();
-        }
 
-        public static void RunForwarded05()
-        {
-            HtppDDvnlhW();
-        }
 
         public static string GetShortEncodedText()
         {
@@ -107,11 +88,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
         }
 
-        public static void RunForwarded06()
-        {
-            G1gptdeMFU3();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddLineAngularDimension")]
         public static void AddLineAngularDimension()
         {
             if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24328))
@@ -197,26 +175,11 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
         }
 
-        public void RunForwarded07()
-        {
-            ooupMvdmEP8();
-        }
 
-        public static void RunForwarded08()
-        {
-            EERpgOKC7qZ();
-        }
 
-        public static void RunForwarded09()
-        {
-            gaDprArilcn();
-        }
 
-        public static void RunForwarded10()
-        {
-            JTtpAhU4rq4();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddSecondMText")]
         public static void AddSecondMText()
         {
             // The body runs only when the check returns true, the reverse of AddMText.
@@ -231,7 +194,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 mText.SetDatabaseDefaults();
                 mText.Location = new Point3d(4.4, 6.3, 0.3);
                 mText.Width = 4.3;
-                mText.Contents = zIspI1Xy89s();
+                mText.Contents = aU4prf7v9iI();
                 modelSpace.AppendEntity(mText);
                 transaction.AddNewlyCreatedDBObject(mText, true);
                 transaction.Commit();
@@ -239,6 +202,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("VArlEiAL556162ifjQAddCircleWithLinetype")]
         public static void AddCircleWithLinetype()
         {
             if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24340))
@@ -252,7 +216,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 // in the table raises a duplicate-name error.
                 if (!linetypeTable.Has(text))
                 {
-                    database.LoadLineTypeFile(text, PROp4OCtPmj());
+                    database.LoadLineTypeFile(text, GetLinetypeFileName());
                 }
                 BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
                 BlockTableRecord modelSpace = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
@@ -270,21 +234,10 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void RunForwarded11()
-        {
-            MwRp416C5Zm();
-        }
 
-        public static void RunForwarded12()
-        {
-            CZApM3ybhyi();
-        }
 
-        public static void RunForwarded13()
-        {
-            WF5pmxUbSbT();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddJoggedRadialDimension")]
         public static void AddJoggedRadialDimension()
         {
             if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24344))
@@ -313,6 +266,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddCirclesWithCurrentLinetype")]
         public static void AddCirclesWithCurrentLinetype()
         {
             if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24348))
@@ -331,9 +285,9 @@ namespace Aam3hZgHJ7ITtD9PKR
                 string text = OHap4Mqwj9g();
                 if (!linetypeTable.Has(text))
                 {
-                    // The file name comes from lYZpRmJ8OGa. A linetype missing from both the table
+                    // The file name comes from GetLinetypeFileName. A linetype missing from both the table
                     // and that file makes the indexer on line 302 fail.
-                    database.LoadLineTypeFile(text, lYZpRmJ8OGa());
+                    database.LoadLineTypeFile(text, GetLinetypeFileName());
                 }
                 // This must run before the circles are created. SetDatabaseDefaults copies Celtype
                 // into each new entity, and neither circle sets Linetype itself.
@@ -364,15 +318,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-        public static void RunForwarded14()
-        {
-            ng8pMFbqkeC();
-        }
 
-        public static void RunForwarded15()
-        {
-            zLOp48AxwZ4();
-        }
 
         public static string GetTextTypeName()
         {
@@ -434,14 +380,14 @@ namespace Aam3hZgHJ7ITtD9PKR
             this.tE0bNfR1qsY.TabIndex = 6;
             this.tE0bNfR1qsY.Text = HDjpjujVQs3();
             this.tE0bNfR1qsY.UseVisualStyleBackColor = true;
-            this.tE0bNfR1qsY.Click += new EventHandler(nMKp3jIQhl0);
+            this.tE0bNfR1qsY.Click += new EventHandler(xVhbYwfqUwW);
             this.tjbbNdoZyTm.Location = new System.Drawing.Point(419, 171);
             this.tjbbNdoZyTm.Name = fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172734);
             this.tjbbNdoZyTm.Size = new System.Drawing.Size(76, 25);
             this.tjbbNdoZyTm.TabIndex = 7;
             this.tjbbNdoZyTm.Text = PlopHXurKop();
             this.tjbbNdoZyTm.UseVisualStyleBackColor = true;
-            this.tjbbNdoZyTm.Click += new EventHandler(hhypVpSsuaX);
+            this.tjbbNdoZyTm.Click += new EventHandler(Ul9bYXr3h7s);
             this.OiYbNJZl8tf.Location = new System.Drawing.Point(14, 47);
             this.OiYbNJZl8tf.Multiline = true;
             this.OiYbNJZl8tf.Name = fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172756);
@@ -449,7 +395,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             this.OiYbNJZl8tf.ScrollBars = ScrollBars.Vertical;
             this.OiYbNJZl8tf.Size = new System.Drawing.Size(481, 120);
             this.OiYbNJZl8tf.TabIndex = 1;
-            this.OiYbNJZl8tf.Text = componentResourceManager.GetString(yV7pDmBPwxb());
+            this.OiYbNJZl8tf.Text = componentResourceManager.GetString(CbqpriwhjFd());
             this.t9cbNU7jIE8.Location = new System.Drawing.Point(16, 14);
             this.t9cbNU7jIE8.Name = fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172778);
             this.t9cbNU7jIE8.Size = new System.Drawing.Size(482, 23);
@@ -467,17 +413,14 @@ namespace Aam3hZgHJ7ITtD9PKR
             base.Name = fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(172800);
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = sChpqTHhHeJ();
-            base.FormClosing += new FormClosingEventHandler(BrGpF8pU5Sf);
+            base.FormClosing += new FormClosingEventHandler(AllowClosing);
             base.Load += new EventHandler(uEbpFU5bAa7);
             base.ResumeLayout(false);
             base.PerformLayout();
         }
 
-        public static void RunForwarded16()
-        {
-            PJ4pAORdj3Q();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddSecondCircleWithLinetype")]
         public static void AddSecondCircleWithLinetype()
         {
             if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24360))
@@ -491,7 +434,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 {
                     // The same load-if-missing rule applies before the name is assigned on line
                     // 455.
-                    database.LoadLineTypeFile(text, c0hpt2FJoC4());
+                    database.LoadLineTypeFile(text, GetLinetypeFileName());
                 }
                 BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;
                 BlockTableRecord modelSpace = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
@@ -528,11 +471,8 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF8.GetString(bytes);
         }
 
-        public static void RunForwarded17()
-        {
-            MHLpqU22C0i();
-        }
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddScaledLinetypeCircles")]
         public static void AddScaledLinetypeCircles()
         {
             if (fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24368))
@@ -550,7 +490,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 string text = vjtpsKqfR2t();
                 if (!linetypeTable.Has(text))
                 {
-                    database.LoadLineTypeFile(text, MQfpRF3UBlS());
+                    database.LoadLineTypeFile(text, GetLinetypeFileName());
                 }
                 database.Celtype = linetypeTable[text];
                 BlockTable blockTable = transaction.GetObject(database.BlockTableId, OpenMode.ForRead) as BlockTable;

@@ -65,14 +65,11 @@ namespace CadDrawingSamples
             bytes[(int)7] = (byte)116;
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
-        public static void RunLayerFreezeAction()
-        {
-            YV7NRNHTmEA();
-        }
         /// <summary>
         /// Freezes every layer whose name begins with the prefix from fM9NRzOGNwA, comparing
         /// case-insensitively, and leaves the current layer alone.
         /// </summary>
+        [CommandMethod("FreezeNonCurrentLayersByPrefix")]
         public static void FreezeNonCurrentLayersByPrefix()
         {
             if (ResourceStrings.FeatureGate.FAA8u3KmAPO(22724)){}
@@ -167,22 +164,22 @@ namespace CadDrawingSamples
 	            // 
 	            // MainNumericUpDown
 	            // 
-	            this.MainNumericUpDown.Increment = new decimal(new int[] {98,15,29,35});
+	            this.MainNumericUpDown.Increment = new decimal(new int[] {98,15,29,0});
 	            this.MainNumericUpDown.Location = new System.Drawing.Point(115, 126);
-	            this.MainNumericUpDown.Maximum = new decimal(new int[] {10002,251,230,67});
+	            this.MainNumericUpDown.Maximum = new decimal(new int[] {10002,251,230,0});
 	            this.MainNumericUpDown.Name = ResourceStrings.FeatureGate.kvF8uRUGqIu(1234);
 	            this.MainNumericUpDown.Size = new System.Drawing.Size(170, 111);
 	            this.MainNumericUpDown.TabIndex = 14;
-	            this.MainNumericUpDown.Value = new decimal(new int[] {6,7,40,174});
+	            this.MainNumericUpDown.Value = new decimal(new int[] {6,7,40,0});
 	            // 
 	            // SmallNumericUpDown
 	            // 
-	            this.SmallNumericUpDown.Increment = new decimal(new int[] {182,134,239,204});
+	            this.SmallNumericUpDown.Increment = new decimal(new int[] {182,134,239,0});
 	            this.SmallNumericUpDown.Location = new System.Drawing.Point(203, 40);
 	            this.SmallNumericUpDown.Name = ResourceStrings.FeatureGate.kvF8uRUGqIu(1302);
 	            this.SmallNumericUpDown.Size = new System.Drawing.Size(36, 4);
 	            this.SmallNumericUpDown.TabIndex = 176;
-	            this.SmallNumericUpDown.Value = new decimal(new int[] {215,198,163,200});
+	            this.SmallNumericUpDown.Value = new decimal(new int[] {215,198,163,0});
 	            // 
 	            // DescriptionLabel
 	            // 
@@ -208,7 +205,7 @@ namespace CadDrawingSamples
 	            this.Controls.Add(this.OptionCheckBox);
 	            this.Controls.Add(this.EnabledCheckBox);
 	            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-	            this.Icon = ((System.Drawing.Icon)(resources.GetObject(vlSNRI12Yws())));
+	            this.Icon = ((System.Drawing.Icon)(resources.GetObject(GetIconResourceKey())));
 	            this.MaximizeBox = false;
 	            this.MinimizeBox = false;
 	            this.Name = ResourceStrings.FeatureGate.kvF8uRUGqIu(1334);
@@ -222,13 +219,6 @@ namespace CadDrawingSamples
 	            this.ResumeLayout(false);
 	            this.PerformLayout();
 			}
-        }
-        /// <summary>
-        /// Instance entry point for the form's load step; it only forwards to cqAN3KHtM2l.
-        /// </summary>
-        public void RunFormLoadAction()
-        {
-            cqAN3KHtM2l();
         }
         public static string GetMessageLabelText()
         {
@@ -255,9 +245,10 @@ namespace CadDrawingSamples
             return System.Text.Encoding.GetEncoding(ResourceStrings.FeatureGate.kvF8uRUGqIu(0)).GetString(bytes);
         }
         /// <summary>
-        /// Opens a new drawing from the template name returned by BbrNuz3QNOg, adds a single circle
+        /// Opens a new drawing from the template name returned by GetTemplateFileName, adds a single circle
         /// to its model space, and then makes that drawing the active one.
         /// </summary>
+        [CommandMethod("CreateDocumentWithCircle")]
         public static void CreateDocumentWithCircle()
         {
             if (ResourceStrings.FeatureGate.FAA8u3KmAPO(22736)){}
@@ -267,7 +258,7 @@ namespace CadDrawingSamples
 	            Autodesk.AutoCAD.ApplicationServices.DocumentCollection docs = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager;
 	            // docs.Add creates the document without activating it, so the work below runs
 	            // against a document that is not the active one.
-	            Autodesk.AutoCAD.ApplicationServices.Document doc = docs.Add(BbrNuz3QNOg());
+	            Autodesk.AutoCAD.ApplicationServices.Document doc = docs.Add(GetTemplateFileName());
 	            Autodesk.AutoCAD.DatabaseServices.Database db = doc.Database;
 	
 	            // Start a transaction
@@ -306,10 +297,6 @@ namespace CadDrawingSamples
 	            // Make the new document active
 	            docs.MdiActiveDocument = doc;
 			}
-        }
-        public static void RunDrawingAction()
-        {
-            I1ENDl2LmVh();
         }
         public static string GetSelectionCountMessage()
         {
@@ -371,6 +358,7 @@ namespace CadDrawingSamples
         /// after being appended, which is allowed because the transaction still has it open for
         /// write.
         /// </summary>
+        [CommandMethod("DrawPolylineSample")]
         public static void DrawPolylineSample()
         {
             if (ResourceStrings.FeatureGate.FAA8u3KmAPO(22744)){}
@@ -478,14 +466,7 @@ namespace CadDrawingSamples
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunFirstSampleAction()
-        {
-            PetNiK4S8gp();
-        }
-        public static void RunSecondSampleAction()
-        {
-            Bg3NpjtbP1R();
-        }
+        [CommandMethod("FreezeLayersByPrefix")]
         public static void FreezeLayersByPrefix()
         {
             // This body runs only when the gate returns true, the reverse of
@@ -507,6 +488,7 @@ namespace CadDrawingSamples
         /// Adds a three-vertex leader with an arrowhead to the active drawing's model space.
         /// Vertices are appended in order, and the arrowhead sits at the first point.
         /// </summary>
+        [CommandMethod("AddLeaderToModelSpace")]
         public static void AddLeaderToModelSpace()
         {
             if (ResourceStrings.FeatureGate.FAA8u3KmAPO(22756)){}
@@ -539,14 +521,6 @@ namespace CadDrawingSamples
 	            }
 			}
         }
-        public static void RunLeaderDrawingAction()
-        {
-            MgMNiohFfVa();
-        }
-        public static void RunLayerAction()
-        {
-            xV6NpJv8XXU();
-        }
         public static string GetPromptText()
         {
             byte[] bytes = new byte[9];
@@ -566,14 +540,11 @@ namespace CadDrawingSamples
         /// AddLeaderToModelSpace but with different points, and it has no document lock, so it
         /// relies on being called where the active document may be written.
         /// </summary>
+        [CommandMethod("AddAlternateLeaderToModelSpace")]
         public static void AddAlternateLeaderToModelSpace()
         {
             if (ResourceStrings.FeatureGate.FAA8u3KmAPO(22760)){ Database db = Application.DocumentManager.MdiActiveDocument.Database; using (Transaction tr = db.TransactionManager.StartTransaction()){ BlockTable bt = tr.GetObject(db.BlockTableId, OpenMode.ForRead) as BlockTable; BlockTableRecord ms = tr.GetObject(bt[BlockTableRecord.ModelSpace],OpenMode.ForWrite) as BlockTableRecord; Leader acLdr = new Leader(); acLdr.SetDatabaseDefaults(); acLdr.AppendVertex(new Autodesk.AutoCAD.Geometry.Point3d(112.74, 249.103, 28.58)); acLdr.AppendVertex(new Autodesk.AutoCAD.Geometry.Point3d(86.173, 161.36, 112.5)); acLdr.AppendVertex(new Autodesk.AutoCAD.Geometry.Point3d(194.19, 38.187, 224.192)); acLdr.HasArrowHead = true; ms.AppendEntity(acLdr); tr.AddNewlyCreatedDBObject(acLdr, true); tr.Commit(); } 
 			}
-        }
-        public static void RunCommandRelay()
-        {
-            fA0NrUm1miY();
         }
         /// <summary>
         /// Unlike the other caption builders, this one decodes through the code page named by
@@ -600,10 +571,6 @@ namespace CadDrawingSamples
             bytes[(int)10] = (byte)112;
             bytes[(int)11] = (byte)101;
             return System.Text.Encoding.GetEncoding(ResourceStrings.FeatureGate.kvF8uRUGqIu(16)).GetString(bytes);
-        }
-        public static void RunSetupStep()
-        {
-            Q8SN3Cs4U7m();
         }
         /// <summary>
         /// This is a 48-byte UTF-32 buffer, so it decodes to twelve characters. The first 24 bytes
@@ -668,10 +635,6 @@ namespace CadDrawingSamples
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
 
-        public static void RunRefreshStep()
-        {
-            wtxNRfO2OZB();
-        }
         /// <summary>
         /// This buffer is UTF-8, so multi-byte sequences cross the point where the gated part ends
         /// after byte 6. Both halves must be present to decode correctly.
@@ -699,16 +662,13 @@ namespace CadDrawingSamples
             bytes[(int)12] = (byte)58;
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
+        [CommandMethod("FreezeLayersOnCommand")]
         public static void FreezeLayersOnCommand()
         {
             // This body runs only when the gate returns true, with the prefix taken from
             // mZLNR3yKiNf. The current layer is skipped and nothing changes until Commit runs.
             if (ResourceStrings.FeatureGate.FAA8u3KmAPO(22776)){ Database db = Application.DocumentManager.MdiActiveDocument.Database; using (Transaction tr = db.TransactionManager.StartTransaction()){  LayerTable tb = tr.GetObject(db.LayerTableId, OpenMode.ForRead) as LayerTable;  foreach(ObjectId id in tb){ LayerTableRecord ltr = tr.GetObject(id, OpenMode.ForRead) as LayerTableRecord;  if (ltr.Name.StartsWith(mZLNR3yKiNf(), StringComparison.OrdinalIgnoreCase) && ltr.ObjectId != db.Clayer){  ltr.UpgradeOpen(); ltr.IsFrozen=true; } } tr.Commit(); } 
 			}
-        }
-        public static void RunFinalStep()
-        {
-            uJyND4huplG();
         }
     }
 }
