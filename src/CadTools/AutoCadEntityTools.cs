@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System;
 
-namespace CadTools{[LicenseProvider(typeof(Licensing2.AppLicenseProvider))]public partial class ListEditorForm:Form{public static void
+namespace CadTools{public partial class ListEditorForm:Form{public static void
 DrawMirroredPolyline2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4176))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(Transaction
 transaction=database.TransactionManager.StartTransaction()){BlockTable blockTable=transaction.GetObject(database.
@@ -62,11 +62,11 @@ public static string GetErrorMessageWithCode(){byte[]bytes=default;if(FeatureFla
 EncodingProvider.GetCodePage(18)).GetString(bytes);}public static void ApplyTextStyleFonts2(){Database database=Autodesk.
 AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(Transaction transaction=database.
 TransactionManager.StartTransaction()){TextStyleTableRecord textStyle=transaction.GetObject(database.Textstyle,
-OpenMode.ForWrite) as TextStyleTableRecord;textStyle.BigFontFileName=GetBigFontFileName();textStyle.FileName=GetFontFileName(
+OpenMode.ForWrite) as TextStyleTableRecord;textStyle.BigFontFileName=DecodeUtf7Path();textStyle.FileName=GetFontFilePath(
 );transaction.Commit();}}public static void DrawCircleOnLayer(){if(FeatureFlags.EncodingProvider.IsFlagSet(4192))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(
 Transaction transaction=database.TransactionManager.StartTransaction()){LayerTable layerTable=transaction.GetObject(database
-.LayerTableId,OpenMode.ForRead) as LayerTable;string circleLayerName=GetCircleLayerName();LayerTableRecord circleLayer;
+.LayerTableId,OpenMode.ForRead) as LayerTable;string circleLayerName=GetEnterKeywordLabel();LayerTableRecord circleLayer;
 // The layer is created only when missing, so running this again reuses the existing layer instead
 // of adding a duplicate. UpgradeOpen is needed because the table was opened ForRead. The record
 // must be added to the table before AddNewlyCreatedDBObject registers it with the transaction.
@@ -98,16 +98,14 @@ GetErrorPromptText(){byte[]bytes=default;if(FeatureFlags.EncodingProvider.IsFlag
 [26]=0x69;bytes[27]=0x72;bytes[28]=0x73;bytes[29]=0x74;bytes[30]=0x20;bytes[31]=0x73;
 bytes[32]=0x65;bytes[33]=0x6C;bytes[34]=0x65;bytes[35]=0x63;bytes[36]=0x74;bytes[
 37]=0x69;bytes[38]=0x6F;bytes[39]=0x6E;bytes[40]=0x3A;bytes[41]=0x20;return System.Text.Encoding.GetEncoding(
-FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(bytes);}public static void RunPolylineSample(){RunSampleTen();
-}public static void RunSecondSample(){RunSecondSampleCore();}public static void RunThirdSample(){RunThirdSampleCore();}public static void SetCurrentLinetype2(
+FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(bytes);}public static void SetCurrentLinetype2(
 ){Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
 // The current linetype changes only when the table already holds the named linetype. Nothing is
 // loaded here. When the name is absent, the transaction is disposed without Commit and the drawing
 // is left unchanged.
 using(Transaction transaction=database.TransactionManager.StartTransaction()){LinetypeTable linetypeTable=transaction.GetObject(
 database.LinetypeTableId,OpenMode.ForRead) as LinetypeTable;string cenBLinetypeName=GetLinetypeName();if(linetypeTable.
-Has(cenBLinetypeName)){database.Celtype=linetypeTable[cenBLinetypeName];transaction.Commit();}}}public static void
-RunFifthSample(){RunSampleSeven();}public static void RunSixthSample(){RunSixthSampleCore();}public static string GetObjectSelectedErrorText(){byte[]bytes=default;
+Has(cenBLinetypeName)){database.Celtype=linetypeTable[cenBLinetypeName];transaction.Commit();}}}public static string GetObjectSelectedErrorText(){byte[]bytes=default;
 // Code page 65000 is UTF-7, the same encoding as Encoding.UTF7.
 if(FeatureFlags.EncodingProvider.IsFlagSet(4208))
 {}else{bytes=new byte[28];new byte[]{0x4E,0x75,0x6D,0x62,0x65,0x72,0x20,0x6F,0x66,0x20,0x6F,0x62,0x6A,
@@ -115,19 +113,15 @@ if(FeatureFlags.EncodingProvider.IsFlagSet(4208))
 ;}bytes[14]=0x63;bytes[15]=0x74;bytes[16]=0x73;bytes[17]=0x20;bytes[18]=0x73;bytes[
 19]=0x65;bytes[20]=0x6C;bytes[21]=0x65;bytes[22]=0x63;bytes[23]=0x74;bytes[24]=0x65;bytes
 [25]=0x64;bytes[26]=0x3A;bytes[27]=0x20;return System.Text.Encoding.GetEncoding(65000).GetString(bytes)
-;}public static void RunSeventhSample(){RunSeventhSampleCore();}public static string GetHelpMenuText(){byte[]bytes=new byte[8]{
+;}public static string GetHelpMenuText(){byte[]bytes=new byte[8]{
 0xB0,0xEF,0xD6,0xFA,0x28,0x26,0x48,0x29,};return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(bytes);}public static string GetUtf7Token(){byte[]bytes=new byte[8]{0x2B,0x65,0x47,0x35,0x62,0x6D,0x67,0x2D,}
 // This also decodes through code page 65000 (UTF-7), as GetObjectSelectedErrorText does.
-;return System.Text.Encoding.GetEncoding(65000).GetString(bytes);}public static void RunEighthSample(){RunEighthSampleCore();}
-/// <summary>
-/// Twenty-four UTF-32 bytes decode to six characters.
-/// </summary>
-public static void RunNinthSample(){RunNinthSampleCore();}public static string GetUtf32Word(){byte[]bytes=default;if(FeatureFlags.
+;return System.Text.Encoding.GetEncoding(65000).GetString(bytes);}
+public static string GetUtf32Word(){byte[]bytes=default;if(FeatureFlags.
 EncodingProvider.IsFlagSet(4212))
 {}else{bytes=new byte[24];new byte[]{0x43,0,0,0,0x65,0,0,0,0x6E,0,0,0,}.CopyTo(bytes,0)
 ;}bytes[12]=0x74;bytes[13]=0;bytes[14]=0;bytes[15]=0;bytes[16]=0x65;bytes[17]=
-0;bytes[18]=0;bytes[19]=0;bytes[20]=0x72;bytes[21]=0;bytes[22]=0;bytes[23]=0;return System.Text.Encoding.UTF32.GetString(bytes);}public static void RunTenthSample(){RunEighthDemo();
-}public static void RunEleventhSample(){RunSampleEight();}public static string GetEllipsisPrompt(){byte[]bytes=default;if(
+0;bytes[18]=0;bytes[19]=0;bytes[20]=0x72;bytes[21]=0;bytes[22]=0;bytes[23]=0;return System.Text.Encoding.UTF32.GetString(bytes);}public static string GetEllipsisPrompt(){byte[]bytes=default;if(
 FeatureFlags.EncodingProvider.IsFlagSet(4216))
 {}else{bytes=new byte[11];new byte[]{0xB1,0xE0,0xBC,0xAD,0x28,0x26,}.CopyTo(bytes,0)
 ;}bytes[6]=0x45;bytes[7]=0x29;bytes[8]=0x2E;bytes[9]=0x2E;bytes[10]=0x2E;return System.Text.Encoding.GetEncoding(FeatureFlags.
@@ -137,8 +131,7 @@ if(FeatureFlags.EncodingProvider.IsFlagSet(4220))
 {}else{bytes=new byte[13];new byte[]{0xE7,0xBC,0x96,0xE8,0xBE,0x91,0x28,
 }.CopyTo(bytes,0)
 ;}bytes[7]=0x26;bytes[8]=0x45;bytes[9]=0x29;bytes[10]=0x2E;bytes[11]=0x2E;bytes[
-12]=0x2E;return System.Text.Encoding.UTF8.GetString(bytes);}public void RunInstanceStep(){RunInstanceStepCore(
-);}public static void AddRadialDimension2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4224))
+12]=0x2E;return System.Text.Encoding.UTF8.GetString(bytes);}public static void AddRadialDimension2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4224))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(
 Transaction transaction=database.TransactionManager.StartTransaction()){BlockTable blockTable=transaction.GetObject(database
 .BlockTableId,OpenMode.ForRead) as BlockTable;BlockTableRecord modelSpace=transaction.GetObject(blockTable[BlockTableRecord.
@@ -148,9 +141,9 @@ ChordPoint=new Point3d(6.0,8.1,2.0);dimension.OverrideCenter=new Point3d(1.3,6.0
 JogPoint=new Point3d(1.4,7.7,4.1);dimension.JogAngle=3.709;dimension.DimensionStyle=database.
 Dimstyle;modelSpace.AppendEntity(dimension);transaction.AddNewlyCreatedDBObject(dimension,true);
 // RunTwelfthSample calls RunSecondSample, so it ends in RunSecondSampleCore as well.
-transaction.Commit();}}}public static void RunTwelfthSample(){RunSecondSample();}public static string GetEncodedTitle(){byte[]bytes=
+transaction.Commit();}}}public static string GetEncodedTitle(){byte[]bytes=
 new byte[8]{0xC9,0xCF,0xD2,0xC6,0x28,0x26,0x55,0x29,};return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(
-bytes);}public static void RunThirteenthSample(){RunThirteenthSampleCore();}public static void RunFourteenthSample(){RunFourteenthSampleCore();}public
+bytes);}public
 static void DrawStepPolylineMirror(){if(FeatureFlags.EncodingProvider.IsFlagSet(4228)){Database database=Autodesk.AutoCAD.ApplicationServices.
 Application.DocumentManager.MdiActiveDocument.Database;using(Transaction transaction=database.TransactionManager
 .StartTransaction()){BlockTable blockTable=transaction.GetObject(database.BlockTableId,OpenMode.ForRead) as
@@ -183,5 +176,4 @@ GetString(bytes);}public static string GetEncodedVersionText(){byte[]bytes=new b
 0x30,0,}
 // This uses GetCodePage(0) rather than the GetCodePage(18) used by the other code-page texts, so
 // the bytes are decoded under a different code page.
-;return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);}public static void RunFifteenthSample(){RunFifteenthSampleCore(
-);}}}
+;return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);}}}

@@ -9,177 +9,6 @@ namespace CadTools
 {
     public partial class ListEditorForm : Form
     {
-        public void BuildLayout3()
-        {
-            // The whole layout is built only when flag 3620 is on. When it is off, none of these
-            // controls exist, and any handler that touches them will find null fields.
-            if (FeatureFlags.EncodingProvider.IsEnabled(3620))
-            {
-                this.OptionsGroup = new System.Windows.Forms.GroupBox();
-                this.Load += new System.EventHandler(this.OnFormLoad);
-                this.ItemList = new System.Windows.Forms.ListBox();
-                this.ItemList.SelectedIndexChanged += new System.EventHandler(this.OnItemListSelectedIndexChanged);
-                this.StatusLabel = new System.Windows.Forms.Label();
-                this.ActionButton6 = new System.Windows.Forms.Button();
-                this.ActionButton6.Click += new System.EventHandler(this.OnActionButton6Click);
-                this.ActionButton5 = new System.Windows.Forms.Button();
-                this.ActionButton5.Click += new System.EventHandler(this.OnRefreshClicked);
-                this.MoveDownButton = new System.Windows.Forms.Button();
-                this.MoveDownButton.Click += new System.EventHandler(this.OnHandlerClick);
-                this.MoveUpButton = new System.Windows.Forms.Button();
-                this.MoveUpButton.Click += new System.EventHandler(this.OnMoveUpClick);
-                this.RemoveButton = new System.Windows.Forms.Button();
-                this.RemoveButton.Click += new System.EventHandler(this.OnRemoveClick);
-                this.ActionButton1 = new System.Windows.Forms.Button();
-                this.ActionButton1.Click += new System.EventHandler(this.OnActionButton1Click);
-                this.ApplyButton = new System.Windows.Forms.Button();
-                this.ApplyButton.Click += new System.EventHandler(this.OnApplyClick);
-                this.CancelButton = new System.Windows.Forms.Button();
-                this.CancelButton.Click += new System.EventHandler(this.OnCancelClick);
-                this.OkButton = new System.Windows.Forms.Button();
-                this.OkButton.Click += new System.EventHandler(this.OnCheckClick);
-                // Layout is suspended on the group and the form before any child is added or
-                // moved. This keeps the many property changes from each forcing a relayout.
-                this.OptionsGroup.SuspendLayout();
-                this.SuspendLayout();
-                this.OptionsGroup.Controls.Add(this.ItemList);
-                this.OptionsGroup.Controls.Add(this.StatusLabel);
-                this.OptionsGroup.Controls.Add(this.ActionButton6);
-                this.OptionsGroup.Controls.Add(this.ActionButton5);
-                this.OptionsGroup.Controls.Add(this.MoveDownButton);
-                this.OptionsGroup.Controls.Add(this.MoveUpButton);
-                this.OptionsGroup.Controls.Add(this.RemoveButton);
-                this.OptionsGroup.Controls.Add(this.ActionButton1);
-                this.OptionsGroup.Location = new System.Drawing.Point(13, 12);
-                this.OptionsGroup.Name = FeatureFlags.EncodingProvider.GetString(34);
-                this.OptionsGroup.Size = new System.Drawing.Size(426, 282);
-                this.OptionsGroup.TabIndex = 1;
-                this.OptionsGroup.TabStop = false;
-                // Captions come from getter methods rather than literals, so the text shown can
-                // differ from the Name assigned just above.
-                this.OptionsGroup.Text = this.GetLayerNameText();
-                this.ItemList.FormattingEnabled = true;
-                this.ItemList.ItemHeight = 15;
-                // The items appear in the list in exactly this order. Move up and move down work
-                // from these positions, so reordering this array changes the starting order the
-                // user sees.
-                this.ItemList.Items.AddRange(new object[] {
-            GetScaleItem1(),
-            GetScaleItem2(),
-            GetScaleItem3(),
-            GetScaleItem4(),
-            GetRatio1To11(),
-            GetScaleItem6(),
-            GetScaleItem7(),
-            GetRatio1To21(),
-            GetRatioLabelText(),
-            GetScaleItem10(),
-            GetScaleItem11(),
-            GetScaleItem12(),
-            GetEncodedLabelOne(),
-            GetScaleItem14(),
-            GetScaleItem15(),
-            GetScaleItem16(),
-            GetScaleItem17()});
-                this.ItemList.Location = new System.Drawing.Point(11, 22);
-                this.ItemList.Name = FeatureFlags.EncodingProvider.GetString(60);
-                this.ItemList.Size = new System.Drawing.Size(272, 208);
-                this.ItemList.TabIndex = 3;
-                this.StatusLabel.AutoSize = true;
-                this.StatusLabel.Location = new System.Drawing.Point(9, 244);
-                this.StatusLabel.Name = FeatureFlags.EncodingProvider.GetString(86);
-                this.StatusLabel.Size = new System.Drawing.Size(143, 16);
-                this.StatusLabel.TabIndex = 9;
-                this.StatusLabel.Text = this.GetStatusLabelText();
-                this.ActionButton6.Location = new System.Drawing.Point(297, 204);
-                this.ActionButton6.Name = FeatureFlags.EncodingProvider.GetString(112);
-                this.ActionButton6.Size = new System.Drawing.Size(112, 30);
-                this.ActionButton6.TabIndex = 9;
-                this.ActionButton6.Text = this.GetActionButton6Text();
-                this.ActionButton6.UseVisualStyleBackColor = true;
-                this.ActionButton5.Location = new System.Drawing.Point(298, 164);
-                this.ActionButton5.Name = FeatureFlags.EncodingProvider.GetString(138);
-                this.ActionButton5.Size = new System.Drawing.Size(112, 30);
-                this.ActionButton5.TabIndex = 6;
-                this.ActionButton5.Text = this.GetActionButton5Text();
-                this.ActionButton5.UseVisualStyleBackColor = true;
-                this.MoveDownButton.Location = new System.Drawing.Point(297, 130);
-                this.MoveDownButton.Name = FeatureFlags.EncodingProvider.GetString(164);
-                this.MoveDownButton.Size = new System.Drawing.Size(114, 28);
-                this.MoveDownButton.TabIndex = 6;
-                this.MoveDownButton.Text = this.GetMoveDownButtonText();
-                this.MoveDownButton.UseVisualStyleBackColor = true;
-                this.MoveUpButton.Location = new System.Drawing.Point(300, 94);
-                this.MoveUpButton.Name = FeatureFlags.EncodingProvider.GetString(190);
-                this.MoveUpButton.Size = new System.Drawing.Size(110, 30);
-                this.MoveUpButton.TabIndex = 3;
-                this.MoveUpButton.Text = this.GetMoveUpButtonText();
-                this.MoveUpButton.UseVisualStyleBackColor = true;
-                this.RemoveButton.Location = new System.Drawing.Point(298, 57);
-                this.RemoveButton.Name = FeatureFlags.EncodingProvider.GetString(216);
-                this.RemoveButton.Size = new System.Drawing.Size(110, 26);
-                this.RemoveButton.TabIndex = 6;
-                this.RemoveButton.Text = this.GetRemoveButtonText();
-                this.RemoveButton.UseVisualStyleBackColor = true;
-                this.ActionButton1.Location = new System.Drawing.Point(298, 20);
-                this.ActionButton1.Name = FeatureFlags.EncodingProvider.GetString(242);
-                this.ActionButton1.Size = new System.Drawing.Size(112, 29);
-                this.ActionButton1.TabIndex = 5;
-                this.ActionButton1.Text = this.GetActionButton1Text();
-                this.ActionButton1.UseVisualStyleBackColor = true;
-                this.ApplyButton.Location = new System.Drawing.Point(342, 303);
-                this.ApplyButton.Name = FeatureFlags.EncodingProvider.GetString(268);
-                this.ApplyButton.Size = new System.Drawing.Size(98, 29);
-                this.ApplyButton.TabIndex = 6;
-                this.ApplyButton.Text = this.GetApplyButtonText();
-                this.ApplyButton.UseVisualStyleBackColor = true;
-                // DialogResult.Cancel lets this button close a modal ShowDialog with Cancel, even
-                // apart from what OnCancelClick does.
-                this.CancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-                this.CancelButton.Location = new System.Drawing.Point(241, 302);
-                this.CancelButton.Name = FeatureFlags.EncodingProvider.GetString(294);
-                this.CancelButton.Size = new System.Drawing.Size(95, 27);
-                this.CancelButton.TabIndex = 4;
-                this.CancelButton.Text = this.GetCancelButtonText();
-                this.CancelButton.UseVisualStyleBackColor = true;
-                this.OkButton.Location = new System.Drawing.Point(139, 302);
-                this.OkButton.Name = FeatureFlags.EncodingProvider.GetString(320);
-                this.OkButton.Size = new System.Drawing.Size(99, 28);
-                this.OkButton.TabIndex = 1;
-                this.OkButton.Text = this.GetOkButtonText();
-                this.OkButton.UseVisualStyleBackColor = true;
-                // AcceptButton makes Enter trigger OkButton's Click. OkButton sets no
-                // DialogResult, so Enter closes the form only if OnCheckClick does so.
-                this.AcceptButton = this.OkButton;
-                // With AutoScaleMode.Font, every Location and Size here is in units of a 6x13
-                // font. On a machine whose dialog font is larger, all of them scale up in
-                // proportion.
-                this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-                this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-                // The field named CancelButton hides Form.CancelButton. base.CancelButton is
-                // needed so that Escape is wired to this button; this.CancelButton would only
-                // point back at the field.
-                base.CancelButton = this.CancelButton;
-                this.ClientSize = new System.Drawing.Size(446, 340);
-                this.Controls.Add(this.OkButton);
-                this.Controls.Add(this.CancelButton);
-                this.Controls.Add(this.ApplyButton);
-                this.Controls.Add(this.OptionsGroup);
-                // A fixed border with no maximize or minimize keeps the hand-placed coordinates
-                // valid; the form cannot be resized.
-                this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-                this.MaximizeBox = false;
-                this.MinimizeBox = false;
-                this.Name = FeatureFlags.EncodingProvider.GetString(346);
-                this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-                this.Text = this.GetFormTitle();
-                // The group is resumed and laid out before the form, so the form's own layout pass
-                // sees the group's final child positions.
-                this.OptionsGroup.ResumeLayout(false);
-                this.OptionsGroup.PerformLayout();
-                this.ResumeLayout(false);
-            }
-        }
         /// <summary>
         /// Rewrites the font files of the drawing's current text style. MdiActiveDocument must be
         /// non-null, so a drawing has to be open and active.
@@ -192,8 +21,8 @@ namespace CadTools
                 // database.Textstyle is the id of the current text style. It is opened for write
                 // so both font names can be set in one transaction.
                 TextStyleTableRecord textStyle = transaction.GetObject(database.Textstyle, OpenMode.ForWrite) as TextStyleTableRecord;
-                textStyle.BigFontFileName = GetBigFontFileName();
-                textStyle.FileName = GetFontFileName();
+                textStyle.BigFontFileName = DecodeUtf7Path();
+                textStyle.FileName = GetFontFilePath();
                 // Without Commit, disposing the transaction aborts it and both font changes are
                 // lost.
                 transaction.Commit();
@@ -244,14 +73,6 @@ namespace CadTools
             bytes[11] = 0;
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
-        public static void RunFirstAction()
-        {
-            RunMainCommand();
-        }
-        public static void RunSecondAction()
-        {
-            RunSecondCommand();
-        }
         /// <summary>
         /// Decoded with the same encoding as GetEncodedLabelOne, so the same byte-layout rule
         /// applies.
@@ -266,10 +87,6 @@ namespace CadTools
             bytes[4] = 52;
             bytes[5] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetString(0)).GetString(bytes);
-        }
-        public static void RunThirdAction()
-        {
-            RunThirdCommand();
         }
         /// <summary>
         /// Draws a closed polyline in model space, plus a copy in color 5 mirrored about a 3D line.
@@ -373,10 +190,6 @@ namespace CadTools
                     transaction.Commit();
                 }
             }
-        }
-        public static void RunFourthAction()
-        {
-            RunFourthCommand();
         }
         /// <summary>
         /// The UTF32 prompt takes 168 bytes, which is 42 characters at 4 bytes each. The flag-off
@@ -579,10 +392,6 @@ namespace CadTools
             bytes[5] = 49;
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
-        public static void RunFifthAction()
-        {
-            RunFifthCommand();
-        }
         public static string GetUtf8LabelAlt()
         {
             byte[] bytes = new byte[6];
@@ -593,14 +402,6 @@ namespace CadTools
             bytes[4] = 101;
             bytes[5] = 114;
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-        public void RunInstanceAction()
-        {
-            RunInstanceCommand();
-        }
-        public static void RunSixthAction()
-        {
-            RunSixthCommand();
         }
         /// <summary>
         /// 112 bytes decode to 28 UTF32 characters. The flag-off branch allocates the array and
@@ -790,10 +591,6 @@ namespace CadTools
             // A different encoding name from the one used by the 6-byte labels. Swapping the
             // indexes would decode the same bytes differently.
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetString(18)).GetString(bytes);
-        }
-        public static void RunSeventhAction()
-        {
-            RunSeventhCommand();
         }
         /// <summary>
         /// Decoded with the same encoding as GetEncodedLabelOne, so the same byte-layout rule

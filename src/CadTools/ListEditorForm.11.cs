@@ -5,17 +5,13 @@ namespace CadTools
         public static string GetSelectionPromptText2() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] {78, 0, 117, 0, 109, 0, 98, 0, 101, 0, 114, 0, 32, 0, 111, 0, 102, 0, 32, 0, 111, 0, 98, 0, 106, 0, 101, 0, 99, 0, 116, 0, 115, 0, 32, 0, 105, 0, 110, 0, 32, 0, 80, 0, 105, 0, 99, 0, 107, 0, 102, 0, 105, 0, 114, 0, 115, 0, 116, 0, 32, 0, 115, 0, 101, 0, 108, 0, 101, 0, 99, 0, 116, 0, 105, 0, 111, 0, 110, 0, 58, 0, 32, 0, 52, 0}); }
 
 
-        public static void RunSelectionCountCommand() { Hawv9JwEUV(); }
 
         public static string GetObjectsSelectedMessage2() { return System.Text.Encoding.UTF8.GetString(new byte[] {78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32}); }
 
 
-        public static void RunKeywordPromptCommand() { HOFEC3ieqH(); }
-
-        public static string GetRangeText3() { return System.Text.Encoding.UTF7.GetString(new byte[] {49, 48, 48, 58, 53}); }
 
 
-        public static void RunLineCommand() { KjiEgIsQgH(); }
+
 
         public static string GetUtf32Label() { return System.Text.Encoding.UTF32.GetString(new byte[] {65, 0, 0, 0, 66, 0, 0, 0, 67, 0, 0, 0}); }
 
@@ -48,23 +44,23 @@ namespace CadTools
                     newOptions.Message = YiJlNYWyRA();
                     options = newOptions;
                     options.Keywords.Add(GetModelLayoutName2());
-                    options.Keywords.Add(nSTIMjsQWQ());
-                    options.Keywords.Add(ax3NMdZgXg());
+                    options.Keywords.Add(GetPaperLabel());
+                    options.Keywords.Add(GetCurrentLabel());
                     // With AllowNone false, pressing Enter without a keyword is not accepted, so
                     // the editor keeps asking until a keyword is given or the prompt is cancelled.
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
                     result = doc.Editor.GetKeywords(options);
-                    // The answer is compared with rrIlVGjj8b() and AOjYDM5pSx(), not with the
+                    // The answer is compared with GetModelLayoutName() and GetPaperLabel(), not with the
                     // three keywords added above. Any other answer, including a cancelled prompt,
                     // falls through to the current space.
-                    if ((result.StringResult == rrIlVGjj8b()))
+                    if ((result.StringResult == GetModelLayoutName()))
                     {
                         space = tr.GetObject(blockTable[global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
                     }
                     else
                     {
-                        if ((result.StringResult == AOjYDM5pSx()))
+                        if ((result.StringResult == GetPaperLabel()))
                         {
                             space = tr.GetObject(blockTable[global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.PaperSpace], global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;
                         }
@@ -95,23 +91,19 @@ namespace CadTools
         public static string GetEncodedMarker() { return System.Text.Encoding.UTF32.GetString(new byte[] {214, 83, 0, 0, 136, 109, 0, 0}); }
 
 
-        public static void RunPointCommand() { SOJ4AUQOSh(); }
 
 
-        public static void RunPolylineCommand2() { RunFirstDemo(); }
 
         public static string GetSupportPathText() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] {67, 58, 47, 65, 117, 116, 111, 67, 65, 68, 47, 70, 111, 110, 116, 115, 47, 105, 116, 97, 108, 105, 99, 46, 115, 104, 120}); }
 
         public static string GetUtf8Label2() { return System.Text.Encoding.UTF8.GetString(new byte[] {228, 184, 139, 231, 167, 187, 40, 38, 79, 41}); }
 
 
-        public static void RunEntityCommand() { zvamNAEb4C(); }
 
         public static string GetObjectsSelectedMessage() { return System.Text.Encoding.UTF8.GetString(new byte[] {78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32}); }
 
         public static string GetSpecifyPointMessage() { return System.Text.Encoding.UTF32.GetString(new byte[] {10, 0, 0, 0, 83, 0, 0, 0, 112, 0, 0, 0, 101, 0, 0, 0, 99, 0, 0, 0, 105, 0, 0, 0, 102, 0, 0, 0, 121, 0, 0, 0, 32, 0, 0, 0, 102, 0, 0, 0, 105, 0, 0, 0, 114, 0, 0, 0, 115, 0, 0, 0, 116, 0, 0, 0, 32, 0, 0, 0, 112, 0, 0, 0, 111, 0, 0, 0, 105, 0, 0, 0, 110, 0, 0, 0, 116, 0, 0, 0, 58, 0, 0, 0, 32, 0, 0, 0}); }
         
-        public static void RunLayerCommand() { YpKNEKNWZy(); }
 
 
         /// <summary>
@@ -158,19 +150,16 @@ namespace CadTools
         }
 
 
-        public static void RunLockCommand() { iDBYKxjw0I(); }
 
 
-        public static void RunAddLineCommand() { aLjbxbft4H(); }
 
         public static string GetPointPromptUtf7() { return System.Text.Encoding.UTF7.GetString(new byte[] {10, 83, 112, 101, 99, 105, 102, 121, 32, 102, 105, 114, 115, 116, 32, 112, 111, 105, 110, 116, 58, 32}); }
 
 
-        public static void RunLinetypeCommand() { jrBEq79wLM(); }
 
 
         /// <summary>
-        /// Sets the current linetype to the one named by KSLbQJ21h9(). The name must already be
+        /// Sets the current linetype to the one named by GetLinetypeName(). The name must already be
         /// loaded in the drawing; this method never loads it.
         /// </summary>
         public static void SetCurrentLinetype()
@@ -180,7 +169,7 @@ namespace CadTools
             {
                 global::Autodesk.AutoCAD.DatabaseServices.LinetypeTable linetypeTable = tr.GetObject(db.LinetypeTableId, global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as
                 global::Autodesk.AutoCAD.DatabaseServices.LinetypeTable;
-                string linetypeName = KSLbQJ21h9();
+                string linetypeName = GetLinetypeName();
                 // If the name is absent, nothing is committed, and the current linetype stays as
                 // it was.
                 if (linetypeTable.Has(linetypeName))
@@ -198,7 +187,6 @@ namespace CadTools
         public static string GetRatioText2() { return System.Text.Encoding.UTF7.GetString(new byte[] {52, 58, 53}); }
 
 
-        public static void RunColorCommand() { vrBKyGm4m9(); }
 
 
         /// <summary>
@@ -236,7 +224,6 @@ namespace CadTools
         }
 
 
-        public static void RunCenterCommand() { qapmJvZGmU(); }
 
         public static string GetCenterText() { return System.Text.Encoding.UTF8.GetString(new byte[] {67, 101, 110, 116, 101, 114}); }
 
@@ -274,16 +261,16 @@ namespace CadTools
                         switch (step)
                         {
                             case 1:
-                                options.Message = tcVmC3eaSW();
+                                options.Message = GetSecondPointPrompt();
                                 break;
                             case 2:
                                 options.Message = GetThirdPointPrompt3();
                                 break;
                             case 3:
-                                options.Message = zaZsu4sdpb();
+                                options.Message = GetFourthPointPrompt();
                                 break;
                             case 4:
-                                options.Message = nswpNq6PN9();
+                                options.Message = GetFifthPointPrompt();
                                 break;
                         }
 
@@ -314,7 +301,7 @@ namespace CadTools
                         // Closed adds the segment from the last vertex back to the first, and Area
                         // is measured over that closed outline.
                         polyline.Closed = true;
-                        global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(pSxN3IUcBc() + polyline.Area.ToString());
+                        global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetAreaPrefixText() + polyline.Area.ToString());
                     }
                     finally
                     {
@@ -335,17 +322,13 @@ namespace CadTools
         public static string GetPromptMarkerText() { return System.Text.Encoding.UTF7.GetString(new byte[] {43, 102, 120, 97, 80, 107, 81, 45, 40, 43, 65, 67, 89, 45, 69, 41, 46, 46, 46}); }
 
 
-        public static void RunAuxiliaryCommand() { yB3sj6yR9t(); }
 
 
-        public static void RunRegenCommand() { gNjIZ9VHwM(); }
 
-        public static string GetScaleText() { return System.Text.Encoding.UTF7.GetString(new byte[] {49, 58, 50, 50}); }
 
         public static string GetViewLabel() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] {50, 0, 58, 0, 50, 0}); }
 
 
-        public static void RunZoomCommand() { tvJKs6Mwmy(); }
 
         public static string GetSmallLabel() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] {200, 161, 207, 251}); }
 

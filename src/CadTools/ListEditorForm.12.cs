@@ -74,14 +74,6 @@ namespace CadTools
             // decoded with that encoding, not a fixed one.
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(data);
         }
-        /// <summary>
-        /// These Run methods only forward to their Execute counterparts and add no checks of their
-        /// own.
-        /// </summary>
-        public static void RunFirstCommand()
-        {
-            ExecuteFirstCommand();
-        }
         public static void DrawSecondMirroredPolyline()
         {
             // Unlike the first helper, this one draws only when feature 4044 is enabled.
@@ -119,10 +111,6 @@ namespace CadTools
                     t.Commit();
                 }
             }
-        }
-        public static void RunSecondCommand()
-        {
-            ExecuteSecondCommand();
         }
         public static void ShowLayerNames()
         {
@@ -177,10 +165,6 @@ namespace CadTools
             // UTF-32 takes four bytes per character, so the array length must stay a multiple of
             // four: 12 bytes give 3 characters.
             return System.Text.Encoding.UTF32.GetString(data);
-        }
-        public static void RunThirdCommand()
-        {
-            ExecuteThirdCommand();
         }
         public static string GetPickfirstCountLabel()
         {
@@ -425,7 +409,7 @@ namespace CadTools
                         // message, and run only while feature 4064 is off.
                         s += GetPrefixedLayerSeparator() + lr.Name;
                     }
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetPrefixedLayerMessage() + s);
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersHeaderTextCopy() + s);
                 }
             }
         }
@@ -700,18 +684,6 @@ namespace CadTools
             data[18] = 0;
             data[19] = 0;
             return System.Text.Encoding.UTF32.GetString(data);
-        }
-        public static void RunFourthCommand()
-        {
-            ExecuteFourthCommand();
-        }
-        public static void RunFifthCommand()
-        {
-            ExecuteFifthCommand();
-        }
-        public static void RunSixthCommand2()
-        {
-            ExecuteSixthCommand();
         }
         public static void DrawPointWithPdMode()
         {

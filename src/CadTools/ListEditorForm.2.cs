@@ -6,6 +6,7 @@ using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.EditorInput;
 using System.Text;
+using EncodingProvider = FeatureFlags.EncodingProvider;
 using FeatureFlags;
 using Application = Autodesk.AutoCAD.ApplicationServices.Application;
 
@@ -13,19 +14,11 @@ namespace CadTools
 {
 	public partial class ListEditorForm : Form
 	{
-		public void OnRefreshRequested(object a, System.EventArgs b)
-		{
-			OnRemoveClicked(a, b);
-		}
-		public static void RunSelectionReport()
-		{
-			RunSelectionJob();
-		}
 		public static void CountFilteredEntities3()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] array = new TypedValue[6];
-			array.SetValue(new TypedValue(-8, GetTypeFilterTextA()), 1);
+			array.SetValue(new TypedValue(-8, GetOpenTagText2()), 1);
 			array.SetValue(new TypedValue(1, GetTextTag2()), 1);
 			array.SetValue(new TypedValue(3, GetTextBoxName()), 3);
 			array.SetValue(new TypedValue(-5, GetTagCloseText()), 3);
@@ -39,10 +32,10 @@ namespace CadTools
 			{
 				SelectionSet selectionSet = promptSelectionResult.Value;
 				// The count is appended to the prefix text in the default number format.
-				Application.ShowAlertDialog(GetSelectedCountPrefixA() + selectionSet.Count.ToString());
+				Application.ShowAlertDialog(GetCountPrefixText() + selectionSet.Count.ToString());
 				return;
 			}
-			Application.ShowAlertDialog(GetNoSelectionMessageA());
+			Application.ShowAlertDialog(GetSelectedCountText2());
 		}
 		public static string GetSearchKeyText()
 		{
@@ -119,12 +112,8 @@ namespace CadTools
 				// Closing the polyline makes the area include the segment from the fifth point
 				// back to the first.
 				polyline.Closed = true;
-				Application.ShowAlertDialog(GetPolylineAreaPrefix() + polyline.Area.ToString());
+				Application.ShowAlertDialog(GetAreaPrefixText() + polyline.Area.ToString());
 			}
-		}
-		public void OnActionRequested(object a, System.EventArgs b)
-		{
-			OnActionClicked(a, b);
 		}
 		public static string GetPromptTextOne()
 		{
@@ -141,10 +130,6 @@ namespace CadTools
 			array[9] = 79;
 			return Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(array);
 		}
-		public static void RefreshItemList()
-		{
-			RunAlignStep();
-		}
 		public static string GetSuffixText()
 		{
 			byte[] array = new byte[6];
@@ -158,23 +143,11 @@ namespace CadTools
 		}
 		public static void RunCircleDemo()
 		{
-			DrawCircles();
-		}
-		public void OnDeleteClicked(object a, System.EventArgs b)
-		{
-			DeleteSelectedItem(a, b);
-		}
-		public static void RunBlockScan()
-		{
-			ScanBlocks();
+			DrawCirclesWithCopies();
 		}
 		public static void RunCircleCopies()
 		{
-			CopyCircles();
-		}
-		public static void RunPolylineCheck()
-		{
-			CheckPolylines();
+			AddCircleCopies();
 		}
 		public static string GetMTextName()
 		{
@@ -186,13 +159,9 @@ namespace CadTools
 			array[4] = 84;
 			return Encoding.UTF7.GetString(array);
 		}
-		public void OnTextChanged(object a, System.EventArgs b)
-		{
-			HandleTextChanged(a, b);
-		}
 		public static void RunDimensionDemo()
 		{
-			CreateDimension();
+			AddRadialDimension();
 		}
 		public static string GetVersionStringA()
 		{
@@ -242,11 +211,7 @@ namespace CadTools
 				Application.ShowAlertDialog(GetCountPrefixText() + selectionSet.Count.ToString());
 				return;
 			}
-			Application.ShowAlertDialog(GetNoSelectionMessageB());
-		}
-		public void OnShowRequested(object a, System.EventArgs b)
-		{
-			ShowSelectedItem(a, b);
+			Application.ShowAlertDialog(GetSelectedCountText2());
 		}
 		public static void AddCircleCopies()
 		{
@@ -313,28 +278,24 @@ namespace CadTools
 			// repeated presses.
 			MoveUpButton.Focus();
 		}
-		public void OnDeleteRequested(object a, System.EventArgs b)
-		{
-			OnDeleteClicked(a, b);
-		}
 		public static void CountTaggedEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] array = new TypedValue[5];
-			array.SetValue(new TypedValue(-8, GetTypeFilterTextB()), 0);
+			array.SetValue(new TypedValue(-8, GetOpenTagText2()), 0);
 			array.SetValue(new TypedValue(2, GetLabelText2()), 2);
 			array.SetValue(new TypedValue(3, GetNameFilterText()), 4);
-			array.SetValue(new TypedValue(-6, GetGroupFilterText()), 5);
+			array.SetValue(new TypedValue(-6, GetCloseTagText()), 5);
 			SelectionFilter filter = new SelectionFilter(array);
 			// This selection accepts only objects that match the filter pairs set above.
 			PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);
 			if (promptSelectionResult.Status == PromptStatus.OK)
 			{
 				SelectionSet selectionSet = promptSelectionResult.Value;
-				Application.ShowAlertDialog(GetSelectedCountPrefixB() + selectionSet.Count.ToString());
+				Application.ShowAlertDialog(GetCountPrefixText() + selectionSet.Count.ToString());
 				return;
 			}
-			Application.ShowAlertDialog(GetNoSelectionMessageC());
+			Application.ShowAlertDialog(GetSelectedCountText2());
 		}
 		public static string GetAreaPrefixText()
 		{
@@ -369,16 +330,16 @@ namespace CadTools
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] array = new TypedValue[8];
 			array.SetValue(new TypedValue(-6, GetOpenTagText3()), 0);
-			array.SetValue(new TypedValue(2, GetBlockFilterText()), 2);
-			array.SetValue(new TypedValue(1, GetTextFilterText()), 4);
-			array.SetValue(new TypedValue(-8, GetTypeFilterTextC()), 7);
+			array.SetValue(new TypedValue(2, GetTextTag2()), 2);
+			array.SetValue(new TypedValue(1, GetTextBoxName()), 4);
+			array.SetValue(new TypedValue(-8, GetCloseTagText()), 7);
 			SelectionFilter filter = new SelectionFilter(array);
 			// This selection accepts only objects that match the filter pairs set above.
 			PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);
 			if (promptSelectionResult.Status == PromptStatus.OK)
 			{
 				SelectionSet selectionSet = promptSelectionResult.Value;
-				Application.ShowAlertDialog(GetUnicodeTextC() + selectionSet.Count.ToString());
+				Application.ShowAlertDialog(GetCountPrefixText() + selectionSet.Count.ToString());
 				return;
 			}
 			Application.ShowAlertDialog(GetHeaderText2());
@@ -425,12 +386,8 @@ namespace CadTools
 				// Entries are expected to hold at least one ':'. Only the parts before and after
 				// the first colon appear in the status text.
 				string[] array = ItemList.SelectedItem.ToString().Split(':');
-				StatusLabel.Text = array[0] + GetCoordinateFormatText2() + array[1] + GetCoordinateSuffixText();
+				StatusLabel.Text = array[0] + GetCoordinateFormatText2() + array[1] + GetPromptTextOne();
 			}
-		}
-		public static void RunTextReport()
-		{
-			ReportTexts();
 		}
 		public static string GetLayerSeparatorText()
 		{
@@ -450,14 +407,6 @@ namespace CadTools
 			array[1] = 58;
 			array[2] = 49;
 			return Encoding.UTF7.GetString(array);
-		}
-		public static void RunLayerReport()
-		{
-			ReportLayers();
-		}
-		public static void RunStyleReport()
-		{
-			ResetDefaults();
 		}
 		public static string GetRangeStartText()
 		{
@@ -487,10 +436,6 @@ namespace CadTools
 				99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32
 			};
 			return Encoding.UTF8.GetString(array);
-		}
-		public static void RunFinalReport()
-		{
-			RunFifthJob();
 		}
 	}
 }

@@ -46,10 +46,6 @@ namespace CadTools
             return Encoding.Unicode.GetString(new byte[] { 49, 0, 58, 0, 49, 0, 48, 0, 52, 0 });
         }
 
-        public static void RunSetupStep()
-        {
-            PerformSetup();
-        }
 
         public static string GetScaleText2()
         {
@@ -73,10 +69,6 @@ namespace CadTools
         {
         }
 
-        public void OnFirstClick(object a, EventArgs b)
-        {
-            HandleFirstClick(a, b);
-        }
 
         public static string GetUnitPromptText()
         {
@@ -89,25 +81,13 @@ namespace CadTools
             Close();
         }
 
-        public static void RunAddLayerStep()
-        {
-            RunTenthJob();
-        }
 
-        public void OnMoveSelectionClick(object a, EventArgs b)
-        {
-            MoveSelection(a, b);
-        }
 
         public static void RunRemoveStep()
         {
             CountFilteredEntities2();
         }
 
-        public static void RunExportStep()
-        {
-            RunSecondPolylineDrawing();
-        }
 
         public static string GetThirdPointPromptText()
         {
@@ -115,15 +95,7 @@ namespace CadTools
             return Encoding.UTF7.GetString(new byte[] { 10, 83, 112, 101, 99, 105, 102, 121, 32, 102, 105, 102, 116, 104, 32, 112, 111, 105, 110, 116, 58, 32 });
         }
 
-        public static void RunCleanupStep()
-        {
-            RunSetupCommand();
-        }
 
-        public void OnSaveClicked(object a, EventArgs b)
-        {
-            SaveItems(a, b);
-        }
 
         public static string GetScaleSixText()
         {
@@ -133,13 +105,9 @@ namespace CadTools
 
         public void OnRefreshClicked(object a, EventArgs b)
         {
-            RefreshItems(a, b);
+            OnRemoveSelectedClick(a, b);
         }
 
-        public static void RunImportStep()
-        {
-            PerformImport();
-        }
 
         public static string GetVersionRangeText()
         {
@@ -158,9 +126,9 @@ namespace CadTools
             // The entries are kept in this order and passed to the filter as one list.
             TypedValue[] typedValues = new TypedValue[]
                     {
-                        new TypedValue(-7, GetFilterOperatorOpen()),
-                        new TypedValue(1, GetFilterText()),
-                        new TypedValue(0, GetFilterEntityType()),
+                        new TypedValue(-7, GetOpenTagText2()),
+                        new TypedValue(1, GetTextTag2()),
+                        new TypedValue(0, GetTextBoxName()),
                         new TypedValue(-5, GetEncodedTextB())
                     };
             SelectionFilter filter = new SelectionFilter(typedValues);
@@ -170,7 +138,7 @@ namespace CadTools
             if (promptSelectionResult.Status == PromptStatus.OK)
             {
                 SelectionSet selectionSet = promptSelectionResult.Value;
-                Application.ShowAlertDialog(GetSelectedCountPrefix() + selectionSet.Count.ToString());
+                Application.ShowAlertDialog(GetCountPrefixText() + selectionSet.Count.ToString());
             }
             else
             {
@@ -190,10 +158,6 @@ namespace CadTools
             return Encoding.UTF32.GetString(new byte[] { 111, 0, 0, 0, 114, 0, 0, 0, 62, 0, 0, 0 });
         }
 
-        public void OnSecondaryClicked(object a, EventArgs b)
-        {
-            HandleSecondaryClick(a, b);
-        }
 
         public static string GetTimeText()
         {
@@ -213,20 +177,8 @@ namespace CadTools
             return Encoding.UTF8.GetString(new byte[] { 77, 84, 69, 88, 84 });
         }
 
-        public static void RunDrawPolylineStep()
-        {
-            InitializeDefaults();
-        }
 
-        public static void RunAlignStep()
-        {
-            PerformAlign();
-        }
 
-        public static void RunExtraStep()
-        {
-            PerformExtraStep();
-        }
 
         public static string GetEncodingVersionText()
         {
@@ -255,10 +207,6 @@ namespace CadTools
             }
         }
 
-        public void OnDeleteLayerStateClicked(object a, EventArgs b)
-        {
-            DeleteLayerState(a, b);
-        }
 
         public static string GetZeroCountText()
         {
@@ -266,10 +214,6 @@ namespace CadTools
             return Encoding.UTF7.GetString(new byte[] { 78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32, 48 });
         }
 
-        public static void RunDeleteStep()
-        {
-            PerformDelete();
-        }
 
         /// <summary>
         /// Asks for five points in turn, builds a closed lightweight polyline through them and
@@ -281,7 +225,7 @@ namespace CadTools
             Point2dCollection point2dCollection3 = new Point2dCollection();
             PromptPointOptions promptPointOptions = new PromptPointOptions("")
             {
-                Message = GetFirstPointPromptText()
+                Message = GetFirstPointPrompt2()
             };
             PromptPointResult promptPointResult = document.Editor.GetPoint(promptPointOptions);
             point2dCollection3.Add(new Point2d(promptPointResult.Value.X, promptPointResult.Value.Y));
@@ -297,10 +241,10 @@ namespace CadTools
                             promptPointOptions.Message = GetInstructionText();
                             break;
                         case 2:
-                            promptPointOptions.Message = GetSpecifyPointTextB();
+                            promptPointOptions.Message = GetThirdPointPrompt();
                             break;
                         case 3:
-                            promptPointOptions.Message = GetSpecifyPointTextC();
+                            promptPointOptions.Message = GetFourthPointPrompt();
                             break;
                         case 4:
                             promptPointOptions.Message = GetHeaderText();
@@ -333,7 +277,7 @@ namespace CadTools
                     // taken over the whole closed outline, and the last vertex's bulge shapes that
                     // closing segment.
                     polyline.Closed = true;
-                    Application.ShowAlertDialog(GetAreaText() + polyline.Area.ToString());
+                    Application.ShowAlertDialog(GetAreaPrefixText() + polyline.Area.ToString());
                 }
             }
         }
@@ -346,7 +290,7 @@ namespace CadTools
         {
             CadSetupForm oxe = new CadSetupForm()
             {
-                Text = GetAddItemTitleText()
+                Text = GetByteText()
             };
             Application.ShowModalDialog(oxe);
             // An empty entry leaves the list unchanged.
@@ -367,10 +311,6 @@ namespace CadTools
             return Encoding.Unicode.GetString(new byte[] { 10, 0, 83, 0, 112, 0, 101, 0, 99, 0, 105, 0, 102, 0, 121, 0, 32, 0, 116, 0, 104, 0, 105, 0, 114, 0, 100, 0, 32, 0, 112, 0, 111, 0, 105, 0, 110, 0, 116, 0, 58, 0, 32, 0 });
         }
 
-        public static void RunRenameStep()
-        {
-            RunSelectionCommand();
-        }
 
         public void OnDialogCancel(object a, EventArgs b)
         {
@@ -383,10 +323,6 @@ namespace CadTools
             return Encoding.UTF8.GetString(new byte[] { 77, 84, 69, 88, 84 });
         }
 
-        public void OnExportClicked(object a, EventArgs b)
-        {
-            ExportItems(a, b);
-        }
 
         /// <summary>
         /// Moves the selected entry one place up by removing it and reinserting it one index lower.
@@ -404,15 +340,7 @@ namespace CadTools
             MoveUpButton.Focus();
         }
 
-        public static void RunSortStep()
-        {
-            PerformSort();
-        }
 
-        public void OnSortClicked(object a, EventArgs b)
-        {
-            SortItems(a, b);
-        }
 
         public static string GetCoordinateFormatText()
         {
@@ -426,9 +354,5 @@ namespace CadTools
             return Encoding.GetEncoding(936).GetString(new byte[] { 49, 58, 49, 50 });
         }
 
-        public static void RunFinalizeStep()
-        {
-            PerformFinalize();
-        }
     }
 }

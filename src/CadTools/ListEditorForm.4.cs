@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Text;
+using EncodingProvider = FeatureFlags.EncodingProvider;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -29,7 +30,7 @@ namespace CadTools
 			Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 			Point2dCollection point2dCollection = new Point2dCollection();
 			PromptPointOptions promptPointOptions = new PromptPointOptions("");
-			promptPointOptions.Message = qW38jZgYhn();
+			promptPointOptions.Message = GetFirstPointPrompt2();
 			PromptPointResult point = mdiActiveDocument.Editor.GetPoint(promptPointOptions);
 			point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 			if (point.Status == PromptStatus.Cancel)
@@ -42,16 +43,16 @@ namespace CadTools
 				switch (i)
 				{
 				case 1:
-					promptPointOptions.Message = rtG70FbDTE();
+					promptPointOptions.Message = GetSecondPointPrompt();
 					break;
 				case 2:
 					promptPointOptions.Message = GetPointPromptText();
 					break;
 				case 3:
-					promptPointOptions.Message = gCFh8eqCPu();
+					promptPointOptions.Message = GetFourthPointPrompt();
 					break;
 				case 4:
-					promptPointOptions.Message = OcY7G2DVUe();
+					promptPointOptions.Message = GetFifthPointPrompt();
 					break;
 				}
 				// Using the last picked point as the base point draws a rubber-band line from it
@@ -77,7 +78,7 @@ namespace CadTools
 				// Closing the outline makes the area include the segment from the last vertex back
 				// to the first.
 				polyline.Closed = true;
-				Application.ShowAlertDialog(Kumh7E5NTY() + polyline.Area.ToString());
+				Application.ShowAlertDialog(GetAreaPrefixText() + polyline.Area.ToString());
 			}
 		}
 
@@ -91,15 +92,7 @@ namespace CadTools
 			});
 		}
 
-		public static void RunPolylineDrawing()
-		{
-			d7t086Aumy();
-		}
 
-		public static void RunSelectionCommand()
-		{
-			ShowHelp();
-		}
 
 		/// <summary>
 		/// Asks the user for a selection through a filter and reports how many objects passed it. A
@@ -110,17 +103,17 @@ namespace CadTools
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] filterList = new TypedValue[3];
 			filterList.SetValue(new TypedValue(1, suvJz8VugH()), 3);
-			filterList.SetValue(new TypedValue(1001, FNjH4gijBD()), 3);
+			filterList.SetValue(new TypedValue(1001, GetAppTag()), 3);
 			SelectionFilter filter = new SelectionFilter(filterList);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			if (selection.Status == PromptStatus.OK)
 			{
 				SelectionSet value = selection.Value;
-				Application.ShowAlertDialog(z4F01Z8HLw() + value.Count.ToString());
+				Application.ShowAlertDialog(GetCountPrefixText() + value.Count.ToString());
 			}
 			else
 			{
-				Application.ShowAlertDialog(aLanl5q9GA());
+				Application.ShowAlertDialog(GetSelectedCountText2());
 			}
 		}
 
@@ -261,10 +254,6 @@ namespace CadTools
 			return null;
 		}
 
-		public static void RunSecondPolylineDrawing()
-		{
-			PfD07mG7ub();
-		}
 
 		/// <summary>
 		/// Same flow as DrawPolylineFromPoints, guarded by the check with 2284, with the body
@@ -277,7 +266,7 @@ namespace CadTools
 				Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 				Point2dCollection point2dCollection = new Point2dCollection();
 				PromptPointOptions promptPointOptions = new PromptPointOptions("");
-				promptPointOptions.Message = G0E8OLbNKc();
+				promptPointOptions.Message = GetFirstPointPrompt2();
 				PromptPointResult point = mdiActiveDocument.Editor.GetPoint(promptPointOptions);
 				point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 				if (point.Status != PromptStatus.Cancel)
@@ -289,7 +278,7 @@ namespace CadTools
 						switch (i)
 						{
 						case 1:
-							promptPointOptions.Message = nS6JWma8fT();
+							promptPointOptions.Message = GetSecondPointPrompt();
 							break;
 						case 2:
 							promptPointOptions.Message = GetPointPromptTwoText();
@@ -324,10 +313,6 @@ namespace CadTools
 			}
 		}
 
-		public void OnFormLoad3(object a, EventArgs b)
-		{
-			OnSelectionChanged(a, b);
-		}
 
 		public static string GetRangeText2()
 		{
@@ -353,15 +338,11 @@ namespace CadTools
 			Close();
 		}
 
-		public void OnEditClicked(object a, EventArgs b)
-		{
-			F6Z0l7oycX(a, b);
-		}
 
 		public void OnAddClicked(object a, EventArgs b)
 		{
 			CadSetupForm cadSetupForm = new CadSetupForm();
-			cadSetupForm.Text = U7u0SbPKts();
+			cadSetupForm.Text = GetByteText();
 			Application.ShowModalDialog(cadSetupForm);
 			// An empty string means the setup dialog produced no entry, and the list is left
 			// untouched.
@@ -555,10 +536,6 @@ namespace CadTools
 			});
 		}
 
-		public static void RunDeleteLayerState()
-		{
-			RunLayerReport();
-		}
 
 		public void OnEntryListSelectionChanged(object a, EventArgs b)
 		{
@@ -610,7 +587,7 @@ namespace CadTools
 				// Entries are read as "first:second". Only the first two colon-separated parts are
 				// shown in the status label.
 				string[] array = ItemList.SelectedItem.ToString().Split(':');
-				StatusLabel.Text = array[0] + GetEncodedTextP() + array[1] + yXThbI28Zm();
+				StatusLabel.Text = array[0] + GetEncodedTextP() + array[1] + GetPromptTextOne();
 			}
 		}
 
@@ -727,10 +704,6 @@ namespace CadTools
 			return null;
 		}
 
-		public static void RunCircleDrawing()
-		{
-			YUuiD8ls55();
-		}
 
 		/// <summary>
 		/// Draws two circles in model space, then adds a green copy of each shifted by (16, 3.4,
@@ -783,10 +756,6 @@ namespace CadTools
 			}
 		}
 
-		public void OnDrawCirclesClicked(object a, EventArgs b)
-		{
-			hYBhvtdqLp(a, b);
-		}
 
 		public static string GetSpecifyPointPrompt()
 		{
@@ -822,10 +791,6 @@ namespace CadTools
 			return null;
 		}
 
-		public void OnRemoveClicked(object a, EventArgs b)
-		{
-			OnSortClicked(a, b);
-		}
 
 		public static string GetPolylineAreaPrompt()
 		{
@@ -916,9 +881,5 @@ namespace CadTools
 			OnReloadItems(a, b);
 		}
 
-		public static void RunSplineDrawing()
-		{
-			drSnwCLLnn();
-		}
 	}
 }

@@ -67,7 +67,7 @@ namespace CadTools
 		public void AddTextItemAfterSelection(object sender, EventArgs e)
 		{
 			App.Polylines.CadSetupForm setupForm = new App.Polylines.CadSetupForm();
-			setupForm.Text = GetInsertAfterTitle();
+			setupForm.Text = GetByteText();
 			// ShowModalDialog blocks until the dialog closes, so lastEnteredText is read only
 			// after the user has finished; an empty value means nothing is inserted.
 			Application.ShowModalDialog(setupForm);
@@ -88,7 +88,7 @@ namespace CadTools
 
 		public static void RunAddCirclesCommand()
 		{
-			AddCircles();
+			AddCirclesToModelSpace();
 		}
 
 		public static void AddRadialDimensionLarge()
@@ -131,34 +131,22 @@ namespace CadTools
 			MoveDownButton.Focus();
 		}
 
-		public static void RunRadialDimensionCommand()
-		{
-			RefreshItemList();
-		}
 
-		public void OnAddDimensionClick(object sender, EventArgs e)
-		{
-			HandleFifthButton(sender, e);
-		}
 
 		public static void RunPickPolylineCommand()
 		{
-			PickPolyline();
+			PickPolylineAndShowArea();
 		}
 
-		public void OnPickPolylineClick(object sender, EventArgs e)
-		{
-			HandlePickPolyline(sender, e);
-		}
 
 		public void OnOkClick2(object sender, EventArgs e)
 		{
 			// The buffer is replaced with a new array on every OK, so any contents from an earlier
 			// save are dropped.
-			Storage.ItemBuffer.Items = new string[ItemList.Items.Count - 1 + 4];
+			r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv = new string[ItemList.Items.Count - 1 + 4];
 			for (int i = 1; i <= ItemList.Items.Count - 1; i++)
 			{
-				Storage.ItemBuffer.Items[i] = ItemList.Items[i].ToString();
+				r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv[i] = ItemList.Items[i].ToString();
 			}
 			// The form closes only after the buffer has been written, so callers reading it after
 			// the dialog returns see the saved list.
@@ -182,14 +170,10 @@ namespace CadTools
 				// Entries are split on ':' and the status text is assembled from fields of that
 				// split, so entries are expected to be in colon-separated form.
 				string[] array = ItemList.SelectedItem.ToString().Split(':');
-				StatusLabel.Text = array[3] + GetStatusSeparator() + array[4] + GetPromptTextOne();
+				StatusLabel.Text = array[3] + GetCoordinateFormatText2() + array[4] + GetPromptTextOne();
 			}
 		}
 
-		public void OnListSelectedIndexChanged(object sender, EventArgs e)
-		{
-			HandleListSelectedIndexChanged(sender, e);
-		}
 
 		public static string GetEncodedTextA()
 		{
@@ -205,10 +189,6 @@ namespace CadTools
 			return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes);
 		}
 
-		public void OnRunUtilityClick(object sender, EventArgs e)
-		{
-			HandleRunUtility(sender, e);
-		}
 
 		public static string GetEncodedTextB()
 		{
@@ -216,10 +196,6 @@ namespace CadTools
 			return System.Text.Encoding.UTF7.GetString(bytes);
 		}
 
-		public void OnRunExtraClick(object sender, EventArgs e)
-		{
-			HandleRunExtra(sender, e);
-		}
 
 		public static string GetEncodedTextC()
 		{
@@ -290,14 +266,14 @@ namespace CadTools
 				// The polyline is closed so that the segment from the last vertex back to the
 				// first is included in the area.
 				polyline.Closed = true;
-				Application.ShowAlertDialog(GetAreaMessage() + polyline.Area.ToString());
+				Application.ShowAlertDialog(GetAreaPrefixText() + polyline.Area.ToString());
 			}
 		}
 
 		public void AddTextItemBeforeSelection(object sender, EventArgs e)
 		{
 			App.Polylines.CadSetupForm setupForm = new App.Polylines.CadSetupForm();
-			setupForm.Text = GetInsertBeforeTitle();
+			setupForm.Text = GetByteText();
 			Application.ShowModalDialog(setupForm);
 			if (lastEnteredText != "")
 			{
@@ -307,10 +283,6 @@ namespace CadTools
 			}
 		}
 
-		public void OnAddTextItemClick(object sender, EventArgs e)
-		{
-			HandleThirteenthButton(sender, e);
-		}
 
 		public static string GetEncodedTextD()
 		{
@@ -351,15 +323,7 @@ namespace CadTools
 			return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes);
 		}
 
-		public static void RunRemainingCommandA()
-		{
-			RemainingCommandA();
-		}
 
-		public static void RunRemainingCommandB()
-		{
-			RemainingCommandB();
-		}
 
 		public static string GetEncodedTextF()
 		{
@@ -377,10 +341,6 @@ namespace CadTools
 			return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes);
 		}
 
-		public void OnRunCommandClick(object sender, EventArgs e)
-		{
-			HandleRunCommand(sender, e);
-		}
 
 		public static string GetEncodedTextG()
 		{
@@ -396,7 +356,7 @@ namespace CadTools
 
 		public void OnHandlerClick(object sender, EventArgs e)
 		{
-			OnFirstButtonClick(sender, e);
+			OnMoveDownClick(sender, e);
 		}
 
 		public static string GetEncodedTextH()
@@ -442,10 +402,10 @@ namespace CadTools
 			}
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] array = new TypedValue[8];
-			array.SetValue(new TypedValue(-7, GetFilterValueA()), 1);
+			array.SetValue(new TypedValue(-7, GetOpenTagText2()), 1);
 			array.SetValue(new TypedValue(2, GetTextTag()), 1);
-			array.SetValue(new TypedValue(1, GetFilterValueC()), 4);
-			array.SetValue(new TypedValue(-8, GetFilterValueD()), 5);
+			array.SetValue(new TypedValue(1, GetTextBoxName()), 4);
+			array.SetValue(new TypedValue(-8, GetCloseTagText()), 5);
 			// GetSelection prompts the user but accepts only objects that match every typed value
 			// in the filter.
 			SelectionFilter filter = new SelectionFilter(array);
@@ -455,7 +415,7 @@ namespace CadTools
 			if (selection.Status == PromptStatus.OK)
 			{
 				SelectionSet value = selection.Value;
-				Application.ShowAlertDialog(GetSelectedCountMessage() + value.Count);
+				Application.ShowAlertDialog(GetCountPrefixText() + value.Count);
 			}
 			else
 			{
@@ -465,7 +425,7 @@ namespace CadTools
 
 		public static void RunSelectionCommand3()
 		{
-			DeleteNamedLayerState2();
+			DeleteNamedLayerState();
 		}
 
 		public static string GetEncodedTextL()
@@ -541,15 +501,7 @@ namespace CadTools
 			}
 			bytes[18] = 111; bytes[19] = 0; bytes[20] = 108; bytes[21] = 0; bytes[22] = 121; bytes[23] = 0; bytes[24] = 108; bytes[25] = 0; bytes[26] = 105; bytes[27] = 0; bytes[28] = 110; bytes[29] = 0; bytes[30] = 101; bytes[31] = 0; bytes[32] = 58; bytes[33] = 0; bytes[34] = 32; bytes[35] = 0; return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes); }
 
-		public void OnRunSelectionClick(object sender, EventArgs e)
-		{
-			HandleRunSelection(sender, e);
-		}
 
-		public void OnRunPointClick(object sender, EventArgs e)
-		{
-			HandleRunPoint(sender, e);
-		}
 
 		public static string GetEncodedTextR()
 		{
@@ -607,20 +559,8 @@ namespace CadTools
 			// carries the character value.
 			bytes[44] = 105; bytes[45] = 0; bytes[46] = 0; bytes[47] = 0; bytes[48] = 114; bytes[49] = 0; bytes[50] = 0; bytes[51] = 0; bytes[52] = 100; bytes[53] = 0; bytes[54] = 0; bytes[55] = 0; bytes[56] = 32; bytes[57] = 0; bytes[58] = 0; bytes[59] = 0; bytes[60] = 112; bytes[61] = 0; bytes[62] = 0; bytes[63] = 0; bytes[64] = 111; bytes[65] = 0; bytes[66] = 0; bytes[67] = 0; bytes[68] = 105; bytes[69] = 0; bytes[70] = 0; bytes[71] = 0; bytes[72] = 110; bytes[73] = 0; bytes[74] = 0; bytes[75] = 0; bytes[76] = 116; bytes[77] = 0; bytes[78] = 0; bytes[79] = 0; bytes[80] = 58; bytes[81] = 0; bytes[82] = 0; bytes[83] = 0; bytes[84] = 32; bytes[85] = 0; bytes[86] = 0; bytes[87] = 0; return System.Text.Encoding.UTF32.GetString(bytes); }
 
-		public void OnRunDimensionClick(object sender, EventArgs e)
-		{
-			HandleRunDimension(sender, e);
-		}
 
-		public void OnRunSelectionFilterClick(object sender, EventArgs e)
-		{
-			HandleRunSelectionFilter(sender, e);
-		}
 
-		public void OnRunPolylineClick(object sender, EventArgs e)
-		{
-			OnSetupClick(sender, e);
-		}
 
 		public void MoveSelectedItemDownByFour(object sender, EventArgs e)
 		{
@@ -632,9 +572,5 @@ namespace CadTools
 			MoveDownButton.Focus();
 		}
 
-		public void OnCloseClick(object sender, EventArgs e)
-		{
-			HandleClose(sender, e);
-		}
 	}
 }

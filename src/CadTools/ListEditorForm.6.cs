@@ -33,7 +33,7 @@ namespace CadTools
 			{
 				global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
 				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, global::CadTools.ListEditorForm.GetLayoutFilterText()), 4);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, global::CadTools.ListEditorForm.GetOpenTagText2()), 4);
 				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(3, global::CadTools.ListEditorForm.GetLayerFilterText()), 4);
 				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Text, global::CadTools.ListEditorForm.GetEntityTypeValue()), 4);
 				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, global::CadTools.ListEditorForm.GetClosingTagText()), 4);
@@ -50,7 +50,7 @@ namespace CadTools
 				{
 					global::Autodesk.AutoCAD.EditorInput.SelectionSet set = selection.Value;
 					// The count is appended as plain text after the message prefix.
-					global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetCountMessageText() + set.Count.ToString());
+					global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetCountPrefixText() + set.Count.ToString());
 				}
 			}
 		}
@@ -87,15 +87,7 @@ namespace CadTools
 			global::CadTools.ListEditorForm.RunRemoveStep();
 		}
 
-		public static void RunSecondJob()
-		{
-			global::CadTools.ListEditorForm.RunSelectionCommand2();
-		}
 
-		public void HandleTextCommand(object a, global::System.EventArgs b)
-		{
-			this.OnEditClicked(a, b);
-		}
 
 		public void HandleAddItem(object a, global::System.EventArgs b)
 		{
@@ -117,15 +109,7 @@ namespace CadTools
 			}
 		}
 
-		public static void RunThirdJob()
-		{
-			global::CadTools.ListEditorForm.RunThirdCommand();
-		}
 
-		public void HandleSecondCommand(object a, global::System.EventArgs b)
-		{
-			this.OnAddClick2(a, b);
-		}
 
 		/// <summary>
 		/// Edits the selected entry in a dialog. It runs only when flag 2692 is set.
@@ -139,13 +123,13 @@ namespace CadTools
 				global::App.Polylines.CadSetupForm cadSetupForm = new global::App.Polylines.CadSetupForm();
 				cadSetupForm.Text = global::CadTools.ListEditorForm.GetEditCaptionText();
 				// An item must be selected, or ToString on a null item throws. The entry text is
-				// split on ':' and needs at least six fields, or the indexing below throws.
+				// split on ':' into its two fields.
 				string[] array = this.ItemList.SelectedItem.ToString().Split(new char[]
 				{
 					':'
 				});
-				cadSetupForm.FirstValueTextBox.Text = array[3];
-				cadSetupForm.InputBox.Text = array[5];
+				cadSetupForm.FirstValueTextBox.Text = array[0];
+				cadSetupForm.InputBox.Text = array[1];
 				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(cadSetupForm);
 				bool flag3 = global::CadTools.ListEditorForm.lastEnteredText != "";
 				if (flag3)
@@ -179,16 +163,12 @@ namespace CadTools
 		public void HandleFormLoad(object a, global::System.EventArgs b)
 		{
 			this.ItemList.Items.Clear();
-			this.ItemList.Items.AddRange(global::r36tyH2o7IVH34Mxeq.ItemBuffer.DefaultItems);
+			this.ItemList.Items.AddRange(global::r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv);
 			// Runs after the defaults are loaded, so the handler sees the filled list.
-			this.OnItemsLoaded(a, b);
+			this.UpdateButtonStates2(a, b);
 			this.ItemList.SelectedIndex = 0;
 		}
 
-		public static void RunFourthJob()
-		{
-			global::CadTools.ListEditorForm.RunFourthCommand();
-		}
 
 		/// <summary>
 		/// When flag 2696 is set, the array is never allocated and stays null.
@@ -234,10 +214,6 @@ namespace CadTools
 			return global::System.Text.Encoding.UTF8.GetString(array);
 		}
 
-		public static void RunFifthJob()
-		{
-			global::CadTools.ListEditorForm.RunFifthCommand();
-		}
 
 		public static string GetFooterText()
 		{
@@ -294,20 +270,8 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(18)).GetString(array);
 		}
 
-		public void HandleFirstButton(object a, global::System.EventArgs b)
-		{
-			this.OnFirstAction(a, b);
-		}
 
-		public void HandleSecondButton(object a, global::System.EventArgs b)
-		{
-			this.OnSecondAction(a, b);
-		}
 
-		public void HandleThirdButton(object a, global::System.EventArgs b)
-		{
-			this.OnThirdAction(a, b);
-		}
 
 		/// <summary>
 		/// Alternate edit of the selected entry. It runs only when flag 2704 is not set, and reads
@@ -325,8 +289,8 @@ namespace CadTools
 				{
 					':'
 				});
-				cadSetupForm.FirstValueTextBox.Text = array[1];
-				cadSetupForm.InputBox.Text = array[4];
+				cadSetupForm.FirstValueTextBox.Text = array[0];
+				cadSetupForm.InputBox.Text = array[1];
 				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(cadSetupForm);
 				bool flag3 = global::CadTools.ListEditorForm.lastEnteredText != "";
 				if (flag3)
@@ -350,15 +314,7 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(18)).GetString(array);
 		}
 
-		public static void RunSixthJob()
-		{
-			global::CadTools.ListEditorForm.RunApplyCommand();
-		}
 
-		public void HandleFourthButton(object a, global::System.EventArgs b)
-		{
-			this.OnFourthAction(a, b);
-		}
 
 		public static string GetDetailText()
 		{
@@ -371,10 +327,6 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(18)).GetString(array);
 		}
 
-		public static void RunSeventhJob()
-		{
-			global::CadTools.ListEditorForm.RunSeventhCommand();
-		}
 
 		public static string GetSelectionFailedMessage()
 		{
@@ -446,15 +398,7 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(0)).GetString(array);
 		}
 
-		public void HandleFifthButton(object a, global::System.EventArgs b)
-		{
-			this.OnFifthAction(a, b);
-		}
 
-		public void HandleSixthButton(object a, global::System.EventArgs b)
-		{
-			this.OnRefreshRequested(a, b);
-		}
 
 		/// <summary>
 		/// Same select-and-count flow as CountMatchingEntities, but it always runs and its filter
@@ -465,18 +409,18 @@ namespace CadTools
 			global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
 			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
 			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Start, global::CadTools.ListEditorForm.GetEntityTypeFilterText()), 1);
-			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.ExtendedDataRegAppName, global::CadTools.ListEditorForm.GetRegAppFilterText()), 5);
+			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.ExtendedDataRegAppName, global::CadTools.ListEditorForm.GetAppTag()), 5);
 			global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 			global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection = editor.GetSelection(filter);
 			bool flag = selection.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.OK;
 			if (flag)
 			{
-				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetNoSelectionText());
+				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetHeaderText2());
 			}
 			else
 			{
 				global::Autodesk.AutoCAD.EditorInput.SelectionSet set = selection.Value;
-				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetPromptTextUtf8() + set.Count.ToString());
+				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetCountPrefixText() + set.Count.ToString());
 			}
 		}
 
@@ -543,15 +487,11 @@ namespace CadTools
 			base.Close();
 		}
 
-		public void HandleSeventhButton(object a, global::System.EventArgs b)
-		{
-			this.OnFormLoad3(a, b);
-		}
 
 		/// <summary>
 		/// Select-and-count flow that runs only when flag 2716 is set.
 		/// </summary>
-		public static void CountFilteredEntities()
+		public static void CountFilteredEntities2()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2716);
 			bool flag2 = flag;
@@ -559,10 +499,10 @@ namespace CadTools
 			{
 				global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
 				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, global::CadTools.ListEditorForm.GetOperatorFilterText()), 4);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, global::CadTools.ListEditorForm.GetOpenTagText2()), 4);
 				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(2, global::CadTools.ListEditorForm.GetNameFilterText()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(4, global::CadTools.ListEditorForm.GetFontFilterText()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, global::CadTools.ListEditorForm.GetReactorFilterText()), 5);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(4, global::CadTools.ListEditorForm.GetTextBoxName()), 4);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, global::CadTools.ListEditorForm.GetCloseTagText()), 5);
 				global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 				global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection = editor.GetSelection(filter);
 				bool flag3 = selection.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.OK;
@@ -578,15 +518,7 @@ namespace CadTools
 			}
 		}
 
-		public static void RunEighthJob()
-		{
-			global::CadTools.ListEditorForm.RunEighthCommand();
-		}
 
-		public void HandleEighthButton(object a, global::System.EventArgs b)
-		{
-			this.OnEighthAction(a, b);
-		}
 
 		public static string GetInstructionText()
 		{
@@ -686,10 +618,6 @@ namespace CadTools
 			return global::System.Text.Encoding.UTF8.GetString(array);
 		}
 
-		public void HandleNinthButton(object a, global::System.EventArgs b)
-		{
-			this.OnNinthAction(a, b);
-		}
 
 		public static string GetTypeLabel()
 		{
@@ -729,15 +657,7 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(0)).GetString(array);
 		}
 
-		public void HandleTenthButton(object a, global::System.EventArgs b)
-		{
-			this.OnTenthAction(a, b);
-		}
 
-		public static void RunNinthJob()
-		{
-			global::CadTools.ListEditorForm.RunRadialDimensionCommand();
-		}
 
 		public static string GetSeparatorText3()
 		{
@@ -763,15 +683,7 @@ namespace CadTools
 			return global::System.Text.Encoding.UTF32.GetString(array);
 		}
 
-		public void HandleEleventhButton(object a, global::System.EventArgs b)
-		{
-			this.OnEleventhAction(a, b);
-		}
 
-		public static void RunTenthJob()
-		{
-			global::CadTools.ListEditorForm.RunStyleReport();
-		}
 
 		public static string GetEntityTypeValue()
 		{
@@ -813,7 +725,7 @@ namespace CadTools
 			else
 			{
 				global::Autodesk.AutoCAD.EditorInput.SelectionSet set = selection.Value;
-				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetCountLabelText() + set.Count.ToString());
+				global::Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(global::CadTools.ListEditorForm.GetCountPrefixText() + set.Count.ToString());
 			}
 		}
 
@@ -830,7 +742,7 @@ namespace CadTools
 				global::Autodesk.AutoCAD.ApplicationServices.Document mdiActiveDocument = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
 				global::Autodesk.AutoCAD.Geometry.Point2dCollection point2dCollection = new global::Autodesk.AutoCAD.Geometry.Point2dCollection();
 				global::Autodesk.AutoCAD.EditorInput.PromptPointOptions promptPointOptions = new global::Autodesk.AutoCAD.EditorInput.PromptPointOptions("");
-				promptPointOptions.Message = global::CadTools.ListEditorForm.GetSpecifyPointTextA();
+				promptPointOptions.Message = global::CadTools.ListEditorForm.GetFirstPointPrompt2();
 				// The first point is asked for without a base point. Its value is stored before
 				// its status is checked.
 				global::Autodesk.AutoCAD.EditorInput.PromptPointResult promptPointResult = mdiActiveDocument.Editor.GetPoint(promptPointOptions);
@@ -906,50 +818,8 @@ namespace CadTools
 			this.MoveDownButton.Focus();
 		}
 
-		public void HandleTwelfthButton(object a, global::System.EventArgs b)
-		{
-			this.OnTwelfthAction(a, b);
-		}
 
-		public static string GetSecondPointPrompt()
-		{
-			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2740);
-			bool flag2 = !flag;
-			byte[] array = null;
-			if (flag2)
-			{
-				array = new byte[23];
-				array[0] = 10;
-				array[1] = 83;
-				array[2] = 112;
-				array[3] = 101;
-				array[4] = 99;
-				array[5] = 105;
-				array[6] = 102;
-				array[7] = 121;
-				array[8] = 32;
-				array[9] = 115;
-				array[10] = 101;
-				array[11] = 99;
-			}
-			array[12] = 111;
-			array[13] = 110;
-			array[14] = 100;
-			array[15] = 32;
-			array[16] = 112;
-			array[17] = 111;
-			array[18] = 105;
-			array[19] = 110;
-			array[20] = 116;
-			array[21] = 58;
-			array[22] = 32;
-			return global::System.Text.Encoding.UTF7.GetString(array);
-		}
 
-		public void HandleThirteenthButton(object a, global::System.EventArgs b)
-		{
-			this.OnShowRequested(a, b);
-		}
 
 		public static string GetLabelText2()
 		{
@@ -965,10 +835,6 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(0)).GetString(array);
 		}
 
-		public static void RunEleventhJob()
-		{
-			global::CadTools.ListEditorForm.RunEleventhCommand();
-		}
 
 		public static string GetThirdPointPrompt()
 		{
@@ -1004,10 +870,6 @@ namespace CadTools
 			return global::System.Text.Encoding.UTF8.GetString(array);
 		}
 
-		public void HandleFourteenthButton(object a, global::System.EventArgs b)
-		{
-			this.OnFourteenthAction(a, b);
-		}
 	}
 
 }

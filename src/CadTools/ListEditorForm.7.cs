@@ -150,15 +150,6 @@ namespace CadTools {
             bytes[15] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);
         }
-        public void OnMoveUpClick3(object sender, System.EventArgs e) {
-            HandleMoveUp(sender, e);
-        }
-        public static void InitializeDefaults() {
-            LoadDefaultSettings();
-        }
-        public void OnRemoveClick3(object sender, System.EventArgs e) {
-            HandleRemove(sender, e);
-        }
         /// <summary>
         /// Requires a selected item that is not the last one. With no selection SelectedItem is
         /// null, and at the last index Insert(index + 1) is past the end of the list, so both cases
@@ -236,14 +227,8 @@ namespace CadTools {
             bytes[3] = 49;
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
-        public void OnSelectionChanged2(object sender, System.EventArgs e) {
-            HandleSelectionChanged(sender, e);
-        }
         public void OnFormLoad2(object sender, System.EventArgs e) {
             HandleFormLoad(sender, e);
-        }
-        public static void RefreshState() {
-            RefreshView();
         }
         public static string GetNumericPattern() {
             byte[] bytes = new byte[3];
@@ -264,113 +249,8 @@ namespace CadTools {
             bytes[7] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);
         }
-        /// <summary>
-        /// The same layout as the pick-point prompt: 92 UTF-32 bytes, 23 characters.
-        /// </summary>
-        public static string GetSecondPointPrompt() {
-            byte[] bytes = null;
-            if (!FeatureFlags.EncodingProvider.IsFlagSet(2760)) {
-                bytes = new byte[92];
-                bytes[0] = 10;
-                bytes[1] = 0;
-                bytes[2] = 0;
-                bytes[3] = 0;
-                bytes[4] = 83;
-                bytes[5] = 0;
-                bytes[6] = 0;
-                bytes[7] = 0;
-                bytes[8] = 112;
-                bytes[9] = 0;
-                bytes[10] = 0;
-                bytes[11] = 0;
-                bytes[12] = 101;
-                bytes[13] = 0;
-                bytes[14] = 0;
-                bytes[15] = 0;
-                bytes[16] = 99;
-                bytes[17] = 0;
-                bytes[18] = 0;
-                bytes[19] = 0;
-                bytes[20] = 105;
-                bytes[21] = 0;
-                bytes[22] = 0;
-                bytes[23] = 0;
-                bytes[24] = 102;
-                bytes[25] = 0;
-                bytes[26] = 0;
-                bytes[27] = 0;
-                bytes[28] = 121;
-                bytes[29] = 0;
-                bytes[30] = 0;
-                bytes[31] = 0;
-                bytes[32] = 32;
-                bytes[33] = 0;
-                bytes[34] = 0;
-                bytes[35] = 0;
-                bytes[36] = 115;
-                bytes[37] = 0;
-                bytes[38] = 0;
-                bytes[39] = 0;
-                bytes[40] = 101;
-                bytes[41] = 0;
-                bytes[42] = 0;
-                bytes[43] = 0;
-                bytes[44] = 99;
-                bytes[45] = 0;
-            }
-            bytes[46] = 0;
-            bytes[47] = 0;
-            bytes[48] = 111;
-            bytes[49] = 0;
-            bytes[50] = 0;
-            bytes[51] = 0;
-            bytes[52] = 110;
-            bytes[53] = 0;
-            bytes[54] = 0;
-            bytes[55] = 0;
-            bytes[56] = 100;
-            bytes[57] = 0;
-            bytes[58] = 0;
-            bytes[59] = 0;
-            bytes[60] = 32;
-            bytes[61] = 0;
-            bytes[62] = 0;
-            bytes[63] = 0;
-            bytes[64] = 112;
-            bytes[65] = 0;
-            bytes[66] = 0;
-            bytes[67] = 0;
-            bytes[68] = 111;
-            bytes[69] = 0;
-            bytes[70] = 0;
-            bytes[71] = 0;
-            bytes[72] = 105;
-            bytes[73] = 0;
-            bytes[74] = 0;
-            bytes[75] = 0;
-            bytes[76] = 110;
-            bytes[77] = 0;
-            bytes[78] = 0;
-            bytes[79] = 0;
-            bytes[80] = 116;
-            bytes[81] = 0;
-            bytes[82] = 0;
-            bytes[83] = 0;
-            bytes[84] = 58;
-            bytes[85] = 0;
-            bytes[86] = 0;
-            bytes[87] = 0;
-            bytes[88] = 32;
-            bytes[89] = 0;
-            bytes[90] = 0;
-            bytes[91] = 0;
-            return System.Text.Encoding.UTF32.GetString(bytes);
-        }
         public void OnOkClick(object sender, System.EventArgs e) {
-            HandleOk(sender, e);
-        }
-        public static void ReloadItems() {
-            LoadItems();
+            OnOkClicked(sender, e);
         }
         public static string GetNumericRangeText() {
             byte[] bytes = new byte[4];
@@ -379,12 +259,6 @@ namespace CadTools {
             bytes[2] = 52;
             bytes[3] = 48;
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-        public void OnInsertClick(object sender, System.EventArgs e) {
-            HandleInsert(sender, e);
-        }
-        public void OnAddClick3(object sender, System.EventArgs e) {
-            HandleAdd(sender, e);
         }
         public static string GetTextLabel() {
             byte[] bytes = new byte[4];
@@ -424,9 +298,6 @@ namespace CadTools {
                 ItemList.SelectedIndex = index - 1;
             }
             ActionButton5.Focus();
-        }
-        public static void ShowInsertDialog() {
-            OpenInsertDialog();
         }
         public static string GetLinetypeName() {
             byte[] bytes = null;
@@ -537,12 +408,6 @@ namespace CadTools {
             bytes[21] = 32;
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
-        public static void ResetDefaults() {
-            RestoreDefaults();
-        }
-        public static void ClearSelection() {
-            ClearSelectionSet();
-        }
         public static string GetTimeTextRange() {
             byte[] bytes = new byte[4];
             bytes[0] = 49;
@@ -550,39 +415,6 @@ namespace CadTools {
             bytes[2] = 51;
             bytes[3] = 48;
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-        /// <summary>
-        /// UTF-32 again. The 20 bytes give 5 characters.
-        /// </summary>
-        public static string GetMTextName() {
-            byte[] bytes = null;
-            if (!FeatureFlags.EncodingProvider.IsFlagSet(2776)) {
-                bytes = new byte[20];
-                bytes[0] = 77;
-                bytes[1] = 0;
-                bytes[2] = 0;
-                bytes[3] = 0;
-                bytes[4] = 84;
-                bytes[5] = 0;
-                bytes[6] = 0;
-                bytes[7] = 0;
-                bytes[8] = 69;
-                bytes[9] = 0;
-            }
-            bytes[10] = 0;
-            bytes[11] = 0;
-            bytes[12] = 88;
-            bytes[13] = 0;
-            bytes[14] = 0;
-            bytes[15] = 0;
-            bytes[16] = 84;
-            bytes[17] = 0;
-            bytes[18] = 0;
-            bytes[19] = 0;
-            return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-        public void OnEditClick(object sender, System.EventArgs e) {
-            HandleEdit(sender, e);
         }
         /// <summary>
         /// These bytes are above 127. The text therefore depends entirely on the code page returned
@@ -600,9 +432,6 @@ namespace CadTools {
             bytes[7] = 253;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(bytes);
         }
-        public void OnPickClick(object sender, System.EventArgs e) {
-            HandleFourthButton(sender, e);
-        }
         /// <summary>
         /// Shows the input dialog modally through AutoCAD rather than with Form.ShowDialog, so the
         /// drawing editor stays blocked while it is open. The entered text comes back through
@@ -610,7 +439,7 @@ namespace CadTools {
         /// </summary>
         public void OnAddNewItem(object sender, System.EventArgs e) {
             App.Polylines.CadSetupForm inputForm = new App.Polylines.CadSetupForm();
-            inputForm.Text = GetInputDialogTitle();
+            inputForm.Text = GetByteText();
             Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(inputForm);
             // An empty string means nothing was entered, and the list is left unchanged.
             if (lastEnteredText != "") {
@@ -865,9 +694,6 @@ namespace CadTools {
             bytes[9] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);
         }
-        public void OnMoveItemUp(object sender, System.EventArgs e) {
-            OnSaveClick(sender, e);
-        }
         public void OnDeleteItem(object sender, System.EventArgs e) {
             // The same removal rule as the other delete handler. A selection is required, and the
             // selection falls back to the previous entry only when the removed one was last.
@@ -886,12 +712,6 @@ namespace CadTools {
         public void OnSelectChanged(object sender, System.EventArgs e) {
             OnRemoveClick(sender, e);
         }
-        public void OnSelectionMade(object sender, System.EventArgs e) {
-            HandleTenthButton(sender, e);
-        }
-        public static void ShowHelp() {
-            RunExportStep();
-        }
         /// <summary>
         /// Runs only when the flag is set. Otherwise the command returns without prompting.
         /// </summary>
@@ -902,10 +722,10 @@ namespace CadTools {
                 // entity type, 2 matches the name, and -7 values mark the pairs passed to the
                 // filter.
                 Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[8];
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, (object)GetFilterMarkerA()), 3);
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, (object)GetBlockNameFilter()), 2);
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, (object)GetEntityTypeFilter()), 3);
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, (object)GetFilterMarkerB()), 4);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, (object)GetOpenTagText2()), 3);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, (object)GetTextTag2()), 2);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, (object)GetTextBoxName()), 3);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, (object)GetCloseTagText()), 4);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 // GetSelection prompts the user in the active document's editor, restricted by the
                 // filter. Only objects that match can be picked.
@@ -916,9 +736,9 @@ namespace CadTools {
                     Autodesk.AutoCAD.EditorInput.SelectionSet selection = result.Value;
                     // The count is appended directly to the message text, so that text supplies
                     // its own separator.
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetSelectedCountMessage() + selection.Count.ToString());
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetCountPrefixText() + selection.Count.ToString());
                 } else {
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetNothingSelectedMessage());
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetSelectedCountText2());
                 }
             }
         }
@@ -953,9 +773,6 @@ namespace CadTools {
             bytes[20] = 58;
             bytes[21] = 32;
             return System.Text.Encoding.UTF8.GetString(bytes);
-        }
-        public void OnFormClosed(object sender, System.EventArgs e) {
-            HandleFormClosed(sender, e);
         }
         /// <summary>
         /// Decoded with the run-time code page, two bytes per character. The 58 bytes give 29
@@ -1026,9 +843,6 @@ namespace CadTools {
             bytes[57] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(bytes);
         }
-        public void OnValueChanged(object sender, System.EventArgs e) {
-            HandleValueChanged(sender, e);
-        }
         public static string GetTenPattern() {
             byte[] bytes = new byte[4];
             bytes[0] = 49;
@@ -1036,9 +850,6 @@ namespace CadTools {
             bytes[2] = 50;
             bytes[3] = 48;
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-        public void OnBrowseButtonClick(object sender, System.EventArgs e) {
-            OnBrowseClick(sender, e);
         }
         /// <summary>
         /// Closes without applying the list. The entries are changed only through the other
@@ -1054,9 +865,6 @@ namespace CadTools {
             ItemList.Items.Insert(index + 5, (object)item);
             ItemList.SelectedIndex = index + 4;
             MoveDownButton.Focus();
-        }
-        public static void ShowStatusBar() {
-            RunSeventhJob();
         }
         public void OnCloseClick2(object sender, System.EventArgs e) {
             Close();
@@ -1088,9 +896,6 @@ namespace CadTools {
             bytes[2] = 50;
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
-        public static void ResetSettings() {
-            ResetAllSettings();
-        }
         /// <summary>
         /// Replaces the whole list with the fixed default set. Any user edits already in the list
         /// are discarded by the Clear below.
@@ -1102,12 +907,12 @@ namespace CadTools {
             // The array order is the order shown in the list. Entries are added one by one in
             // sequence, so reordering here changes what users see.
             string[] defaultItems = new string[] {GetDefaultItem1(), GetEncodedTextA(),
-        GetUtf32TextA(), GetDefaultItem4(), GetDefaultItem5(),
-        GetTitleText(), GetDefaultItem7(), GetDefaultItem8(),
-        GetDefaultItem9(),
-        GetNumericRangeText(), GetDefaultItem11(), GetDefaultItem12(),
-        GetUtf8TextB(), GetDefaultItem14(), GetDefaultItem15(),
-GetDefaultItem16(), GetDefaultItem17()
+        GetEncodedLabelThree(), GetDefaultItem4(), GetDefaultItem5(),
+        GetTitleText(), GetDefaultItem7(), GetRatio1To21(),
+        GetRatioLabelText(),
+        GetNumericRangeText(), GetAspectRatioText(), DecodeUtf32Time1(),
+        GetViewLabel(), DecodeUtf8Short(), GetSplitRatioText(),
+GetDefaultItem16(), GetTimeLabel()
     };
             // Clearing first means loading defaults twice gives the same list, not duplicated
             // entries.
@@ -1115,9 +920,6 @@ GetDefaultItem16(), GetDefaultItem17()
             foreach (string item in defaultItems) {
                 ItemList.Items.Add((object)item);
             }
-        }
-        public void OnUpdateClick(object sender, System.EventArgs e) {
-            HandleUpdate(sender, e);
         }
     }
 }

@@ -44,14 +44,6 @@ namespace CadTools
 			// four-byte group. Moving it to the last byte would decode as a different code point.
 			return Encoding.UTF32.GetString(array);
 		}
-		public static void RunFirstDemo()
-		{
-			RunFirstCommand();
-		}
-		public static void RunSecondDemo()
-		{
-			RunSecondCommand();
-		}
 		public static string GetFirstPointPrompt()
 		{
 			// This is the same UTF-32 layout as above: 88 / 4 = 22 characters, and the first unit
@@ -90,14 +82,6 @@ namespace CadTools
 			// UTF-7 passes these ASCII digits and the colon through unchanged, so the 4 bytes give
 			// 4 characters.
 			return Encoding.UTF7.GetString(new byte[4] { 49, 48, 58, 52 });
-		}
-		public static void RunThirdDemo()
-		{
-			RunThirdCommand();
-		}
-		public static void RunFourthDemo()
-		{
-			RunFourthCommand();
 		}
 		public static string GetRatio1To10()
 		{
@@ -152,10 +136,6 @@ namespace CadTools
 			array[6] = 54;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(array);
 		}
-		public static void RunFifthDemo()
-		{
-			RunFifthCommand();
-		}
 		public static string GetItalicFontPath()
 		{
 			// These are single-byte UTF-8 values, one per character, so the length must match the
@@ -209,10 +189,6 @@ namespace CadTools
 			array[11] = 103;
 			array[12] = 45;
 			return Encoding.UTF7.GetString(array);
-		}
-		public static void RunSixthDemo()
-		{
-			RunSixthCommand();
 		}
 		public static string GetLocalizedLabel()
 		{
@@ -282,7 +258,7 @@ namespace CadTools
 						// separator. An empty table leaves just the header in the alert.
 						text = text + GetLayerSeparator() + layerTableRecord.Name;
 					}
-					Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersHeaderPrefix() + text);
+					Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersHeaderTextCopy() + text);
 				}
 			}
 		}
@@ -322,14 +298,6 @@ namespace CadTools
 			array[60] = 58;
 			array[62] = 32;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(array);
-		}
-		public static void RunSeventhDemo()
-		{
-			RunSeventhCommand();
-		}
-		public static void RunEighthDemo()
-		{
-			RunEighthCommand();
 		}
 		public static string GetLayersHeaderTextAlt()
 		{
@@ -428,10 +396,6 @@ namespace CadTools
 		{
 			return Encoding.UTF8.GetString(new byte[4] { 49, 58, 52, 49 });
 		}
-		public static void RunNinthDemo()
-		{
-			RunNinthCommand();
-		}
 		public static string GetLayersHeaderTextCopy()
 		{
 			byte[] array = new byte[32];
@@ -468,10 +432,6 @@ namespace CadTools
 			array[30] = 58;
 			array[31] = 32;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(array);
-		}
-		public static void RunTenthDemo()
-		{
-			RunTenthCommand();
 		}
 		public static void CreateLayerWithCircle()
 		{

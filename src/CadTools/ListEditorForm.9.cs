@@ -24,6 +24,14 @@ namespace CadTools
         public Button ActionButton5;
         public Button OkButton;
 
+        // The entry that CadSetupForm's OK hands back; empty when it was cancelled.
+        public static string lastEnteredText = "";
+
+        public ListEditorForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// The message text is built from bytes decoded as UTF-8.
         /// </summary>
@@ -75,20 +83,20 @@ bytes[30] = 0x8d;
              this.OptionsGroup = new System.Windows.Forms.GroupBox();
              this.Load += new System.EventHandler(this.OnFormLoad);
             this.ItemList = new System.Windows.Forms.ListBox();
-			this.ItemList.SelectedIndexChanged += new System.EventHandler(this.OnItemListSelectedIndexChanged);
+			this.ItemList.SelectedIndexChanged += new System.EventHandler(this.UpdateButtonStates2);
             this.StatusLabel = new System.Windows.Forms.Label();
             this.ActionButton6 = new System.Windows.Forms.Button();
-			this.ActionButton6.Click += new System.EventHandler(this.OnActionButton6Click);
+			this.ActionButton6.Click += new System.EventHandler(this.OnLoadDefaults);
             this.ActionButton5 = new System.Windows.Forms.Button();
 			this.ActionButton5.Click += new System.EventHandler(this.OnRefreshClicked);
             this.MoveDownButton = new System.Windows.Forms.Button();
 			this.MoveDownButton.Click += new System.EventHandler(this.OnHandlerClick);
             this.MoveUpButton = new System.Windows.Forms.Button();
-			this.MoveUpButton.Click += new System.EventHandler(this.OnMoveUpClick);
+			this.MoveUpButton.Click += new System.EventHandler(this.OnMoveUpClick2);
             this.RemoveButton = new System.Windows.Forms.Button();
 			this.RemoveButton.Click += new System.EventHandler(this.OnRemoveClick);
             this.ActionButton1 = new System.Windows.Forms.Button();
-			this.ActionButton1.Click += new System.EventHandler(this.OnActionButton1Click);
+			this.ActionButton1.Click += new System.EventHandler(this.HandleAddItem);
             this.ApplyButton = new System.Windows.Forms.Button();
 			this.ApplyButton.Click += new System.EventHandler(this.OnApplyClick);
             this.CancelButton = new System.Windows.Forms.Button();
@@ -113,7 +121,7 @@ bytes[30] = 0x8d;
             this.OptionsGroup.Size = new System.Drawing.Size(424, 284);
             this.OptionsGroup.TabIndex = 3;
             this.OptionsGroup.TabStop = false;
-            this.OptionsGroup.Text = GetGroupTitle();
+            this.OptionsGroup.Text = GetLayerNameText();
             // 
             // listBox1
             // 
@@ -121,20 +129,20 @@ bytes[30] = 0x8d;
             this.ItemList.ItemHeight = 14;
             this.ItemList.Items.AddRange(new object[] {
             GetItemText1(),
-            GetItemText2(),
+            GetEncodedTextA(),
             GetEncodedLabelThree(),
             GetItemText4(),
             GetItemText5(),
-            GetItemText6(),
+            GetTitleText(),
             GetItemText7(),
-            GetItemText8(),
-            GetItemText9(),
+            GetRatio1To21(),
+            GetRatioLabelText(),
             GetRatio1To41(),
             GetAspectRatioText(),
-            GetItemText12(), 
+            DecodeUtf32Time1(), 
 			GetViewLabel(),
             DecodeUtf8Short(),
-            GetItemText15(),
+            GetSplitRatioText(),
             GetItemText16(),
 			GetTimeLabel()});
             this.ItemList.Location = new System.Drawing.Point(10, 22);
@@ -176,7 +184,7 @@ bytes[30] = 0x8d;
             this.MoveDownButton.Name = "btn_JiangPanKong";
             this.MoveDownButton.Size = new System.Drawing.Size(113, 28);
             this.MoveDownButton.TabIndex = 6;
-            this.MoveDownButton.Text = GetMoveDownText();
+            this.MoveDownButton.Text = DecodeUtf32Symbols();
             this.MoveDownButton.UseVisualStyleBackColor = true;
             // 
             // btn_MapCoordinateCheck
@@ -194,7 +202,7 @@ bytes[30] = 0x8d;
             this.RemoveButton.Name = "btnPlineFind";
             this.RemoveButton.Size = new System.Drawing.Size(110, 27);
             this.RemoveButton.TabIndex = 4;
-            this.RemoveButton.Text = GetRemoveText();
+            this.RemoveButton.Text = GetPromptMarkerText();
             this.RemoveButton.UseVisualStyleBackColor = true;
             // 
             // p_Burrs
@@ -212,7 +220,7 @@ bytes[30] = 0x8d;
             this.ApplyButton.Name = "btn_CaiTu";
             this.ApplyButton.Size = new System.Drawing.Size(96, 30);
             this.ApplyButton.TabIndex = 7;
-            this.ApplyButton.Text = GetApplyText();
+            this.ApplyButton.Text = GetSymbolLabel();
             this.ApplyButton.UseVisualStyleBackColor = true;
             // 
             // p_Cancel
@@ -222,7 +230,7 @@ bytes[30] = 0x8d;
             this.CancelButton.Name = "p_Cancel";
             this.CancelButton.Size = new System.Drawing.Size(95, 30);
             this.CancelButton.TabIndex = 5;
-            this.CancelButton.Text = GetCancelText();
+            this.CancelButton.Text = GetEncodedMarker();
             this.CancelButton.UseVisualStyleBackColor = true;
             // 
             // p_YES
@@ -286,8 +294,8 @@ bytes[30] = 0x8d;
                 // Ask the user to set the drawing space (MS or PS) to draw in
                 PromptKeywordOptions pKeyOpts = new PromptKeywordOptions("");
                 pKeyOpts.Message = GetDestinationPrompt();
-                pKeyOpts.Keywords.Add(GetModelSpaceKeyword());
-                pKeyOpts.Keywords.Add(GetPaperSpaceKeyword());
+                pKeyOpts.Keywords.Add(GetModelLayoutName());
+                pKeyOpts.Keywords.Add(GetPaperLabel());
                 pKeyOpts.Keywords.Add(GetCurrentLabel());
                 // An empty reply is not accepted, so the prompt repeats until a keyword is given
                 // or the user cancels.
@@ -299,13 +307,13 @@ bytes[30] = 0x8d;
                     acDoc.Editor.GetKeywords(pKeyOpts);
 
                 // Open either model space or paper space
-                if (pKeyRes.StringResult == GetModelSpaceName())
+                if (pKeyRes.StringResult == GetModelLayoutName())
                 {
 					acBlkTblRec = acTrans.GetObject(acBlkTbl[BlockTableRecord.ModelSpace],OpenMode.ForWrite) as BlockTableRecord;
                 }
                 else
                 {
-                    if (pKeyRes.StringResult == GetPaperSpaceName())
+                    if (pKeyRes.StringResult == GetPaperLabel())
                     {
 						acBlkTblRec = acTrans.GetObject(acBlkTbl[BlockTableRecord.PaperSpace],OpenMode.ForWrite) as BlockTableRecord;
                     }
@@ -468,22 +476,22 @@ bytes[26] = 0x78;
                         {
                             case 1: 
 						{
-							ptOpts.Message = GetSecondCenterPrompt(); 
+							ptOpts.Message = GetSecondPointPrompt(); 
 							break;
 						}
                             case 2: 
 						{
-							ptOpts.Message = GetThirdCenterPrompt(); 
+							ptOpts.Message = GetThirdPointPrompt(); 
 							break;
 						}
                             case 3: 
 						{
-							ptOpts.Message = GetFourthCenterPrompt(); 
+							ptOpts.Message = GetFourthPointPrompt(); 
 							break;
 						}
                             case 4: 
 						{
-							ptOpts.Message = GetFifthCenterPrompt();
+							ptOpts.Message = GetFifthPointPrompt();
 							break;
 						}
                         }
@@ -511,7 +519,7 @@ bytes[26] = 0x78;
                         pline.Closed = true;
                         // The area is joined straight onto the label text, with the default number
                         // formatting.
-                        Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetAreaLabel() + pline.Area);
+                        Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetAreaPrefixText() + pline.Area);
                     }
                 }
             }
@@ -547,15 +555,7 @@ bytes[22] = 0x20;
 			return System.Text.Encoding.UTF8.GetString(bytes);
 		}
 
-        public static void RunPolylineCommand()
-        {
-            PolylineCommand();
-        }
 
-        public static void RunLineCommand2()
-        {
-            LineCommand2();
-        }
 
         public static string GetModelLayoutName()
         {byte[] bytes = new byte[10];
@@ -574,7 +574,7 @@ bytes[9] = 0x00;
 
         public static void RunLockLayerCommand()
         {
-            LockLayerCommand();
+            CreateLockedLayer();
         }
 
         public static string GetScaleRatioText()
@@ -606,10 +606,6 @@ bytes[19] = 0x00;
 			return System.Text.Encoding.UTF32.GetString(bytes);
 		}
 
-        public static void RunStartupCommand()
-        {
-            RunLineCommand();
-        }
 
         public static string GetEnterKeyword()
         {
@@ -623,10 +619,6 @@ bytes[19] = 0x00;
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
 
-        public static void RunMainCommand()
-        {
-            MainCommand();
-        }
 
         public static string GetEnterKeywordLabel()
         {byte[] bytes = new byte[6];
@@ -642,7 +634,7 @@ bytes[5] = 0x72;
 
         public static void RunCreateLayerCommand()
         {
-            CreateLayerCommand();
+            CreateLayerWithCircle();
         }
 
         /// <summary>
@@ -696,7 +688,7 @@ bytes[5] = 0x72;
             var doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             var pts = new Point2dCollection();
             var ptOpts = new PromptPointOptions("");
-            ptOpts.Message = GetOutlineFirstPointPrompt();
+            ptOpts.Message = GetFirstPointPrompt2();
             PromptPointResult ptRes = doc.Editor.GetPoint(ptOpts);
             pts.Add(new Point2d(ptRes.Value.X, ptRes.Value.Y));
             if (ptRes.Status != PromptStatus.Cancel)
@@ -709,7 +701,7 @@ bytes[5] = 0x72;
                     {
                         case 1:
                             {
-                                ptOpts.Message = GetNextPointPrompt();
+                                ptOpts.Message = GetSecondPointPrompt();
                                 break;
                             }
                         case 2:
@@ -747,7 +739,7 @@ bytes[5] = 0x72;
                         pts[4], 2.3, 1.2, 2.4);
                     // The area shown covers the closing segment back to the first vertex.
                     pline.Closed = true;
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetOutlineAreaLabel() + pline.Area);
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetAreaPrefixText() + pline.Area);
                 }
             }
         }

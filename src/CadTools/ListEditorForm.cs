@@ -151,10 +151,6 @@ namespace CadTools
             // four.
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
-        static public void RunDrawCircles()
-        {
-            QwWiLX7adN();
-        }
         static public string GetByteText()
         {
             byte[] bytes = new byte[8] { 204, 237, 188, 211, 177, 200, 192, 253 };
@@ -184,14 +180,6 @@ namespace CadTools
 
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
-        static public void RunSelectionCommand2()
-        {
-            ySthp11orS();
-        }
-        static public void RunCountCommand()
-        {
-            FUHrEVGG75();
-        }
         static public string GetCoordinateFormatText2()
         {
             byte[] bytes = null;
@@ -203,22 +191,6 @@ namespace CadTools
             }
 
             return System.Text.Encoding.UTF7.GetString(bytes);
-        }
-        public void OnFirstClick2(object sender, System.EventArgs e)
-        {
-            vHyHZiosnB(sender, e);
-        }
-        public void OnSecondClick(object sender, System.EventArgs e)
-        {
-            OnRelayClick(sender, e);
-        }
-        public void OnThirdClick(object sender, System.EventArgs e)
-        {
-            A9Mn3436BT(sender, e);
-        }
-        public void OnRelayClick(object sender, System.EventArgs e)
-        {
-            RvEnvgcbtW(sender, e);
         }
         static public string GetVersionText()
         {
@@ -247,14 +219,6 @@ namespace CadTools
             byte[] bytes = new byte[3] { 111, 114, 62 };
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
-        public void OnExportButtonClick(object sender, System.EventArgs e)
-        {
-            OnExportClicked(sender, e);
-        }
-        public void OnItemSelected(object sender, System.EventArgs e)
-        {
-            OnRunSelectionFilterClick(sender, e);
-        }
         static public string GetClosingTagText()
         {
             byte[] bytes = new byte[6] { 111, 0x00, 114, 0x00, 62, 0x00 };
@@ -281,26 +245,14 @@ namespace CadTools
             // Focus goes back to the button so repeated presses keep acting on the list.
             this.MoveUpButton.Focus();
         }
-        static public void RunListCommand()
-        {
-            cKdumeKYmj();
-        }
-        public void OnMoveClick(object sender, System.EventArgs e)
-        {
-            OnRemoveClick2(sender, e);
-        }
         static public string GetTextElementText()
         {
             byte[] bytes = new byte[10] { 77, 0x00, 84, 0x00, 69, 0x00, 88, 0x00, 84, 0x00 };
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(bytes);
         }
-        public void OnAddClick2(object sender, System.EventArgs e)
-        {
-            zoEufteMIm(sender, e);
-        }
         public void OnRemoveClick(object sender, System.EventArgs e)
         {
-            HandleCloseClick(sender, e);
+            HandleEditItem(sender, e);
         }
         static public string GetAppIdText()
         {
@@ -312,34 +264,10 @@ namespace CadTools
             byte[] bytes = new byte[5] { 49, 58, 49, 48, 50 };
             return System.Text.Encoding.UTF8.GetString(bytes);
         }
-        static public void RunAuxiliaryCommand()
-        {
-            nxZ032TBC6();
-        }
-        public void OnSelectionChanged(object sender, System.EventArgs e)
-        {
-            OnRunCommandClick(sender, e);
-        }
-        static public void RunRefreshCommand()
-        {
-            yI7JOofdHd();
-        }
         static public string GetTimeRangeText()
         {
             byte[] bytes = new byte[8] { 49, 0x00, 48, 0x00, 58, 0x00, 50, 0x00 };
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(bytes);
-        }
-        public void OnPageClick(object sender, System.EventArgs e)
-        {
-            aoSJxSfcdm(sender, e);
-        }
-        static public void RunSetupCommand()
-        {
-            hM4ibgsDXQ();
-        }
-        public void OnSetupClick(object sender, System.EventArgs e)
-        {
-            HandleFourteenthButton(sender, e);
         }
         static public string GetSeparatorText4()
         {
@@ -362,9 +290,9 @@ namespace CadTools
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
                 Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
                 filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, GetOpenTagText2()), 1);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, SwAyScCtOw()), 3);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, gLBhITUWQG()), 2);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, quYFtPWeep()), 4);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetTextTag2()), 3);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, GetTextBoxName()), 2);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, GetCloseTagText()), 4);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 // Prompts the user interactively, restricted to entities that pass the filter.
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(filter);
@@ -374,7 +302,7 @@ namespace CadTools
                 {
                     Autodesk.AutoCAD.EditorInput.SelectionSet selectionSet = selectionResult.Value;
                     // The count appended is the number of entities in the accepted selection set.
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog((gEW734rrf4() + selectionSet.Count.ToString()));
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog((GetCountPrefixText() + selectionSet.Count.ToString()));
                 }
                 else
                 {
@@ -396,10 +324,6 @@ namespace CadTools
             // characters.
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
-        static public void RunRemainingCommand()
-        {
-            RunRemainingCommandB();
-        }
         static public string GetErrorPrefixText()
         {
             byte[] bytes = null;
@@ -416,10 +340,6 @@ namespace CadTools
         {
             byte[] bytes = new byte[8] { 49, 0x00, 48, 0x00, 58, 0x00, 52, 0x00 };
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(bytes);
-        }
-        public void OnReportClick(object sender, System.EventArgs e)
-        {
-            OnAddDimensionClick(sender, e);
         }
         static public string GetUtf32TagText()
         {
@@ -438,14 +358,6 @@ namespace CadTools
             byte[] bytes = new byte[4] { 49, 58, 51, 50 };
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(bytes);
         }
-        public void OnSubmitClick(object sender, System.EventArgs e)
-        {
-            FX30chxaPQ(sender, e);
-        }
-        static public void RunSubmitCommand()
-        {
-            CqUnzDHcb4();
-        }
         static public string GetNumberTagText()
         {
             byte[] bytes = new byte[3] { 52, 58, 52 };
@@ -458,15 +370,11 @@ namespace CadTools
         }
         public void OnCheckClick(object sender, System.EventArgs e)
         {
-            QdTnIhhjrj(sender, e);
+            OnOkClicked(sender, e);
         }
         public void OnApplyClick(object sender, System.EventArgs e)
         {
             OnOkClick(sender, e);
-        }
-        static public void RunApplyCommand()
-        {
-            RunPolylineCheck();
         }
         static public string GetSeparatorTwoText()
         {
@@ -482,18 +390,9 @@ namespace CadTools
             // Clearing first means reopening the form never duplicates entries.
             ItemList.Items.Clear();
             ItemList.Items.AddRange(((object[])(r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv)));
-            WKTPdEEnSb(sender, e);
-            // The list must hold at least five entries after loading; otherwise setting index 4
-            // throws ArgumentOutOfRangeException.
-            ItemList.SelectedIndex = 4;
-        }
-        public void OnTickClick(object sender, System.EventArgs e)
-        {
-            K6Q0a63O0l(sender, e);
-        }
-        public void OnBrowseClick(object sender, System.EventArgs e)
-        {
-            HandleSecondButton(sender, e);
+            UpdateButtonStates2(sender, e);
+            // Selects the first entry.
+            ItemList.SelectedIndex = 0;
         }
         static public void SelectEntitiesByFilter()
         {
@@ -503,7 +402,7 @@ namespace CadTools
                 Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
                 filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, GetEncodedTextK()), 4);
                 filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextLabel()), 1);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, FrUJHeh0x8()), 4);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextBoxName()), 4);
                 filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, GetCloseTagText()), 4);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(filter);
@@ -513,11 +412,11 @@ namespace CadTools
                 {
                     Autodesk.AutoCAD.EditorInput.SelectionSet selectionSet = selectionResult.Value;
                     // The message text is followed directly by the selection count.
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog((OS50uPCykq() + selectionSet.Count.ToString()));
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog((GetCountPrefixText() + selectionSet.Count.ToString()));
                 }
                 else
                 {
-                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog((DXc8IGrltm()));
+                    Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog((GetSelectedCountText2()));
                 }
             }
         }
@@ -539,7 +438,7 @@ namespace CadTools
             // the list ends up empty.
             ItemList.Items.Clear();
             ItemList.Items.AddRange(((object[])(r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv)));
-            WKTPdEEnSb(sender, e);
+            UpdateButtonStates2(sender, e);
             ItemList.SelectedIndex = 0;
         }
         static public string GetPointPromptTwoText()
@@ -553,10 +452,6 @@ namespace CadTools
             }
 
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(bytes);
-        }
-        public void OnSaveClick2(object sender, System.EventArgs e)
-        {
-            pYJhscv0GK(sender, e);
         }
         static public string GetLabelText()
         {

@@ -23,7 +23,7 @@ namespace App.Polylines
 			InputGroup = new GroupBox();
 			FormClosing += new FormClosingEventHandler(CadSetupForm_FormClosing);
 			InputBox = new TextBox();
-			InputBox.Validating += new System.ComponentModel.CancelEventHandler(InputBox_Validating);
+			InputBox.Validating += new System.ComponentModel.CancelEventHandler(OnInputValidating);
 			FirstValueTextBox = new TextBox();
 			FirstValueTextBox.Validating += new System.ComponentModel.CancelEventHandler(FirstValueTextBox_Validating);
 			SecondValueLabel = new Label();
@@ -34,7 +34,7 @@ namespace App.Polylines
 			CancelActionButton = new Button();
 			CancelActionButton.Click += new EventHandler(CancelActionButton_Click);
 			OkButton = new Button();
-			OkButton.Click += new EventHandler(OkButton_Click);
+			OkButton.Click += new EventHandler(OnOkClicked);
 			InputGroup.SuspendLayout();
 			SuspendLayout();
 			InputGroup.Controls.Add(InputBox);
@@ -213,14 +213,6 @@ namespace App.Polylines
 			return Encoding.UTF32.GetString(bytes);
 		}
 
-		/// <summary>
-		/// This method only forwards to another command method; the forwarders below follow the
-		/// same pattern.
-		/// </summary>
-		public static void RunFirstCommand()
-		{
-			ExecuteFirstCommand();
-		}
 
 		public static string GetUtf8PromptText()
 		{
@@ -252,10 +244,6 @@ namespace App.Polylines
 			return Encoding.UTF8.GetString(bytes);
 		}
 
-		public void RunSecondCommand()
-		{
-			ExecuteSecondCommand();
-		}
 
 		public static string GetUtf7TextOne()
 		{
@@ -337,10 +325,6 @@ namespace App.Polylines
 			}
 		}
 
-		public void RunThirdCommand()
-		{
-			ExecuteThirdCommand();
-		}
 
 		public static void AddPointEntity2()
 		{
@@ -365,18 +349,7 @@ namespace App.Polylines
 			}
 		}
 
-		/// <summary>
-		/// This forwards to RunSeventeenthCommand rather than to an Execute method directly.
-		/// </summary>
-		public static void RunFourthCommand()
-		{
-			RunSeventeenthCommand();
-		}
 
-		public static void RunFifthCommand()
-		{
-			ExecuteFifthCommand();
-		}
 
 		public static string GetNewlineTextOne()
 		{
@@ -485,25 +458,9 @@ namespace App.Polylines
 			return Encoding.GetEncoding(1256).GetString(bytes);
 		}
 
-		public static void RunSixthCommand()
-		{
-			ExecuteSixthCommand();
-		}
 
-		public static void RunSeventhCommand()
-		{
-			RunDimensionCommand();
-		}
 
-		public static void RunEighthCommand()
-		{
-			ExecuteEighthCommand();
-		}
 
-		public static void RunNinthCommand()
-		{
-			ExecuteNinthCommand();
-		}
 
 		public static string GetUnicodeTextTwo()
 		{
@@ -529,15 +486,7 @@ namespace App.Polylines
 			return Encoding.GetEncoding(0).GetString(bytes);
 		}
 
-		public static void RunTenthCommand()
-		{
-			ExecuteTenthCommand();
-		}
 
-		public static void RunEleventhCommand()
-		{
-			ExecuteEleventhCommand();
-		}
 
 		public static string GetUtf7PromptText()
 		{
@@ -569,15 +518,7 @@ namespace App.Polylines
 			return Encoding.UTF7.GetString(bytes);
 		}
 
-		public static void RunTwelfthCommand()
-		{
-			ExecuteTwelfthCommand();
-		}
 
-		public static void RunThirteenthCommand()
-		{
-			ExecuteThirteenthCommand();
-		}
 
 		public static string GetUtf32TextTwo()
 		{
@@ -626,10 +567,6 @@ namespace App.Polylines
 			return Encoding.UTF7.GetString(bytes);
 		}
 
-		public static void RunFourteenthCommand()
-		{
-			ExecuteFourteenthCommand();
-		}
 
 		public static string GetUtf32PromptText()
 		{
@@ -736,10 +673,6 @@ namespace App.Polylines
 			return Encoding.UTF8.GetString(bytes);
 		}
 
-		public static void RunFifteenthCommand()
-		{
-			ExecuteFifteenthCommand();
-		}
 
 		public static string GetUnicodeTextThree()
 		{
@@ -759,10 +692,6 @@ namespace App.Polylines
 			return Encoding.GetEncoding(0).GetString(bytes);
 		}
 
-		public static void RunSixteenthCommand()
-		{
-			ExecuteSixteenthCommand();
-		}
 
 		public static string GetUtf8TextThree()
 		{
@@ -831,9 +760,5 @@ namespace App.Polylines
 			return Encoding.GetEncoding(0).GetString(bytes);
 		}
 
-		public static void RunSeventeenthCommand()
-		{
-			ExecuteSeventeenthCommand();
-		}
 	}
 }

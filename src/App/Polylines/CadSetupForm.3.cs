@@ -85,7 +85,7 @@ namespace App.Polylines
 			{
 				SelectionSet set;
 				set = result.Value;
-				AcadApp.ShowAlertDialog(GetSelectedCountPrefix()+set.Count.ToString());
+				AcadApp.ShowAlertDialog(GetPromptTextTwo()+set.Count.ToString());
 			}
 			else
 			{
@@ -99,14 +99,10 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(0)).GetString(rawBytes);
 		}
-		public static void RunSetup()
-		{
-			SetupCore();
-		}
 		public void OnInputValidating(object sender, CancelEventArgs e)
 		{
 			int number;
-			number = ParseNumber(this.InputBox.Text);
+			number = ParseIntOrDefault(this.InputBox.Text);
 			// Values of 4 or less are rejected. A value that does not parse becomes 3, or 0 for
 			// null, so it is rejected too.
 			if(number <= 4)
@@ -124,20 +120,12 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(0)).GetString(rawBytes);
 		}
-		public static void RunDrawCircles()
-		{
-			DrawCircles();
-		}
 		public static string GetStatusLabel()
 		{
 			
 			byte[] rawBytes = {78,117,109,98,101,114,32,111,102,32,111,98,106,101,99,116,115,32,115,101,108,101,99,116,101,100,58,32,48};//Number of objects selected: 0
 			;
 			return System.Text.Encoding.UTF8.GetString(rawBytes);
-		}
-		public void OnFormValidating(object sender, CancelEventArgs e)
-		{
-			HandleFormValidating(sender,e);
 		}
 		public static string GetFontFilePath()
 		{
@@ -194,7 +182,7 @@ namespace App.Polylines
 					}
 				}
 				string dwgPath;
-				dwgPath = AcadApp.GetSystemVariable(GetDwgPrefixVariableName()) as string;
+				dwgPath = AcadApp.GetSystemVariable(GetLocalTextKey()) as string;
 				string filePath;
 				// The file name is appended directly to the prefix, so the prefix value must end
 				// in a path separator.
@@ -258,10 +246,6 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.UTF8.GetString(rawBytes);
 		}
-		public static void RunDimensionSetup()
-		{
-			SetupDimensions();
-		}
 		public static string GetPromptTextTwo()
 		{
 			
@@ -303,14 +287,6 @@ namespace App.Polylines
 					tx.Commit();
 				}
 			}
-		}
-		public static void RunRadialSetup()
-		{
-			SetupRadial();
-		}
-		public void OnFormClosingPrimary(object sender, FormClosingEventArgs e)
-		{
-			HandleFormClosingPrimary(sender,e);
 		}
 		public static void CopyCirclesToSecondDocument()
 		{
@@ -356,7 +332,7 @@ namespace App.Polylines
 					}
 				}
 				string dwgPath;
-				dwgPath = AcadApp.GetSystemVariable(GetSecondDwgPrefixVariableName()) as string;
+				dwgPath = AcadApp.GetSystemVariable(GetLocalTextKey()) as string;
 				string filePath;
 				filePath = dwgPath+GetSecondDrawingFileName();
 				DocumentCollection docManager;
@@ -380,18 +356,6 @@ namespace App.Polylines
 				}
 				docManager.MdiActiveDocument = doc;
 			}
-		}
-		public void OnFormClosingSecondary(object sender, FormClosingEventArgs e)
-		{
-			HandleFormClosingSecondary(sender,e);
-		}
-		public static void RunTextStyleSetup()
-		{
-			SetupTextStyle();
-		}
-		public static void RunLockLayer()
-		{
-			LockLayer();
 		}
 		/// <summary>
 		/// This changes the current text style in place, so every text object that uses that style
@@ -419,16 +383,8 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(18)).GetString(rawBytes);
 		}
-		public static void RunPathSetup()
-		{
-			SetupPath();
-		}
 		public void OnFormLoad(object sender, EventArgs e)
 		{
-		}
-		public static void RunFontSetup()
-		{
-			SetupFont();
 		}
 		public void OnOkClicked(object sender, EventArgs e)
 		{
@@ -436,10 +392,6 @@ namespace App.Polylines
 			// the list editor form. The order is first value, then input.
 			CadTools.ListEditorForm.lastEnteredText = FirstValueTextBox.Text+GetValueSeparator()+InputBox.Text;
 			Close();
-		}
-		public static void RunStyleSetup()
-		{
-			SetupStyle();
 		}
 		/// <summary>
 		/// Same as SetTextStyleFonts, but the font names come from the settings getters.

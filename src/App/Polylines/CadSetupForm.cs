@@ -128,15 +128,7 @@ namespace App.Polylines
 			}
 		}
 
-		public static void RunCircleCommand()
-		{
-			Tdhj9Z6f5nI();
-		}
 
-		public static void RunLayerCommand()
-		{
-			zUsj9HSYlQi();
-		}
 
 		public static string GetOneText()
 		{
@@ -228,10 +220,6 @@ namespace App.Polylines
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(array);
 		}
 
-		public static void RunTextCommand()
-		{
-			P4GzZPHjV1();
-		}
 
 		public static string GetPromptedLayerName()
 		{
@@ -295,10 +283,6 @@ namespace App.Polylines
 			return Encoding.UTF32.GetString(array);
 		}
 
-		public static void RunDimensionCommand()
-		{
-			pd7j6ELHWQR();
-		}
 
 		public static void EnsureNamedLayerLocked()
 		{
@@ -329,10 +313,6 @@ namespace App.Polylines
 			}
 		}
 
-		public static void RunPolylineCommand()
-		{
-			VjyjjNxEaoD();
-		}
 
 		public static string GetZoomAllCommand()
 		{
@@ -403,20 +383,8 @@ namespace App.Polylines
 			}
 		}
 
-		public static void RunOffsetCommand()
-		{
-			RunSetupCommand();
-		}
 
-		public static void RunPromptedLineCommand()
-		{
-			hRKjAzRrei8();
-		}
 
-		public static void RunPointCommand()
-		{
-			jSMQTLKYIM();
-		}
 
 		public static void PromptAndDrawLine()
 		{
@@ -432,9 +400,9 @@ namespace App.Polylines
 					PromptKeywordOptions promptKeywordOptions = new PromptKeywordOptions("");
 					promptKeywordOptions.Message = AXPw4mbPPP();
 					PromptKeywordOptions promptKeywordOptions2 = promptKeywordOptions;
-					promptKeywordOptions2.Keywords.Add(ShPztfwsPH());
+					promptKeywordOptions2.Keywords.Add(GetModelName());
 					promptKeywordOptions2.Keywords.Add(EXJw3Qah2l());
-					promptKeywordOptions2.Keywords.Add(otHjjeIVup3());
+					promptKeywordOptions2.Keywords.Add(GetUtf7TextOne());
 					promptKeywordOptions2.AllowNone = false;
 					// The keywords are appended to the prompt text, so the message itself need not
 					// list them.
@@ -444,7 +412,7 @@ namespace App.Polylines
 					// a second opens paper space, and any other answer falls back to the current
 					// space. All are opened ForWrite, because the line is appended to whichever is
 					// chosen.
-					BlockTableRecord blockTableRecord = (keywords.StringResult != CFujAG5qHQa()) ? ((keywords.StringResult != gDRjtaprvcN()) ? (transaction.GetObject(database.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord) : (transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord)) : (transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord);
+					BlockTableRecord blockTableRecord = (keywords.StringResult != GetModelName()) ? ((keywords.StringResult != EXJw3Qah2l()) ? (transaction.GetObject(database.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord) : (transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord)) : (transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord);
 					Line line = new Line(new Point3d(4.1, 8.4, 0.0), new Point3d(12.0, 7.2, 0.3));
 					line.SetDatabaseDefaults();
 					blockTableRecord.AppendEntity(line);
@@ -454,15 +422,7 @@ namespace App.Polylines
 			}
 		}
 
-		public static void RunZoomCommand()
-		{
-			YHSjBMrUVii();
-		}
 
-		public static void RunSnapCommand()
-		{
-			rA7jcOySecr();
-		}
 
 		public static string GetZoomAllCommandWide()
 		{
@@ -524,121 +484,6 @@ namespace App.Polylines
 			return Encoding.UTF32.GetString(array);
 		}
 
-		public void InitializeComponent2()
-		{
-			if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5616))
-			{
-				return;
-			}
-			InputGroup = new System.Windows.Forms.GroupBox();
-			base.FormClosing += KEFjLtM1Eg5;
-			InputBox = new System.Windows.Forms.TextBox();
-			InputBox.Validating += CNKjJ5c5IZc;
-			FirstValueTextBox = new System.Windows.Forms.TextBox();
-			FirstValueTextBox.Validating += YFpjeiixERD;
-			SecondValueLabel = new System.Windows.Forms.Label();
-			EqualsLabel = new System.Windows.Forms.Label();
-			FirstValueLabel = new System.Windows.Forms.Label();
-			ApplyButton = new System.Windows.Forms.Button();
-			ApplyButton.Click += fY4jHcaxdpj;
-			CancelActionButton = new System.Windows.Forms.Button();
-			CancelActionButton.Click += dEyjXKfS6WL;
-			OkButton = new System.Windows.Forms.Button();
-			OkButton.Click += OK9jZYqu4oB;
-			// Layout is suspended while the child controls are sized and placed. It is resumed at
-			// the end so the form is laid out once.
-			InputGroup.SuspendLayout();
-			SuspendLayout();
-			InputGroup.Controls.Add(InputBox);
-			InputGroup.Controls.Add(FirstValueTextBox);
-			InputGroup.Controls.Add(SecondValueLabel);
-			InputGroup.Controls.Add(EqualsLabel);
-			InputGroup.Controls.Add(FirstValueLabel);
-			InputGroup.Location = new System.Drawing.Point(15, 12);
-			InputGroup.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(368);
-			InputGroup.Size = new System.Drawing.Size(350, 92);
-			InputGroup.TabIndex = 3;
-			InputGroup.TabStop = false;
-			InputGroup.Text = Lx9QqQA6MD();
-			InputBox.Location = new System.Drawing.Point(189, 44);
-			InputBox.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(394);
-			InputBox.Size = new System.Drawing.Size(131, 22);
-			InputBox.TabIndex = 8;
-			InputBox.Text = kNRjtSOkc5n();
-			FirstValueTextBox.Location = new System.Drawing.Point(17, 40);
-			FirstValueTextBox.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(420);
-			FirstValueTextBox.Size = new System.Drawing.Size(130, 23);
-			FirstValueTextBox.TabIndex = 1;
-			FirstValueTextBox.Text = jb5wjQPZXH();
-			SecondValueLabel.AutoSize = true;
-			SecondValueLabel.Location = new System.Drawing.Point(185, 23);
-			SecondValueLabel.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(446);
-			SecondValueLabel.Size = new System.Drawing.Size(79, 16);
-			SecondValueLabel.TabIndex = 5;
-			SecondValueLabel.Text = o1vjdwM7d2X();
-			EqualsLabel.AutoSize = true;
-			EqualsLabel.Location = new System.Drawing.Point(163, 44);
-			EqualsLabel.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(472);
-			EqualsLabel.Size = new System.Drawing.Size(14, 12);
-			EqualsLabel.TabIndex = 4;
-			EqualsLabel.Text = EICjcYX89nK();
-			FirstValueLabel.AutoSize = true;
-			FirstValueLabel.Location = new System.Drawing.Point(16, 23);
-			FirstValueLabel.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(498);
-			FirstValueLabel.Size = new System.Drawing.Size(80, 13);
-			FirstValueLabel.TabIndex = 0;
-			FirstValueLabel.Text = tBijtTTuhSj();
-			// Apply and Cancel skip validation, so they still work while a text box holds input
-			// that fails its Validating handler.
-			ApplyButton.CausesValidation = false;
-			ApplyButton.Location = new System.Drawing.Point(265, 110);
-			ApplyButton.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(524);
-			ApplyButton.Size = new System.Drawing.Size(99, 29);
-			ApplyButton.TabIndex = 7;
-			ApplyButton.Text = xYH1k6iUR2();
-			ApplyButton.UseVisualStyleBackColor = true;
-			CancelActionButton.CausesValidation = false;
-			// This DialogResult, together with CancelButton below, lets Esc close the dialog as
-			// Cancel.
-			CancelActionButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			CancelActionButton.Location = new System.Drawing.Point(164, 113);
-			CancelActionButton.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(550);
-			CancelActionButton.Size = new System.Drawing.Size(96, 27);
-			CancelActionButton.TabIndex = 3;
-			CancelActionButton.Text = GetCancelButtonText();
-			CancelActionButton.UseVisualStyleBackColor = true;
-			OkButton.Location = new System.Drawing.Point(64, 113);
-			OkButton.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(576);
-			OkButton.Size = new System.Drawing.Size(95, 27);
-			OkButton.TabIndex = 5;
-			OkButton.Text = gX9jGju1ndV();
-			OkButton.UseVisualStyleBackColor = true;
-			// Enter triggers OK through AcceptButton. OK keeps CausesValidation, so the box
-			// validators run first.
-			AcceptButton = OkButton;
-			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
-			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			CancelButton = CancelActionButton;
-			base.ClientSize = new System.Drawing.Size(373, 154);
-			// With no control box, the dialog can only be closed through its buttons, Esc, or
-			// code. FormClosing is still raised in each case.
-			base.ControlBox = false;
-			base.Controls.Add(OkButton);
-			base.Controls.Add(CancelActionButton);
-			base.Controls.Add(ApplyButton);
-			base.Controls.Add(InputGroup);
-			base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			base.MaximizeBox = false;
-			base.MinimizeBox = false;
-			base.Name = FeatureFlags.EncodingProvider.dWQZ7FomUkl(602);
-			base.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			base.Text = iEioXrA74K();
-			// The group is resumed and laid out before the form, so the form's own layout sees the
-			// final group size.
-			InputGroup.ResumeLayout(false);
-			InputGroup.PerformLayout();
-			ResumeLayout(false);
-		}
 
 		public static void AddPointEntity()
 		{
@@ -674,9 +519,5 @@ namespace App.Polylines
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(array);
 		}
 
-		public static void RunSetupCommand()
-		{
-			zTYfWZjrMi();
-		}
 	}
 }
