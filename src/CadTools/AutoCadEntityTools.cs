@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System;
 
-namespace CadTools{public partial class ListEditorForm:Form{public static void
+namespace CadTools{public partial class ListEditorForm:Form{[CommandMethod("DrawMirroredPolyline2")]public static void
 DrawMirroredPolyline2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4176))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(Transaction
 transaction=database.TransactionManager.StartTransaction()){BlockTable blockTable=transaction.GetObject(database.
@@ -59,11 +59,11 @@ public static string GetErrorMessageWithCode(){byte[]bytes=default;if(FeatureFla
 ;}bytes[15]=0x74;bytes[16]=0x73;bytes[17]=0x20;bytes[18]=0x73;bytes[19]=0x65;bytes
 [20]=0x6C;bytes[21]=0x65;bytes[22]=0x63;bytes[23]=0x74;bytes[24]=0x65;bytes[25]=0x64
 ;bytes[26]=0x3A;bytes[27]=0x20;bytes[28]=0x34;return System.Text.Encoding.GetEncoding(FeatureFlags.
-EncodingProvider.GetCodePage(18)).GetString(bytes);}public static void ApplyTextStyleFonts2(){Database database=Autodesk.
+EncodingProvider.GetCodePage(18)).GetString(bytes);}[CommandMethod("ApplyTextStyleFonts2")]public static void ApplyTextStyleFonts2(){Database database=Autodesk.
 AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(Transaction transaction=database.
 TransactionManager.StartTransaction()){TextStyleTableRecord textStyle=transaction.GetObject(database.Textstyle,
 OpenMode.ForWrite) as TextStyleTableRecord;textStyle.BigFontFileName=DecodeUtf7Path();textStyle.FileName=GetFontFilePath(
-);transaction.Commit();}}public static void DrawCircleOnLayer(){if(FeatureFlags.EncodingProvider.IsFlagSet(4192))
+);transaction.Commit();}}[CommandMethod("DrawCircleOnLayer")]public static void DrawCircleOnLayer(){if(FeatureFlags.EncodingProvider.IsFlagSet(4192))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(
 Transaction transaction=database.TransactionManager.StartTransaction()){LayerTable layerTable=transaction.GetObject(database
 .LayerTableId,OpenMode.ForRead) as LayerTable;string circleLayerName=GetEnterKeywordLabel();LayerTableRecord circleLayer;
@@ -98,7 +98,7 @@ GetErrorPromptText(){byte[]bytes=default;if(FeatureFlags.EncodingProvider.IsFlag
 [26]=0x69;bytes[27]=0x72;bytes[28]=0x73;bytes[29]=0x74;bytes[30]=0x20;bytes[31]=0x73;
 bytes[32]=0x65;bytes[33]=0x6C;bytes[34]=0x65;bytes[35]=0x63;bytes[36]=0x74;bytes[
 37]=0x69;bytes[38]=0x6F;bytes[39]=0x6E;bytes[40]=0x3A;bytes[41]=0x20;return System.Text.Encoding.GetEncoding(
-FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(bytes);}public static void SetCurrentLinetype2(
+FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(bytes);}[CommandMethod("SetCurrentLinetype2")]public static void SetCurrentLinetype2(
 ){Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
 // The current linetype changes only when the table already holds the named linetype. Nothing is
 // loaded here. When the name is absent, the transaction is disposed without Commit and the drawing
@@ -131,7 +131,7 @@ if(FeatureFlags.EncodingProvider.IsFlagSet(4220))
 {}else{bytes=new byte[13];new byte[]{0xE7,0xBC,0x96,0xE8,0xBE,0x91,0x28,
 }.CopyTo(bytes,0)
 ;}bytes[7]=0x26;bytes[8]=0x45;bytes[9]=0x29;bytes[10]=0x2E;bytes[11]=0x2E;bytes[
-12]=0x2E;return System.Text.Encoding.UTF8.GetString(bytes);}public static void AddRadialDimension2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4224))
+12]=0x2E;return System.Text.Encoding.UTF8.GetString(bytes);}[CommandMethod("AddRadialDimension2")]public static void AddRadialDimension2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4224))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(
 Transaction transaction=database.TransactionManager.StartTransaction()){BlockTable blockTable=transaction.GetObject(database
 .BlockTableId,OpenMode.ForRead) as BlockTable;BlockTableRecord modelSpace=transaction.GetObject(blockTable[BlockTableRecord.
@@ -143,7 +143,7 @@ Dimstyle;modelSpace.AppendEntity(dimension);transaction.AddNewlyCreatedDBObject(
 // RunTwelfthSample calls RunSecondSample, so it ends in RunSecondSampleCore as well.
 transaction.Commit();}}}public static string GetEncodedTitle(){byte[]bytes=
 new byte[8]{0xC9,0xCF,0xD2,0xC6,0x28,0x26,0x55,0x29,};return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(
-bytes);}public
+bytes);}[CommandMethod("DrawStepPolylineMirror")]public
 static void DrawStepPolylineMirror(){if(FeatureFlags.EncodingProvider.IsFlagSet(4228)){Database database=Autodesk.AutoCAD.ApplicationServices.
 Application.DocumentManager.MdiActiveDocument.Database;using(Transaction transaction=database.TransactionManager
 .StartTransaction()){BlockTable blockTable=transaction.GetObject(database.BlockTableId,OpenMode.ForRead) as

@@ -13,6 +13,7 @@ namespace CadTools
         /// Rewrites the font files of the drawing's current text style. MdiActiveDocument must be
         /// non-null, so a drawing has to be open and active.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ApplyTextStyleFonts")]
         public static void ApplyTextStyleFonts()
         {
             Database database = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
@@ -92,6 +93,7 @@ namespace CadTools
         /// Draws a closed polyline in model space, plus a copy in color 5 mirrored about a 3D line.
         /// All of this happens in one transaction, and only when flag 3628 is off.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawMirroredPolylines")]
         public static void DrawMirroredPolylines()
         {
             if (FeatureFlags.EncodingProvider.IsEnabled(3628))
@@ -156,6 +158,7 @@ namespace CadTools
         /// Same steps as DrawMirroredPolylines, with other vertices, bulge and mirror line, but it
         /// runs only when flag 3632 is on.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawMirroredPolylinesAlt")]
         public static void DrawMirroredPolylinesAlt()
         {
             if (FeatureFlags.EncodingProvider.IsEnabled(3632))

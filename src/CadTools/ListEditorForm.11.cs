@@ -20,6 +20,7 @@ namespace CadTools
         /// Does nothing when the flag for 3856 is set; otherwise it prompts for a target space and
         /// draws one fixed line into it.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawLineBySpaceKeyword")]
         public static void DrawLineBySpaceKeyword()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(3856))
@@ -111,6 +112,7 @@ namespace CadTools
         /// exists and is locked. Running it again adds no second layer, because Has is checked
         /// first.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("EnsureLayerLocked2")]
         public static void EnsureLayerLocked2()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(3876))
@@ -162,6 +164,7 @@ namespace CadTools
         /// Sets the current linetype to the one named by GetLinetypeName(). The name must already be
         /// loaded in the drawing; this method never loads it.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("SetCurrentLinetype")]
         public static void SetCurrentLinetype()
         {
             global::Autodesk.AutoCAD.DatabaseServices.Database db = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;
@@ -193,6 +196,7 @@ namespace CadTools
         /// Same steps as EnsureLayerLocked2, but gated on the flag for 3884 and using the layer
         /// name from UfA4E0E2bd().
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("EnsureLayerLocked")]
         public static void EnsureLayerLocked()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(3884))
@@ -235,6 +239,7 @@ namespace CadTools
         /// memory and shows its area. The polyline is never appended to any space, so nothing is
         /// saved to the drawing.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawPolylineFromPoints4")]
         public static void DrawPolylineFromPoints4()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(3892))
@@ -337,6 +342,7 @@ namespace CadTools
         /// Does nothing when the flag for 3900 is set; otherwise it adds one fixed line to model
         /// space, regenerates, and shows a message.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddLineAndRegen")]
         public static void AddLineAndRegen()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(3900))

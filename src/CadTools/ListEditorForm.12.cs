@@ -6,6 +6,7 @@ namespace CadTools
 {
     public partial class ListEditorForm : System.Windows.Forms.Form
     {
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawFirstMirroredPolyline")]
         public static void DrawFirstMirroredPolyline()
         {
             // Nothing is drawn when feature 4040 is enabled; the polyline and its copy are created
@@ -74,6 +75,7 @@ namespace CadTools
             // decoded with that encoding, not a fixed one.
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(data);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawSecondMirroredPolyline")]
         public static void DrawSecondMirroredPolyline()
         {
             // Unlike the first helper, this one draws only when feature 4044 is enabled.
@@ -112,6 +114,7 @@ namespace CadTools
                 }
             }
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListEditorFormShowLayerNames")]
         public static void ShowLayerNames()
         {
             // Layer names are listed only when feature 4048 is enabled.
@@ -354,6 +357,7 @@ namespace CadTools
             data[171] = 0;
             return System.Text.Encoding.UTF32.GetString(data);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawRadialDimension")]
         public static void DrawRadialDimension()
         {
             // The dimension is drawn only while feature 4060 is off.
@@ -390,6 +394,7 @@ namespace CadTools
                 }
             }
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ShowPrefixedLayerNames")]
         public static void ShowPrefixedLayerNames()
         {
             if (FeatureFlags.EncodingProvider.IsFeatureEnabled(4064))
@@ -613,6 +618,7 @@ namespace CadTools
             data[43] = 0;
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(data);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawThirdMirroredPolyline")]
         public static void DrawThirdMirroredPolyline()
         {
             // The third polyline is drawn only when feature 4084 is enabled.
@@ -685,6 +691,7 @@ namespace CadTools
             data[19] = 0;
             return System.Text.Encoding.UTF32.GetString(data);
         }
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawPointWithPdMode")]
         public static void DrawPointWithPdMode()
         {
             // The point is drawn and the point style changed only when feature 4092 is enabled.

@@ -63,6 +63,7 @@ else {
         /// Draws one circle in model space of the active document using a linetype loaded by name,
         /// inside a single transaction.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListEditorFormAddCircleWithLinetype")]
         public static void AddCircleWithLinetype() {
 if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(4624)) {}
 else {
@@ -214,6 +215,7 @@ else {
         /// Draws one line in model space of the active document, refreshes the view and shows an
         /// alert before committing.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddLineAndAlert")]
         public static void AddLineAndAlert() {
 if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(4632)) {
               global::Autodesk.AutoCAD.ApplicationServices.Document document = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;

@@ -14,6 +14,7 @@ namespace CadTools
 {
 	public partial class ListEditorForm : Form
 	{
+		[CommandMethod("CountFilteredEntities3")]
 		public static void CountFilteredEntities3()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -52,6 +53,7 @@ namespace CadTools
 			// resulting text depends on that mapping.
 			return Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(array);
 		}
+		[CommandMethod("DrawPolylineFromPicks")]
 		public static void DrawPolylineFromPicks()
 		{
 			Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
@@ -141,10 +143,12 @@ namespace CadTools
 			array[5] = 0;
 			return Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(array);
 		}
+		[CommandMethod("RunCircleDemo")]
 		public static void RunCircleDemo()
 		{
 			DrawCirclesWithCopies();
 		}
+		[CommandMethod("RunCircleCopies")]
 		public static void RunCircleCopies()
 		{
 			AddCircleCopies();
@@ -159,6 +163,7 @@ namespace CadTools
 			array[4] = 84;
 			return Encoding.UTF7.GetString(array);
 		}
+		[CommandMethod("RunDimensionDemo")]
 		public static void RunDimensionDemo()
 		{
 			AddRadialDimension();
@@ -169,6 +174,7 @@ namespace CadTools
 			// UTF-32 uses four bytes per character, so this 16-byte array yields four characters.
 			return System.Text.Encoding.UTF32.GetString(array);
 		}
+		[CommandMethod("ListEditorFormAddRadialDimension")]
 		public static void AddRadialDimension()
 		{
 			Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -195,6 +201,7 @@ namespace CadTools
 				transaction.Commit();
 			}
 		}
+		[CommandMethod("CountLayerEntities")]
 		public static void CountLayerEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -213,6 +220,7 @@ namespace CadTools
 			}
 			Application.ShowAlertDialog(GetSelectedCountText2());
 		}
+		[CommandMethod("AddCircleCopies")]
 		public static void AddCircleCopies()
 		{
 			Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -278,6 +286,7 @@ namespace CadTools
 			// repeated presses.
 			MoveUpButton.Focus();
 		}
+		[CommandMethod("CountTaggedEntities")]
 		public static void CountTaggedEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -325,6 +334,7 @@ namespace CadTools
 			};
 			return System.Text.Encoding.UTF32.GetString(array);
 		}
+		[CommandMethod("CountBlockReferences")]
 		public static void CountBlockReferences()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;

@@ -83,6 +83,7 @@ namespace CadTools
 
 
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RunRemoveStep")]
         public static void RunRemoveStep()
         {
             CountFilteredEntities2();
@@ -119,6 +120,7 @@ namespace CadTools
         /// Prompts for a selection limited by the filter below and reports how many objects
         /// matched. A cancelled or empty pick falls through to the fixed-text alert instead.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListEditorFormCountSelectedEntities")]
         public static void CountSelectedEntities()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -195,6 +197,7 @@ namespace CadTools
         /// <summary>
         /// Removes the named layer state from the active drawing's database.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DeleteNamedLayerState3")]
         public static void DeleteNamedLayerState3()
         {
             LayerStateManager layerStateManager = Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
@@ -219,6 +222,7 @@ namespace CadTools
         /// Asks for five points in turn, builds a closed lightweight polyline through them and
         /// shows its area. Cancelling at any prompt ends the method before the polyline is built.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawPolylineFromPoints3")]
         public static void DrawPolylineFromPoints3()
         {
             Document document = Application.DocumentManager.MdiActiveDocument;

@@ -20,6 +20,7 @@ namespace CadTools
 		/// Asks for a first point, then six more, each rubber-banded from the previous pick. It
 		/// then builds a closed outline from the collected points and reports its area.
 		/// </summary>
+		[CommandMethod("ListEditorFormDrawPolylineFromPoints")]
 		public static void DrawPolylineFromPoints()
 		{
 			// The command does nothing when this check with 2272 is true.
@@ -98,6 +99,7 @@ namespace CadTools
 		/// Asks the user for a selection through a filter and reports how many objects passed it. A
 		/// cancelled or empty selection shows the alternate message instead.
 		/// </summary>
+		[CommandMethod("ListEditorFormCountFilteredEntities")]
 		public static void CountFilteredEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
@@ -259,6 +261,7 @@ namespace CadTools
 		/// Same flow as DrawPolylineFromPoints, guarded by the check with 2284, with the body
 		/// running only when the check is false.
 		/// </summary>
+		[CommandMethod("DrawSecondPolyline")]
 		public static void DrawSecondPolyline()
 		{
 			if (!EncodingProvider.xPiZ7nK7NVJ(2284))
@@ -386,6 +389,7 @@ namespace CadTools
 			});
 		}
 
+		[CommandMethod("AddSplineToModelSpace")]
 		public static void AddSplineToModelSpace()
 		{
 			// Unlike the neighbouring helpers, this body runs only when the check is true.
@@ -496,6 +500,7 @@ namespace CadTools
 			return null;
 		}
 
+		[CommandMethod("DeleteNamedLayerState")]
 		public static void DeleteNamedLayerState()
 		{
 			Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -709,6 +714,7 @@ namespace CadTools
 		/// Draws two circles in model space, then adds a green copy of each shifted by (16, 3.4,
 		/// 4). All four entities are saved in one transaction.
 		/// </summary>
+		[CommandMethod("DrawCirclesWithCopies")]
 		public static void DrawCirclesWithCopies()
 		{
 			if (!EncodingProvider.xPiZ7nK7NVJ(2316))

@@ -13,6 +13,7 @@ namespace CadTools
 {
 	public partial class ListEditorForm : Form
 	{
+		[CommandMethod("AddCirclesToModelSpace")]
 		public static void AddCirclesToModelSpace()
 		{
 			// When this flag is set the command returns before opening a transaction, so nothing
@@ -86,11 +87,13 @@ namespace CadTools
 			OnAddNewItem(sender, e);
 		}
 
+		[CommandMethod("RunAddCirclesCommand")]
 		public static void RunAddCirclesCommand()
 		{
 			AddCirclesToModelSpace();
 		}
 
+		[CommandMethod("AddRadialDimensionLarge")]
 		public static void AddRadialDimensionLarge()
 		{
 			if (EncodingProvider.IsFlagSet(2452))
@@ -133,6 +136,7 @@ namespace CadTools
 
 
 
+		[CommandMethod("RunPickPolylineCommand")]
 		public static void RunPickPolylineCommand()
 		{
 			PickPolylineAndShowArea();
@@ -211,6 +215,7 @@ namespace CadTools
 			return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes);
 		}
 
+		[CommandMethod("PickPolylineAndShowArea")]
 		public static void PickPolylineAndShowArea()
 		{
 			if (EncodingProvider.IsFlagSet(2460))
@@ -392,6 +397,7 @@ namespace CadTools
 			return System.Text.Encoding.UTF8.GetString(bytes);
 		}
 
+		[CommandMethod("SelectEntitiesAndReport2")]
 		public static void SelectEntitiesAndReport2()
 		{
 			// Unlike the other commands, this one runs only when its flag is set and returns when
@@ -423,6 +429,7 @@ namespace CadTools
 			}
 		}
 
+		[CommandMethod("RunSelectionCommand3")]
 		public static void RunSelectionCommand3()
 		{
 			DeleteNamedLayerState();

@@ -26,6 +26,7 @@ namespace CadTools
 		/// Asks the user to select objects through a filter built from several typed values, then
 		/// shows how many matched. It does nothing unless flag 2688 is set.
 		/// </summary>
+		[CommandMethod("CountMatchingEntities")]
 		public static void CountMatchingEntities()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2688);
@@ -82,6 +83,7 @@ namespace CadTools
 			return global::System.Text.Encoding.UTF7.GetString(array);
 		}
 
+		[CommandMethod("RunFirstJob")]
 		public static void RunFirstJob()
 		{
 			global::CadTools.ListEditorForm.RunRemoveStep();
@@ -404,6 +406,7 @@ namespace CadTools
 		/// Same select-and-count flow as CountMatchingEntities, but it always runs and its filter
 		/// holds a start type and an application name.
 		/// </summary>
+		[CommandMethod("CountEntitiesByType")]
 		public static void CountEntitiesByType()
 		{
 			global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -441,6 +444,7 @@ namespace CadTools
 		/// <summary>
 		/// Adds a sample spline to model space. It runs only when flag 2712 is not set.
 		/// </summary>
+		[CommandMethod("DrawSampleSpline")]
 		public static void DrawSampleSpline()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2712);
@@ -491,6 +495,7 @@ namespace CadTools
 		/// <summary>
 		/// Select-and-count flow that runs only when flag 2716 is set.
 		/// </summary>
+		[CommandMethod("CountFilteredEntities2")]
 		public static void CountFilteredEntities2()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2716);
@@ -709,6 +714,7 @@ namespace CadTools
 		/// Select-and-count flow that filters on extended data application name. It has no flag
 		/// check.
 		/// </summary>
+		[CommandMethod("CountEntitiesByAppData")]
 		public static void CountEntitiesByAppData()
 		{
 			global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
@@ -733,6 +739,7 @@ namespace CadTools
 		/// Builds a closed outline from points the user picks and reports its area. It runs only
 		/// when flag 2736 is set. The polyline is never added to the drawing.
 		/// </summary>
+		[CommandMethod("DrawPolylineFromPoints2")]
 		public static void DrawPolylineFromPoints2()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2736);

@@ -715,6 +715,7 @@ namespace CadTools {
         /// <summary>
         /// Runs only when the flag is set. Otherwise the command returns without prompting.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("SelectEntitiesCommand")]
         public static void SelectEntitiesCommand() {
             if (FeatureFlags.EncodingProvider.IsFlagSet(2788)) {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;

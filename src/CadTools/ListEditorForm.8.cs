@@ -238,6 +238,7 @@ namespace CadTools
 			array[84] = 32;
 			return Encoding.UTF32.GetString(array);
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("ShowLayerList")]
 		public static void ShowLayerList()
 		{
 			// This runs only when flag 3044 is enabled. Otherwise nothing happens and no
@@ -338,6 +339,7 @@ namespace CadTools
 			// byte array must match the width of its own code page.
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(array);
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("ListEditorFormDrawMirroredPolyline")]
 		public static void DrawMirroredPolyline()
 		{
 			// This runs only when flag 3056 is enabled.
@@ -433,6 +435,7 @@ namespace CadTools
 			array[31] = 32;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(array);
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("CreateLayerWithCircle")]
 		public static void CreateLayerWithCircle()
 		{
 			// This runs only when flag 3064 is enabled.
@@ -475,6 +478,7 @@ namespace CadTools
 		{
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(new byte[5] { 77, 111, 100, 101, 108 });
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("ListLayers")]
 		public static void ListLayers()
 		{
 			// This is the reverse of the other commands: the listing runs only when flag 3068 is

@@ -270,6 +270,7 @@ bytes[30] = 0x8d;
         /// the current space. The work runs in a single transaction, so nothing is written unless
         /// Commit is reached.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("AddLineToDrawing")]
         public static void AddLineToDrawing()
         {
             if (FeatureFlags.EncodingProvider.CheckFlag(3472)==true)
@@ -454,6 +455,7 @@ bytes[26] = 0x78;
         /// Collects picked points and shows the area of a trial closed polyline built from them.
         /// The polyline is never added to the database; it is disposed when the using block ends.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawBoundaryPolyline")]
         public static void DrawBoundaryPolyline()
         {
             if (FeatureFlags.EncodingProvider.CheckFlag(3484)==false)
@@ -572,6 +574,7 @@ bytes[9] = 0x00;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.DecodeString(0)).GetString(bytes);
 		}
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RunLockLayerCommand")]
         public static void RunLockLayerCommand()
         {
             CreateLockedLayer();
@@ -632,6 +635,7 @@ bytes[5] = 0x72;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.DecodeString(18)).GetString(bytes);
 		}
 
+        [Autodesk.AutoCAD.Runtime.CommandMethod("RunCreateLayerCommand")]
         public static void RunCreateLayerCommand()
         {
             CreateLayerWithCircle();
@@ -641,6 +645,7 @@ bytes[5] = 0x72;
         /// Makes sure the layer named by GetLayerName exists and leaves it locked. An existing
         /// layer with that name is reused, not replaced.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ListEditorFormCreateLockedLayer")]
         public static void CreateLockedLayer()
         {
             if(FeatureFlags.EncodingProvider.CheckFlag(3500)==false)
@@ -684,6 +689,7 @@ bytes[5] = 0x72;
         /// The same pick-and-show-area flow as DrawBoundaryPolyline, but it runs only when the flag
         /// check is true.
         /// </summary>
+        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawOutlinePolyline")]
         public static void DrawOutlinePolyline(){if(FeatureFlags.EncodingProvider.CheckFlag(3504)==true){        
             var doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             var pts = new Point2dCollection();

@@ -2,6 +2,16 @@ using System.Windows.Forms;
 
 namespace CadTools
 {
+    // The dialog's start: nothing else opens it (DESIGN rule 2).
+    public partial class ListEditorForm : Form
+    {
+        [Autodesk.AutoCAD.Runtime.CommandMethod("ShowListEditorForm")]
+        public static void ShowListEditorForm()
+        {
+            Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(new ListEditorForm());
+        }
+    }
+
     // The hidden-text getters that the built members call and that no version defines, nor fills the same
     // slot of (DESIGN rule 4): each returns its own name. The list entries are split on ':' into two fields,
     // so the entry getters return that shape.

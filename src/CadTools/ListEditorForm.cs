@@ -67,6 +67,7 @@ namespace CadTools
 
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(bytes);
         }
+        [CommandMethod("DrawAndCopyCircles")]
         static public void DrawAndCopyCircles()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(1704)) { }
@@ -281,6 +282,7 @@ namespace CadTools
 
             return System.Text.Encoding.UTF7.GetString(bytes);
         }
+        [CommandMethod("SelectEntitiesAndReport")]
         static public void SelectEntitiesAndReport()
         {
             // The selection prompt and report run only when this check returns true; otherwise the
@@ -394,6 +396,7 @@ namespace CadTools
             // Selects the first entry.
             ItemList.SelectedIndex = 0;
         }
+        [CommandMethod("SelectEntitiesByFilter")]
         static public void SelectEntitiesByFilter()
         {
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(1744))

@@ -163,6 +163,7 @@ namespace App.Polylines
 			return Encoding.UTF8.GetString(bytes);
 		}
 
+		[CommandMethod("AddOffsetPolyline")]
 		public static void AddOffsetPolyline()
 		{
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -285,6 +286,7 @@ namespace App.Polylines
 			return Encoding.GetEncoding(1256).GetString(bytes);
 		}
 
+		[CommandMethod("CadSetupFormAddCircleOnNewLayer")]
 		public static void AddCircleOnNewLayer()
 		{
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
@@ -326,6 +328,7 @@ namespace App.Polylines
 		}
 
 
+		[CommandMethod("AddPointEntity2")]
 		public static void AddPointEntity2()
 		{
 			Document mdiActiveDocument = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;

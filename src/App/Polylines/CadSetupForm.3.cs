@@ -19,6 +19,7 @@ namespace App.Polylines
 		/// Creates the layer if it is absent, then locks it either way, so repeated runs leave one
 		/// locked layer.
 		/// </summary>
+		[CommandMethod("CadSetupFormCreateLockedLayer")]
 		public static void CreateLockedLayer()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7112))
@@ -67,6 +68,7 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.UTF32.GetString(rawBytes);
 		}
+		[CommandMethod("ShowDimensionCount")]
 		public static void ShowDimensionCount()
 		{
 			Editor editor;
@@ -134,6 +136,7 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.UTF7.GetString(rawBytes);
 		}
+		[CommandMethod("CopyCirclesToNewDocument")]
 		public static void CopyCirclesToNewDocument()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7136))
@@ -253,6 +256,7 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(0)).GetString(rawBytes);
 		}
+		[CommandMethod("CadSetupFormAddRadialDimension")]
 		public static void AddRadialDimension()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7148))
@@ -288,6 +292,7 @@ namespace App.Polylines
 				}
 			}
 		}
+		[CommandMethod("CopyCirclesToSecondDocument")]
 		public static void CopyCirclesToSecondDocument()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7152))
@@ -361,6 +366,7 @@ namespace App.Polylines
 		/// This changes the current text style in place, so every text object that uses that style
 		/// picks up the new fonts.
 		/// </summary>
+		[CommandMethod("SetTextStyleFonts")]
 		public static void SetTextStyleFonts()
 		{
 			Database document;
@@ -396,6 +402,7 @@ namespace App.Polylines
 		/// <summary>
 		/// Same as SetTextStyleFonts, but the font names come from the settings getters.
 		/// </summary>
+		[CommandMethod("SetTextStyleFontsFromSettings")]
 		public static void SetTextStyleFontsFromSettings()
 		{
 			Database document;
@@ -412,6 +419,7 @@ namespace App.Polylines
 		/// <summary>
 		/// Same as SetTextStyleFonts, but the font names come from the default getters.
 		/// </summary>
+		[CommandMethod("SetTextStyleFontsDefault")]
 		public static void SetTextStyleFontsDefault()
 		{
 			Database document;

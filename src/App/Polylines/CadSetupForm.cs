@@ -18,6 +18,7 @@ namespace App.Polylines
 {
 	public partial class CadSetupForm : Form
 	{
+		[CommandMethod("EnsureLockedLayer")]
 		public static void EnsureLockedLayer()
 		{
 			if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5576))
@@ -87,6 +88,7 @@ namespace App.Polylines
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(array);
 		}
 
+		[CommandMethod("CreateLayerAndCircle")]
 		public static void CreateLayerAndCircle()
 		{
 			if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5580))
@@ -284,6 +286,7 @@ namespace App.Polylines
 		}
 
 
+		[CommandMethod("EnsureNamedLayerLocked")]
 		public static void EnsureNamedLayerLocked()
 		{
 			if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5596))
@@ -346,6 +349,7 @@ namespace App.Polylines
 			return Encoding.UTF7.GetString(array);
 		}
 
+		[CommandMethod("DrawOffsetPolyline")]
 		public static void DrawOffsetPolyline()
 		{
 			if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5604))
@@ -386,6 +390,7 @@ namespace App.Polylines
 
 
 
+		[CommandMethod("PromptAndDrawLine")]
 		public static void PromptAndDrawLine()
 		{
 			if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5608))
@@ -485,6 +490,7 @@ namespace App.Polylines
 		}
 
 
+		[CommandMethod("AddPointEntity")]
 		public static void AddPointEntity()
 		{
 			if (!FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(5620))
