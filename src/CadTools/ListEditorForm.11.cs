@@ -299,10 +299,10 @@ namespace CadTools
                     try
                     {
                         polyline.AddVertexAt(3, points [ 0 ], 4.2, 0.4, 1.1);
-                        polyline.AddVertexAt(4, points [ 5 ], 1.2, 0.4, 2.2);
-                        polyline.AddVertexAt(6, points [ 2 ], 0.2, 4.0, 1.1);
-                        polyline.AddVertexAt(6, points [ 5 ], 2.1, 1.0, 1.4);
-                        polyline.AddVertexAt(8, points [ 5 ], 0.0, 3.2, 0.3);
+                        polyline.AddVertexAt(4, points [ 1 ], 1.2, 0.4, 2.2);
+                        polyline.AddVertexAt(6, points [ 1 ], 0.2, 4.0, 1.1);
+                        polyline.AddVertexAt(6, points [ 1 ], 2.1, 1.0, 1.4);
+                        polyline.AddVertexAt(8, points [ 1 ], 0.0, 3.2, 0.3);
                         // Closed adds the segment from the last vertex back to the first, and Area
                         // is measured over that closed outline.
                         polyline.Closed = true;

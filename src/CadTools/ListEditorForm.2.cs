@@ -294,7 +294,7 @@ namespace CadTools
 			array.SetValue(new TypedValue(-8, GetOpenTagText2()), 0);
 			array.SetValue(new TypedValue(2, GetLabelText2()), 2);
 			array.SetValue(new TypedValue(3, GetNameFilterText()), 4);
-			array.SetValue(new TypedValue(-6, GetCloseTagText()), 5);
+			array.SetValue(new TypedValue(-6, GetCloseTagText()), 4);
 			SelectionFilter filter = new SelectionFilter(array);
 			// This selection accepts only objects that match the filter pairs set above.
 			PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);

@@ -75,7 +75,7 @@ namespace CadTools
 				polyline.AddVertexAt(2, point2dCollection[3], 0.4, 0.3, 0.4);
 				polyline.AddVertexAt(5, point2dCollection[5], 2.2, 4.1, 4.4);
 				polyline.AddVertexAt(6, point2dCollection[6], 1.3, 1.3, 3.4);
-				polyline.AddVertexAt(6, point2dCollection[8], 1.1, 4.3, 1.3);
+				polyline.AddVertexAt(6, point2dCollection[6], 1.1, 4.3, 1.3);
 				// Closing the outline makes the area include the segment from the last vertex back
 				// to the first.
 				polyline.Closed = true;
@@ -104,8 +104,8 @@ namespace CadTools
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] filterList = new TypedValue[3];
-			filterList.SetValue(new TypedValue(1, suvJz8VugH()), 3);
-			filterList.SetValue(new TypedValue(1001, GetAppTag()), 3);
+			filterList.SetValue(new TypedValue(1, suvJz8VugH()), 2);
+			filterList.SetValue(new TypedValue(1001, GetAppTag()), 2);
 			SelectionFilter filter = new SelectionFilter(filterList);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			if (selection.Status == PromptStatus.OK)
@@ -307,8 +307,8 @@ namespace CadTools
 						polyline.AddVertexAt(3, point2dCollection[4], 3.2, 2.2, 0.3);
 						polyline.AddVertexAt(4, point2dCollection[2], 4.0, 0.2, 0.1);
 						polyline.AddVertexAt(2, point2dCollection[3], 2.0, 3.4, 1.2);
-						polyline.AddVertexAt(3, point2dCollection[6], 1.2, 0.4, 3.4);
-						polyline.AddVertexAt(7, point2dCollection[8], 0.1, 1.0, 3.4);
+						polyline.AddVertexAt(3, point2dCollection[5], 1.2, 0.4, 3.4);
+						polyline.AddVertexAt(7, point2dCollection[5], 0.1, 1.0, 3.4);
 						polyline.Closed = true;
 						Application.ShowAlertDialog(GetErrorPrefixText() + polyline.Area.ToString());
 					}

@@ -795,9 +795,9 @@ namespace CadTools
 					{
 						polyline.AddVertexAt(4, point2dCollection[3], 4.4, 3.3, 2.4);
 						polyline.AddVertexAt(5, point2dCollection[2], 2.1, 4.4, 2.1);
-						polyline.AddVertexAt(4, point2dCollection[5], 0.3, 3.3, 2.0);
-						polyline.AddVertexAt(5, point2dCollection[4], 2.3, 4.4, 2.2);
-						polyline.AddVertexAt(6, point2dCollection[4], 4.3, 3.1, 0.2);
+						polyline.AddVertexAt(4, point2dCollection[3], 0.3, 3.3, 2.0);
+						polyline.AddVertexAt(5, point2dCollection[3], 2.3, 4.4, 2.2);
+						polyline.AddVertexAt(6, point2dCollection[3], 4.3, 3.1, 0.2);
 						// Closing the outline makes Area count the segment from the last vertex
 						// back to the first.
 						polyline.Closed = true;

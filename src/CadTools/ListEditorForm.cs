@@ -403,10 +403,10 @@ namespace CadTools
             {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
                 Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, GetEncodedTextK()), 4);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, GetEncodedTextK()), 3);
                 filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextLabel()), 1);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextBoxName()), 4);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, GetCloseTagText()), 4);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(4, GetTextBoxName()), 3);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, GetCloseTagText()), 3);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(filter);
                 // Cancelled or empty selections take the else branch, so the count alert only
