@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System;
 
-namespace CadTools{public partial class ListEditorForm:Form{[CommandMethod("DrawMirroredPolyline2")]public static void
+namespace CadTools{public partial class ListEditorForm:Form{[CommandMethod("ListEditorFormDrawMirroredPolyline2")]public static void
 DrawMirroredPolyline2(){if(FeatureFlags.EncodingProvider.IsFlagSet(4176))
 {}else{Database database=Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database;using(Transaction
 transaction=database.TransactionManager.StartTransaction()){BlockTable blockTable=transaction.GetObject(database.
