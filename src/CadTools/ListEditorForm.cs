@@ -437,8 +437,7 @@ namespace CadTools
         }
         public void OnReloadItems(object sender, System.EventArgs e)
         {
-            // Same reload as on form load, except it selects the first entry. This still throws if
-            // the list ends up empty.
+            // Same reload as on form load. This still throws if the list ends up empty.
             ItemList.Items.Clear();
             ItemList.Items.AddRange(((object[])(r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv)));
             UpdateButtonStates2(sender, e);
