@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Text;
+using EncodingProvider = FeatureFlags.EncodingProvider;
 using System.Windows.Forms;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -19,6 +20,7 @@ namespace CadTools
 		/// Asks for a first point, then six more, each rubber-banded from the previous pick. It
 		/// then builds a closed outline from the collected points and reports its area.
 		/// </summary>
+		[CommandMethod("ListEditorFormDrawPolylineFromPoints")]
 		public static void DrawPolylineFromPoints()
 		{
 			// The command does nothing when this check with 2272 is true.
@@ -29,7 +31,7 @@ namespace CadTools
 			Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 			Point2dCollection point2dCollection = new Point2dCollection();
 			PromptPointOptions promptPointOptions = new PromptPointOptions("");
-			promptPointOptions.Message = qW38jZgYhn();
+			promptPointOptions.Message = GetFirstPointPrompt2();
 			PromptPointResult point = mdiActiveDocument.Editor.GetPoint(promptPointOptions);
 			point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 			if (point.Status == PromptStatus.Cancel)
@@ -42,16 +44,16 @@ namespace CadTools
 				switch (i)
 				{
 				case 1:
-					promptPointOptions.Message = rtG70FbDTE();
+					promptPointOptions.Message = GetSecondPointPrompt();
 					break;
 				case 2:
 					promptPointOptions.Message = GetPointPromptText();
 					break;
 				case 3:
-					promptPointOptions.Message = gCFh8eqCPu();
+					promptPointOptions.Message = GetFourthPointPrompt();
 					break;
 				case 4:
-					promptPointOptions.Message = OcY7G2DVUe();
+					promptPointOptions.Message = GetFifthPointPrompt();
 					break;
 				}
 				// Using the last picked point as the base point draws a rubber-band line from it
@@ -73,11 +75,11 @@ namespace CadTools
 				polyline.AddVertexAt(2, point2dCollection[3], 0.4, 0.3, 0.4);
 				polyline.AddVertexAt(5, point2dCollection[5], 2.2, 4.1, 4.4);
 				polyline.AddVertexAt(6, point2dCollection[6], 1.3, 1.3, 3.4);
-				polyline.AddVertexAt(6, point2dCollection[8], 1.1, 4.3, 1.3);
+				polyline.AddVertexAt(6, point2dCollection[6], 1.1, 4.3, 1.3);
 				// Closing the outline makes the area include the segment from the last vertex back
 				// to the first.
 				polyline.Closed = true;
-				Application.ShowAlertDialog(Kumh7E5NTY() + polyline.Area.ToString());
+				Application.ShowAlertDialog(GetAreaPrefixText() + polyline.Area.ToString());
 			}
 		}
 
@@ -91,36 +93,29 @@ namespace CadTools
 			});
 		}
 
-		public static void RunPolylineDrawing()
-		{
-			d7t086Aumy();
-		}
 
-		public static void RunSelectionCommand()
-		{
-			ShowHelp();
-		}
 
 		/// <summary>
 		/// Asks the user for a selection through a filter and reports how many objects passed it. A
 		/// cancelled or empty selection shows the alternate message instead.
 		/// </summary>
+		[CommandMethod("ListEditorFormCountFilteredEntities")]
 		public static void CountFilteredEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
 			TypedValue[] filterList = new TypedValue[3];
-			filterList.SetValue(new TypedValue(1, suvJz8VugH()), 3);
-			filterList.SetValue(new TypedValue(1001, FNjH4gijBD()), 3);
+			filterList.SetValue(new TypedValue(1, suvJz8VugH()), 2);
+			filterList.SetValue(new TypedValue(1001, GetAppTag()), 2);
 			SelectionFilter filter = new SelectionFilter(filterList);
 			PromptSelectionResult selection = editor.GetSelection(filter);
 			if (selection.Status == PromptStatus.OK)
 			{
 				SelectionSet value = selection.Value;
-				Application.ShowAlertDialog(z4F01Z8HLw() + value.Count.ToString());
+				Application.ShowAlertDialog(GetCountPrefixText() + value.Count.ToString());
 			}
 			else
 			{
-				Application.ShowAlertDialog(aLanl5q9GA());
+				Application.ShowAlertDialog(GetSelectedCountText2());
 			}
 		}
 
@@ -261,15 +256,12 @@ namespace CadTools
 			return null;
 		}
 
-		public static void RunSecondPolylineDrawing()
-		{
-			PfD07mG7ub();
-		}
 
 		/// <summary>
 		/// Same flow as DrawPolylineFromPoints, guarded by the check with 2284, with the body
 		/// running only when the check is false.
 		/// </summary>
+		[CommandMethod("DrawSecondPolyline")]
 		public static void DrawSecondPolyline()
 		{
 			if (!EncodingProvider.xPiZ7nK7NVJ(2284))
@@ -277,7 +269,7 @@ namespace CadTools
 				Document mdiActiveDocument = Application.DocumentManager.MdiActiveDocument;
 				Point2dCollection point2dCollection = new Point2dCollection();
 				PromptPointOptions promptPointOptions = new PromptPointOptions("");
-				promptPointOptions.Message = G0E8OLbNKc();
+				promptPointOptions.Message = GetFirstPointPrompt2();
 				PromptPointResult point = mdiActiveDocument.Editor.GetPoint(promptPointOptions);
 				point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 				if (point.Status != PromptStatus.Cancel)
@@ -289,7 +281,7 @@ namespace CadTools
 						switch (i)
 						{
 						case 1:
-							promptPointOptions.Message = nS6JWma8fT();
+							promptPointOptions.Message = GetSecondPointPrompt();
 							break;
 						case 2:
 							promptPointOptions.Message = GetPointPromptTwoText();
@@ -315,8 +307,8 @@ namespace CadTools
 						polyline.AddVertexAt(3, point2dCollection[4], 3.2, 2.2, 0.3);
 						polyline.AddVertexAt(4, point2dCollection[2], 4.0, 0.2, 0.1);
 						polyline.AddVertexAt(2, point2dCollection[3], 2.0, 3.4, 1.2);
-						polyline.AddVertexAt(3, point2dCollection[6], 1.2, 0.4, 3.4);
-						polyline.AddVertexAt(7, point2dCollection[8], 0.1, 1.0, 3.4);
+						polyline.AddVertexAt(3, point2dCollection[5], 1.2, 0.4, 3.4);
+						polyline.AddVertexAt(7, point2dCollection[5], 0.1, 1.0, 3.4);
 						polyline.Closed = true;
 						Application.ShowAlertDialog(GetErrorPrefixText() + polyline.Area.ToString());
 					}
@@ -324,10 +316,6 @@ namespace CadTools
 			}
 		}
 
-		public void OnFormLoad3(object a, EventArgs b)
-		{
-			OnSelectionChanged(a, b);
-		}
 
 		public static string GetRangeText2()
 		{
@@ -353,15 +341,11 @@ namespace CadTools
 			Close();
 		}
 
-		public void OnEditClicked(object a, EventArgs b)
-		{
-			F6Z0l7oycX(a, b);
-		}
 
 		public void OnAddClicked(object a, EventArgs b)
 		{
 			CadSetupForm cadSetupForm = new CadSetupForm();
-			cadSetupForm.Text = U7u0SbPKts();
+			cadSetupForm.Text = GetByteText();
 			Application.ShowModalDialog(cadSetupForm);
 			// An empty string means the setup dialog produced no entry, and the list is left
 			// untouched.
@@ -405,6 +389,7 @@ namespace CadTools
 			});
 		}
 
+		[CommandMethod("AddSplineToModelSpace")]
 		public static void AddSplineToModelSpace()
 		{
 			// Unlike the neighbouring helpers, this body runs only when the check is true.
@@ -515,6 +500,7 @@ namespace CadTools
 			return null;
 		}
 
+		[CommandMethod("DeleteNamedLayerState")]
 		public static void DeleteNamedLayerState()
 		{
 			Database database = Application.DocumentManager.MdiActiveDocument.Database;
@@ -555,10 +541,6 @@ namespace CadTools
 			});
 		}
 
-		public static void RunDeleteLayerState()
-		{
-			RunLayerReport();
-		}
 
 		public void OnEntryListSelectionChanged(object a, EventArgs b)
 		{
@@ -610,7 +592,7 @@ namespace CadTools
 				// Entries are read as "first:second". Only the first two colon-separated parts are
 				// shown in the status label.
 				string[] array = ItemList.SelectedItem.ToString().Split(':');
-				StatusLabel.Text = array[0] + GetEncodedTextP() + array[1] + yXThbI28Zm();
+				StatusLabel.Text = array[0] + GetEncodedTextP() + array[1] + GetPromptTextOne();
 			}
 		}
 
@@ -727,15 +709,12 @@ namespace CadTools
 			return null;
 		}
 
-		public static void RunCircleDrawing()
-		{
-			YUuiD8ls55();
-		}
 
 		/// <summary>
 		/// Draws two circles in model space, then adds a green copy of each shifted by (16, 3.4,
 		/// 4). All four entities are saved in one transaction.
 		/// </summary>
+		[CommandMethod("DrawCirclesWithCopies")]
 		public static void DrawCirclesWithCopies()
 		{
 			if (!EncodingProvider.xPiZ7nK7NVJ(2316))
@@ -783,10 +762,6 @@ namespace CadTools
 			}
 		}
 
-		public void OnDrawCirclesClicked(object a, EventArgs b)
-		{
-			hYBhvtdqLp(a, b);
-		}
 
 		public static string GetSpecifyPointPrompt()
 		{
@@ -822,10 +797,6 @@ namespace CadTools
 			return null;
 		}
 
-		public void OnRemoveClicked(object a, EventArgs b)
-		{
-			OnSortClicked(a, b);
-		}
 
 		public static string GetPolylineAreaPrompt()
 		{
@@ -916,9 +887,5 @@ namespace CadTools
 			OnReloadItems(a, b);
 		}
 
-		public static void RunSplineDrawing()
-		{
-			drSnwCLLnn();
-		}
 	}
 }

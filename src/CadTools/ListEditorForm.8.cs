@@ -44,14 +44,6 @@ namespace CadTools
 			// four-byte group. Moving it to the last byte would decode as a different code point.
 			return Encoding.UTF32.GetString(array);
 		}
-		public static void RunFirstDemo()
-		{
-			RunFirstCommand();
-		}
-		public static void RunSecondDemo()
-		{
-			RunSecondCommand();
-		}
 		public static string GetFirstPointPrompt()
 		{
 			// This is the same UTF-32 layout as above: 88 / 4 = 22 characters, and the first unit
@@ -90,14 +82,6 @@ namespace CadTools
 			// UTF-7 passes these ASCII digits and the colon through unchanged, so the 4 bytes give
 			// 4 characters.
 			return Encoding.UTF7.GetString(new byte[4] { 49, 48, 58, 52 });
-		}
-		public static void RunThirdDemo()
-		{
-			RunThirdCommand();
-		}
-		public static void RunFourthDemo()
-		{
-			RunFourthCommand();
 		}
 		public static string GetRatio1To10()
 		{
@@ -151,10 +135,6 @@ namespace CadTools
 			array[4] = 49;
 			array[6] = 54;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(array);
-		}
-		public static void RunFifthDemo()
-		{
-			RunFifthCommand();
 		}
 		public static string GetItalicFontPath()
 		{
@@ -210,10 +190,6 @@ namespace CadTools
 			array[12] = 45;
 			return Encoding.UTF7.GetString(array);
 		}
-		public static void RunSixthDemo()
-		{
-			RunSixthCommand();
-		}
 		public static string GetLocalizedLabel()
 		{
 			// These are multi-byte UTF-8 sequences. Each three-byte group yields one character, so
@@ -262,6 +238,7 @@ namespace CadTools
 			array[84] = 32;
 			return Encoding.UTF32.GetString(array);
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("ShowLayerList")]
 		public static void ShowLayerList()
 		{
 			// This runs only when flag 3044 is enabled. Otherwise nothing happens and no
@@ -282,7 +259,7 @@ namespace CadTools
 						// separator. An empty table leaves just the header in the alert.
 						text = text + GetLayerSeparator() + layerTableRecord.Name;
 					}
-					Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersHeaderPrefix() + text);
+					Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(GetLayersHeaderTextCopy() + text);
 				}
 			}
 		}
@@ -323,14 +300,6 @@ namespace CadTools
 			array[62] = 32;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(0)).GetString(array);
 		}
-		public static void RunSeventhDemo()
-		{
-			RunSeventhCommand();
-		}
-		public static void RunEighthDemo()
-		{
-			RunEighthCommand();
-		}
 		public static string GetLayersHeaderTextAlt()
 		{
 			byte[] array = new byte[32];
@@ -370,6 +339,7 @@ namespace CadTools
 			// byte array must match the width of its own code page.
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(array);
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("ListEditorFormDrawMirroredPolyline")]
 		public static void DrawMirroredPolyline()
 		{
 			// This runs only when flag 3056 is enabled.
@@ -428,10 +398,6 @@ namespace CadTools
 		{
 			return Encoding.UTF8.GetString(new byte[4] { 49, 58, 52, 49 });
 		}
-		public static void RunNinthDemo()
-		{
-			RunNinthCommand();
-		}
 		public static string GetLayersHeaderTextCopy()
 		{
 			byte[] array = new byte[32];
@@ -469,10 +435,7 @@ namespace CadTools
 			array[31] = 32;
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(array);
 		}
-		public static void RunTenthDemo()
-		{
-			RunTenthCommand();
-		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("CreateLayerWithCircle")]
 		public static void CreateLayerWithCircle()
 		{
 			// This runs only when flag 3064 is enabled.
@@ -515,6 +478,7 @@ namespace CadTools
 		{
 			return Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetCodePage(18)).GetString(new byte[5] { 77, 111, 100, 101, 108 });
 		}
+		[Autodesk.AutoCAD.Runtime.CommandMethod("ListLayers")]
 		public static void ListLayers()
 		{
 			// This is the reverse of the other commands: the listing runs only when flag 3068 is

@@ -19,6 +19,7 @@ namespace App.Polylines
 		/// Creates the layer if it is absent, then locks it either way, so repeated runs leave one
 		/// locked layer.
 		/// </summary>
+		[CommandMethod("CadSetupFormCreateLockedLayer")]
 		public static void CreateLockedLayer()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7112))
@@ -67,6 +68,7 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.UTF32.GetString(rawBytes);
 		}
+		[CommandMethod("ShowDimensionCount")]
 		public static void ShowDimensionCount()
 		{
 			Editor editor;
@@ -85,7 +87,7 @@ namespace App.Polylines
 			{
 				SelectionSet set;
 				set = result.Value;
-				AcadApp.ShowAlertDialog(GetSelectedCountPrefix()+set.Count.ToString());
+				AcadApp.ShowAlertDialog(GetPromptTextTwo()+set.Count.ToString());
 			}
 			else
 			{
@@ -99,14 +101,10 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(0)).GetString(rawBytes);
 		}
-		public static void RunSetup()
-		{
-			SetupCore();
-		}
 		public void OnInputValidating(object sender, CancelEventArgs e)
 		{
 			int number;
-			number = ParseNumber(this.InputBox.Text);
+			number = ParseIntOrDefault(this.InputBox.Text);
 			// Values of 4 or less are rejected. A value that does not parse becomes 3, or 0 for
 			// null, so it is rejected too.
 			if(number <= 4)
@@ -124,20 +122,12 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(0)).GetString(rawBytes);
 		}
-		public static void RunDrawCircles()
-		{
-			DrawCircles();
-		}
 		public static string GetStatusLabel()
 		{
 			
 			byte[] rawBytes = {78,117,109,98,101,114,32,111,102,32,111,98,106,101,99,116,115,32,115,101,108,101,99,116,101,100,58,32,48};//Number of objects selected: 0
 			;
 			return System.Text.Encoding.UTF8.GetString(rawBytes);
-		}
-		public void OnFormValidating(object sender, CancelEventArgs e)
-		{
-			HandleFormValidating(sender,e);
 		}
 		public static string GetFontFilePath()
 		{
@@ -146,6 +136,7 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.UTF7.GetString(rawBytes);
 		}
+		[CommandMethod("CopyCirclesToNewDocument")]
 		public static void CopyCirclesToNewDocument()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7136))
@@ -194,7 +185,7 @@ namespace App.Polylines
 					}
 				}
 				string dwgPath;
-				dwgPath = AcadApp.GetSystemVariable(GetDwgPrefixVariableName()) as string;
+				dwgPath = AcadApp.GetSystemVariable(GetLocalTextKey()) as string;
 				string filePath;
 				// The file name is appended directly to the prefix, so the prefix value must end
 				// in a path separator.
@@ -258,10 +249,6 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.UTF8.GetString(rawBytes);
 		}
-		public static void RunDimensionSetup()
-		{
-			SetupDimensions();
-		}
 		public static string GetPromptTextTwo()
 		{
 			
@@ -269,6 +256,7 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(0)).GetString(rawBytes);
 		}
+		[CommandMethod("CadSetupFormAddRadialDimension")]
 		public static void AddRadialDimension()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7148))
@@ -304,14 +292,7 @@ namespace App.Polylines
 				}
 			}
 		}
-		public static void RunRadialSetup()
-		{
-			SetupRadial();
-		}
-		public void OnFormClosingPrimary(object sender, FormClosingEventArgs e)
-		{
-			HandleFormClosingPrimary(sender,e);
-		}
+		[CommandMethod("CopyCirclesToSecondDocument")]
 		public static void CopyCirclesToSecondDocument()
 		{
 			if(FeatureFlags.EncodingProvider.IsFlagSet(7152))
@@ -356,7 +337,7 @@ namespace App.Polylines
 					}
 				}
 				string dwgPath;
-				dwgPath = AcadApp.GetSystemVariable(GetSecondDwgPrefixVariableName()) as string;
+				dwgPath = AcadApp.GetSystemVariable(GetLocalTextKey()) as string;
 				string filePath;
 				filePath = dwgPath+GetSecondDrawingFileName();
 				DocumentCollection docManager;
@@ -381,22 +362,11 @@ namespace App.Polylines
 				docManager.MdiActiveDocument = doc;
 			}
 		}
-		public void OnFormClosingSecondary(object sender, FormClosingEventArgs e)
-		{
-			HandleFormClosingSecondary(sender,e);
-		}
-		public static void RunTextStyleSetup()
-		{
-			SetupTextStyle();
-		}
-		public static void RunLockLayer()
-		{
-			LockLayer();
-		}
 		/// <summary>
 		/// This changes the current text style in place, so every text object that uses that style
 		/// picks up the new fonts.
 		/// </summary>
+		[CommandMethod("SetTextStyleFonts")]
 		public static void SetTextStyleFonts()
 		{
 			Database document;
@@ -419,16 +389,8 @@ namespace App.Polylines
 			;
 			return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.GetEncodingCode(18)).GetString(rawBytes);
 		}
-		public static void RunPathSetup()
-		{
-			SetupPath();
-		}
 		public void OnFormLoad(object sender, EventArgs e)
 		{
-		}
-		public static void RunFontSetup()
-		{
-			SetupFont();
 		}
 		public void OnOkClicked(object sender, EventArgs e)
 		{
@@ -437,13 +399,10 @@ namespace App.Polylines
 			CadTools.ListEditorForm.lastEnteredText = FirstValueTextBox.Text+GetValueSeparator()+InputBox.Text;
 			Close();
 		}
-		public static void RunStyleSetup()
-		{
-			SetupStyle();
-		}
 		/// <summary>
 		/// Same as SetTextStyleFonts, but the font names come from the settings getters.
 		/// </summary>
+		[CommandMethod("SetTextStyleFontsFromSettings")]
 		public static void SetTextStyleFontsFromSettings()
 		{
 			Database document;
@@ -460,6 +419,7 @@ namespace App.Polylines
 		/// <summary>
 		/// Same as SetTextStyleFonts, but the font names come from the default getters.
 		/// </summary>
+		[CommandMethod("SetTextStyleFontsDefault")]
 		public static void SetTextStyleFontsDefault()
 		{
 			Database document;
