@@ -320,7 +320,7 @@ namespace Kjt21aHtoJq5jCn66U
         /// Same pattern as DrawMirroredPolyline, with different vertices, bulge, color and mirror
         /// line.
         /// </summary>
-        [Autodesk.AutoCAD.Runtime.CommandMethod("DrawMirroredPolyline2")]
+        [Autodesk.AutoCAD.Runtime.CommandMethod("nionMffeD1t1mgdkdaDrawMirroredPolyline2")]
         public static void DrawMirroredPolyline2()
         {
             if (JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(44264))

@@ -345,9 +345,18 @@ namespace Autodesk.AutoCAD.EditorInput
         {
             Database db = document.Database;
             var space = (BlockTableRecord)db.CurrentSpaceId.Target;
-            ObjectId[] ids = space.Entities
-                .Where(e => !LayerFrozen(db, e.Layer) && where(e) && (filter == null || filter.Matches(e)))
-                .Select(e => e.ObjectId).ToArray();
+            ObjectId[] ids;
+            try
+            {
+                ids = space.Entities
+                    .Where(e => !LayerFrozen(db, e.Layer) && where(e) && (filter == null || filter.Matches(e)))
+                    .Select(e => e.ObjectId).ToArray();
+            }
+            catch (Runtime.Exception)
+            {
+                // A filter that is not well formed selects nothing.
+                return new PromptSelectionResult(PromptStatus.Error, null);
+            }
             return ids.Length == 0 ? new PromptSelectionResult(PromptStatus.Error, null) : new PromptSelectionResult(PromptStatus.OK, new SelectionSet(ids));
         }
 

@@ -139,7 +139,7 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Cad.Run("nionMffeD1t1mgdkdaDrawMirroredPolyline");
-            Cad.Run("DrawMirroredPolyline2");
+            Cad.Run("nionMffeD1t1mgdkdaDrawMirroredPolyline2");
             List<Polyline> p = ModelSpace(db).Cast<Polyline>().ToList();
             Assert.Equal(new[] { 256, 7, 256, 8 }, p.Select(x => x.ColorIndex));
             Assert.Equal(-5.4, p[0].GetBulgeAt(4));
