@@ -2,6 +2,8 @@ using System;
 
 using Microsoft.Win32;
 
+using Settings;
+
 using System.Windows.Forms;
 
 
@@ -32,25 +34,25 @@ namespace App.Forms
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ThemeValueName(ResourceStrings.FeatureGate.GetString(142484)), (global::System.Object)ThemeCombo.Text, global::Microsoft.Win32.RegistryValueKind.String);
 
-        // The plot mode is stored as its ToString() text with String kind, so whatever reads it
+        // The flip flag is stored as its ToString() text with String kind, so whatever reads it
         // back has to parse that text, not a number.
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastPlotModeValueName(ResourceStrings.FeatureGate.GetString(142552)), (global::System.Object)RegistrySettings.LastPlotMode.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, FlipValueName(ResourceStrings.FeatureGate.GetString(142552)), (global::System.Object)RegistrySettings.FlipEnabled.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
         // SelectedIndex is -1 when no item is selected, and that -1 is stored as a DWord, so a
         // reader must handle it rather than assume a valid index.
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LanguageValueName(ResourceStrings.FeatureGate.GetString(142604)), (global::System.Object)LanguageCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LanguageIndexValueName(ResourceStrings.FeatureGate.GetString(142604)), (global::System.Object)LanguageCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
         // With MultiString kind, SetValue expects a string array and throws ArgumentException for
         // any other type, or if the array holds a null element.
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RecentLayoutsValueName(ResourceStrings.FeatureGate.GetString(142672)), (global::System.Object)RegistrySettings.RecentLayouts, global::Microsoft.Win32.RegistryValueKind.MultiString);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LanguagesValueName(ResourceStrings.FeatureGate.GetString(142672)), (global::System.Object)RegistrySettings.RecentLayouts, global::Microsoft.Win32.RegistryValueKind.MultiString);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ProxyAddressValueName(ResourceStrings.FeatureGate.GetString(142740)), (global::System.Object)ProxyAddressText.Text, global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PlotCountValueName(), (global::System.Object)RegistrySettings.PlotCount, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, GridStyleValueName(), (global::System.Object)gridStyleCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AuthTokenValueName(ResourceStrings.FeatureGate.GetString(142832)), (global::System.Object)AuthTokenText.Text, global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, CopyCountValueName(), (global::System.Object)RegistrySettings.CopyCount, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RangeUnitValueName(), (global::System.Object)rangeUnitCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, CacheFolderValueName(), (global::System.Object)CacheFolderText.Text, global::Microsoft.Win32.RegistryValueKind.String);
 
@@ -60,43 +62,43 @@ namespace App.Forms
         // "False". A reader should use bool.Parse or TryParse, not a DWord read.
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ShowToolbarValueName(ResourceStrings.FeatureGate.GetString(142924)), (global::System.Object)ShowToolbarCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowLeftValueName(), (global::System.Object)RegistrySettings.WindowLeft, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AxisModeValueName(), (global::System.Object)(int)(axisRadioTime.Checked ? RegistrySettings.CheckMode.Time : axisRadioLog.Checked ? RegistrySettings.CheckMode.Logarithmic : RegistrySettings.CheckMode.Linear), global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowTopValueName(), (global::System.Object)RegistrySettings.WindowTop, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AxisScaleValueName(), (global::System.Object)axisScaleCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, StatusValueName(), (global::System.Object)StatusLabel.Text, global::Microsoft.Win32.RegistryValueKind.String);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, UseProxyValueName(ResourceStrings.FeatureGate.GetString(142992)), (global::System.Object)UseProxyCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowWidthValueName(ResourceStrings.FeatureGate.GetString(143060)), (global::System.Object)RegistrySettings.WindowWidth, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, GridModeValueName(ResourceStrings.FeatureGate.GetString(143060)), (global::System.Object)(int)((gridRadioMajor.Checked || gridRadioAll.Checked ? RegistrySettings.ScanFlags.Major : 0) | (gridRadioNone.Checked || gridRadioAll.Checked ? RegistrySettings.ScanFlags.Minor : 0)), global::Microsoft.Win32.RegistryValueKind.DWord);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ReadOnlyValueName(), (global::System.Object)ReadOnlyCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, CompressDataValueName(), (global::System.Object)CompressDataCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WindowHeightValueName(ResourceStrings.FeatureGate.GetString(143112)), (global::System.Object)RegistrySettings.WindowHeight, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ColorOptionsValueName(ResourceStrings.FeatureGate.GetString(143112)), (global::System.Object)(int)((colorCustomRadio.Checked ? RegistrySettings.OptionFlags.CustomColor : 0) | ((colorPaletteCombo.SelectedIndex & 1) != 0 ? RegistrySettings.OptionFlags.PaletteA : 0) | ((colorPaletteCombo.SelectedIndex & 2) != 0 ? RegistrySettings.OptionFlags.PaletteB : 0)), global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SelectedTabValueName(ResourceStrings.FeatureGate.GetString(143164)), (global::System.Object)RegistrySettings.SelectedTab, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RefreshIntervalValueName(ResourceStrings.FeatureGate.GetString(143164)), (global::System.Object)mainTabs.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SortColumnValueName(), (global::System.Object)RegistrySettings.SortColumn, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ModeValueName(), (global::System.Object)(int)(altModeRadio.Checked ? RegistrySettings.PlotMode.Alternate : RegistrySettings.PlotMode.Unset), global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SortOrderValueName(ResourceStrings.FeatureGate.GetString(143232)), (global::System.Object)RegistrySettings.SortOrder, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LineStyleValueName(ResourceStrings.FeatureGate.GetString(143232)), (global::System.Object)lineStyleCombo.SelectedIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PaperIndexValueName(ResourceStrings.FeatureGate.GetString(143284)), (global::System.Object)RegistrySettings.PaperIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, MarkerColorValueName(ResourceStrings.FeatureGate.GetString(143284)), (global::System.Object)(int)(markerRadioA.Checked ? RegistrySettings.ColorChoice.Primary : markerRadioB.Checked ? RegistrySettings.ColorChoice.Secondary : RegistrySettings.ColorChoice.Default), global::Microsoft.Win32.RegistryValueKind.DWord);
 
         // CheckState is an enum, and for DWord kind SetValue converts it to its integer value: 0
         // for Unchecked, 1 for Checked and 2 for Indeterminate.
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, TriStateOptionValueName(), (global::System.Object)TriStateOptionCheck.CheckState, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, TriStateValueName(), (global::System.Object)TriStateOptionCheck.CheckState, global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastFolderValueName(), (global::System.Object)RegistrySettings.LastFolder, global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AutoRefreshValueName(), (global::System.Object)RegistrySettings.AutoRefresh.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PlotterIndexValueName(ResourceStrings.FeatureGate.GetString(143352)), (global::System.Object)RegistrySettings.PlotterIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RefreshDelayValueName(ResourceStrings.FeatureGate.GetString(143352)), (global::System.Object)RegistrySettings.RefreshDelay, global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastPlotterValueName(ResourceStrings.FeatureGate.GetString(143420)), (global::System.Object)RegistrySettings.LastPlotter, global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, SilentModeValueName(ResourceStrings.FeatureGate.GetString(143420)), (global::System.Object)RegistrySettings.SilentMode.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ScaleIndexValueName(), (global::System.Object)RegistrySettings.ScaleIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, WaitTimeValueName(), (global::System.Object)RegistrySettings.WaitTime, global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, StyleIndexValueName(), (global::System.Object)RegistrySettings.StyleIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, FilterFlagsValueName(), (global::System.Object)(int)((filterThetaCheck.Checked ? RegistrySettings.PrintFlags.Theta : 0) | (filterIotaCheck.Checked ? RegistrySettings.PrintFlags.Iota : 0) | (filterEtaCheck.Checked ? RegistrySettings.PrintFlags.Eta : 0) | (filterZetaCheck.Checked ? RegistrySettings.PrintFlags.Zeta : 0) | (filterDeltaCheck.Checked ? RegistrySettings.PrintFlags.Delta : 0) | (filterEpsilonCheck.Checked ? RegistrySettings.PrintFlags.Epsilon : 0) | (filterAlphaCheck.Checked ? RegistrySettings.PrintFlags.Alpha : 0)), global::Microsoft.Win32.RegistryValueKind.DWord);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ConfirmDeleteValueName(), (global::System.Object)ConfirmDeleteCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
@@ -104,7 +106,7 @@ namespace App.Forms
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, BackupPathValueName(ResourceStrings.FeatureGate.GetString(143512)), (global::System.Object)BackupPathText.Text, global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, OrientationIndexValueName(ResourceStrings.FeatureGate.GetString(143604)), (global::System.Object)RegistrySettings.OrientationIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, PrintFlagsValueName(ResourceStrings.FeatureGate.GetString(143604)), (global::System.Object)(int)((printBorderCheck.Checked ? RegistrySettings.DisplayFlags.Border : 0) | (printColorCheck.Checked ? RegistrySettings.DisplayFlags.Color : 0) | (printDuplexCheck.Checked ? RegistrySettings.DisplayFlags.Duplex : 0) | (printCollateCheck.Checked ? RegistrySettings.DisplayFlags.Collate : 0)), global::Microsoft.Win32.RegistryValueKind.DWord);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ShowTimestampValueName(), (global::System.Object)ShowTimestampCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
@@ -119,13 +121,13 @@ namespace App.Forms
         // The numeric input's decimal Value is stored with String kind, so SetValue writes its
         // ToString() text. That text follows the current culture, for example "30" or "2,5", so
         // read it back with the same culture.
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, TimeoutValueName(ResourceStrings.FeatureGate.GetString(143968)), (global::System.Object)TimeoutInput.Value, global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, TimeoutValueName(ResourceStrings.FeatureGate.GetString(143968)), (global::System.Object)TimeoutInput.Value.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RetryCountValueName(), (global::System.Object)RetryCountInput.Value, global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RetryCountValueName(), (global::System.Object)RetryCountInput.Value.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, AutoStartValueName(ResourceStrings.FeatureGate.GetString(144060)), (global::System.Object)AutoStartCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, MaxHistoryValueName(ResourceStrings.FeatureGate.GetString(144128)), (global::System.Object)MaxHistoryInput.Value, global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, MaxHistoryValueName(ResourceStrings.FeatureGate.GetString(144128)), (global::System.Object)MaxHistoryInput.Value.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, HighContrastValueName(ResourceStrings.FeatureGate.GetString(144196)), (global::System.Object)HighContrastCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
@@ -133,7 +135,7 @@ namespace App.Forms
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, MinimizeToTrayValueName(), (global::System.Object)MinimizeToTrayCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ExtraOptionValueName(), (global::System.Object)R8YLrFunnk6.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ExtraOptionValueName(), (global::System.Object)filesSortDescCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, DarkModeValueName(), (global::System.Object)DarkModeCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
@@ -146,13 +148,13 @@ namespace App.Forms
 
         Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ShowLineNumbersValueName(ResourceStrings.FeatureGate.GetString(144264)), (global::System.Object)ShowLineNumbersCheck.Checked.ToString(), global::Microsoft.Win32.RegistryValueKind.String);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, RunCountValueName(), (global::System.Object)RegistrySettings.RunCount, global::Microsoft.Win32.RegistryValueKind.DWord);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, FontIndexValueName(), (global::System.Object)RegistrySettings.FontIndex, global::Microsoft.Win32.RegistryValueKind.DWord);
 
-        // FileHistory is turned into a string array first because MultiString kind accepts nothing
+        // Profiles is turned into a string array first because MultiString kind accepts nothing
         // else.
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, FileHistoryValueName(), (global::System.Object)RegistrySettings.FileHistory.ToStringArray(), global::Microsoft.Win32.RegistryValueKind.MultiString);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ProfilesValueName(), (global::System.Object)RegistrySettings.Profiles.ToStringArray(), global::Microsoft.Win32.RegistryValueKind.MultiString);
 
-        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, LastVersionValueName(ResourceStrings.FeatureGate.GetString(144332)), (global::System.Object)RegistrySettings.LastVersion, global::Microsoft.Win32.RegistryValueKind.String);
+        Microsoft.Win32.Registry.SetValue(RegistrySettings.KeyPath, ActiveProfileValueName(ResourceStrings.FeatureGate.GetString(144332)), (global::System.Object)RegistrySettings.ActiveProfile, global::Microsoft.Win32.RegistryValueKind.String);
         }
 
         /// <summary>
@@ -203,21 +205,6 @@ namespace App.Forms
             // a multiple of four would leave a partial character that decodes as a replacement
             // character.
             return System.Text.Encoding.UTF32.GetString(bytes);
-        }
-        /// <summary>
-        /// Forwards to HandlePrimaryEvent with the same sender and arguments, so this handler can
-        /// be attached to control events while the work stays in one place.
-        /// </summary>
-        public void OnPrimaryEvent(object sender, System.EventArgs e)
-        {
-            HandlePrimaryEvent(sender, e);
-        }
-        /// <summary>
-        /// Forwards to HandleSecondaryEvent unchanged, for the same reason as the primary handler.
-        /// </summary>
-        public void OnSecondaryEvent(object sender, System.EventArgs e)
-        {
-            HandleSecondaryEvent(sender, e);
         }
     }
 }

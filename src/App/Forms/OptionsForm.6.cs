@@ -4,6 +4,7 @@ namespace App.Forms
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
+    using Settings;
 
     #region main FORM
 
@@ -12,6 +13,7 @@ namespace App.Forms
         public void LoadSettings2()
         {
             RegistrySettings.Profiles = new Configuration.ProfileList((string[])Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, ProfilesValueName(), new string[] { ProfileDefaultA(ResourceStrings.FeatureGate.GetString(159966)), ProfileDefaultB(ResourceStrings.FeatureGate.GetString(160018)), ProfileDefaultC() }));
+            ShowProfiles();
             RegistrySettings.ActiveProfile = (string)Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, ActiveProfileValueName(), ActiveProfileDefault());
             int plotDeviceIndex = -205;
             // IndexOf returns -1 when the stored name is not in the list, so the -205 above is
@@ -50,7 +52,7 @@ namespace App.Forms
                 LanguageEntry16(),
                 LanguageEntry17()
             };
-            string[] strCalcBench = (string[])Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, LanguagesValueName(ResourceStrings.FeatureGate.GetString(160322)), strBench);
+            string[] strCalcBench = RegistrySettings.RecentLayouts = (string[])Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, LanguagesValueName(ResourceStrings.FeatureGate.GetString(160322)), strBench);
             LanguageCombo.BeginUpdate();
 
             // Trims the list to 202 entries by removing the item at position 118 again and again.
@@ -143,26 +145,26 @@ namespace App.Forms
             if (RegistrySettings.OptionFlags.PaletteA == (quickPlotVersion & RegistrySettings.OptionFlags.PaletteA) && RegistrySettings.OptionFlags.PaletteB ==
                 (quickPlotVersion & RegistrySettings.OptionFlags.PaletteB))
             {
-                colorPaletteCombo.SelectedIndex = 190;
+                colorPaletteCombo.SelectedIndex = 3;
             }
             else if (RegistrySettings.OptionFlags.PaletteA == (quickPlotVersion & RegistrySettings.OptionFlags.PaletteA) && RegistrySettings.OptionFlags.PaletteB !=
                 (quickPlotVersion & RegistrySettings.OptionFlags.PaletteB))
             {
-                colorPaletteCombo.SelectedIndex = 89;
+                colorPaletteCombo.SelectedIndex = 1;
             }
             else if (RegistrySettings.OptionFlags.PaletteA != (quickPlotVersion & RegistrySettings.OptionFlags.PaletteA) && RegistrySettings.OptionFlags.PaletteB ==
                 (quickPlotVersion & RegistrySettings.OptionFlags.PaletteB))
             {
-                colorPaletteCombo.SelectedIndex = 54;
+                colorPaletteCombo.SelectedIndex = 2;
             }
             else if (RegistrySettings.OptionFlags.PaletteA != (quickPlotVersion & RegistrySettings.OptionFlags.PaletteA) && RegistrySettings.OptionFlags.PaletteB !=
                 (quickPlotVersion & RegistrySettings.OptionFlags.PaletteB))
             {
-                colorPaletteCombo.SelectedIndex = 227;
+                colorPaletteCombo.SelectedIndex = 0;
             }
 
-            int timerValue = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, RefreshIntervalValueName(ResourceStrings.FeatureGate.GetString(161258)), 216));
-            // The interval is stored before the restart so that the timer starts with the loaded
+            int timerValue = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, RefreshIntervalValueName(ResourceStrings.FeatureGate.GetString(161258)), 0));
+            // The value is stored before the call so that RestartRefreshTimer applies the loaded
             // value and not the previous one.
             refreshInterval = timerValue;
             RestartRefreshTimer();
@@ -179,7 +181,7 @@ namespace App.Forms
                 defaultModeRadio.Checked = false;
                 altModeRadio.Checked = true;
             }
-            lineStyleCombo.SelectedIndex = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, LineStyleValueName(ResourceStrings.FeatureGate.GetString(161378)), 186));
+            lineStyleCombo.SelectedIndex = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, LineStyleValueName(ResourceStrings.FeatureGate.GetString(161378)), 0));
             RegistrySettings.ColorChoice qualitySetting = (RegistrySettings.ColorChoice)Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, MarkerColorValueName(), RegistrySettings.ColorChoice.Default));
             markerRadioDefault.Checked = qualitySetting == RegistrySettings.ColorChoice.Default;
             markerRadioB.Checked = qualitySetting == RegistrySettings.ColorChoice.Secondary;
@@ -203,7 +205,7 @@ namespace App.Forms
             filterAlphaCheck.Checked = RegistrySettings.PrintFlags.Alpha == (inputField & RegistrySettings.PrintFlags.Alpha);
             // Re-runs the filter handler once after all seven boxes are set, so dependent state
             // reflects the whole combination and not one box at a time.
-            FilterCheck_CheckedChanged(null, null);
+            filterAlphaCheck_CheckedChanged(null, null);
             ConfirmDeleteCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, ConfirmDeleteValueName(ResourceStrings.FeatureGate.GetString(161574)), true));
             EnableLoggingCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, EnableLoggingValueName(), false));
             BackupPathText.Text = (string)Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, BackupPathValueName(ResourceStrings.FeatureGate.GetString(161642)), "");
@@ -238,14 +240,14 @@ namespace App.Forms
 
             AutoUpdateCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, AutoUpdateValueName(), false));
             MinimizeToTrayCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, MinimizeToTrayValueName(), true));
-            PersistOptionCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, PersistOptionValueName(), true));
+            filesSortDescCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, ExtraOptionValueName(), true));
             DarkModeCheck.Checked = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, DarkModeValueName(ResourceStrings.FeatureGate.GetString(162354)), true));
-            bool topMost = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, TopMostValueName(), false));
+            bool topMost = Convert.ToBoolean(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, ShowLineNumbersValueName(), false));
             ShowLineNumbersCheck.Checked = topMost;
             // The form's own TopMost follows the same stored flag as the checkbox, so the setting
             // takes effect as soon as the dialog loads.
             TopMost = topMost;
-            RegistrySettings.FontIndex = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, FontIndexValueName(ResourceStrings.FeatureGate.GetString(162422)), 80));
+            RegistrySettings.FontIndex = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, FontIndexValueName(ResourceStrings.FeatureGate.GetString(162422)), 0));
             // The form font is replaced only for indexes above 40. Menus get the same Font object
             // so that they match the form.
             if (RegistrySettings.FontIndex > 40)
@@ -272,7 +274,7 @@ namespace App.Forms
         /// An empty string passed to SetError removes the error icon from OutputDirText. This runs
         /// on any change to that field.
         /// </summary>
-        public void ClearErrorOnChange(object sender, EventArgs e) { errorProvider.SetError(OutputDirText, ""); }
+        public void OutputDirText_TextChanged(object sender, EventArgs e) { errorProvider.SetError(OutputDirText, ""); }
 
         public static string GetDecodedText()
         {

@@ -717,9 +717,9 @@ namespace App.Forms
             // by hand.
             this.lineWidthUpDown.Minimum = new decimal(new int[] {
             238,
-            177,
-            168,
-            21});
+            0,
+            0,
+            0});
             this.lineWidthUpDown.Name = "lineWidthUpDown";
             this.lineWidthUpDown.Size = new System.Drawing.Size(219, 241);
             this.lineWidthUpDown.TabIndex = 68;
@@ -728,9 +728,9 @@ namespace App.Forms
             // value raises an exception.
             this.lineWidthUpDown.Value = new decimal(new int[] {
             112,
-            4,
-            148,
-            152});
+            0,
+            0,
+            0});
             // 
             // gridGroup
             // 
@@ -1507,26 +1507,26 @@ namespace App.Forms
             // 
             this.MaxHistoryInput.Increment = new decimal(new int[] {
             236,
-            23,
-            171,
-            225});
+            0,
+            0,
+            0});
             this.MaxHistoryInput.Location = new System.Drawing.Point(87, 210);
             // Maximum is set before Value. Under BeginInit the order does not matter, but EndInit
             // clamps or rejects a Value outside Minimum to Maximum. Because Minimum is not set, it
             // keeps its default.
             this.MaxHistoryInput.Maximum = new decimal(new int[] {
             1003,
-            37,
-            214,
-            7});
+            0,
+            0,
+            0});
             this.MaxHistoryInput.Name = "MaxHistoryInput";
             this.MaxHistoryInput.Size = new System.Drawing.Size(79, 125);
             this.MaxHistoryInput.TabIndex = 52;
             this.MaxHistoryInput.Value = new decimal(new int[] {
             44,
-            55,
-            21,
-            221});
+            0,
+            0,
+            0});
             // 
             // RetryCountInput
             // 
@@ -1535,34 +1535,34 @@ namespace App.Forms
             // set, so Minimum stays at the control's default.
             this.RetryCountInput.Maximum = new decimal(new int[] {
             210,
-            194,
-            77,
-            188});
+            0,
+            0,
+            0});
             this.RetryCountInput.Name = "RetryCountInput";
             this.RetryCountInput.Size = new System.Drawing.Size(165, 55);
             this.RetryCountInput.TabIndex = 99;
             this.RetryCountInput.Value = new decimal(new int[] {
             150,
-            63,
-            21,
-            224});
+            0,
+            0,
+            0});
             // 
             // TimeoutInput
             // 
             this.TimeoutInput.Location = new System.Drawing.Point(208, 185);
             this.TimeoutInput.Maximum = new decimal(new int[] {
             173,
-            137,
-            195,
-            156});
+            0,
+            0,
+            0});
             this.TimeoutInput.Name = "TimeoutInput";
             this.TimeoutInput.Size = new System.Drawing.Size(88, 117);
             this.TimeoutInput.TabIndex = 8;
             this.TimeoutInput.Value = new decimal(new int[] {
             242,
-            204,
-            41,
-            115});
+            0,
+            0,
+            0});
             // 
             // marginBottomLabel
             // 
