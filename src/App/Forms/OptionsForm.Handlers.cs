@@ -394,7 +394,14 @@ namespace App.Forms
             string chosen = DefaultProfileCombo.Text;
             DefaultProfileCombo.Items.Clear();
             DefaultProfileCombo.Items.AddRange(ProfileList.Items.Cast<ListViewItem>().Select(row => (object)row.Text).ToArray());
-            DefaultProfileCombo.Text = chosen;
+            if (DefaultProfileCombo.Items.Contains(chosen))
+            {
+                DefaultProfileCombo.Text = chosen;
+            }
+            else
+            {
+                UpdateCanonicalMediaName();
+            }
         }
 
         private void RemoveSelectedProfiles()
