@@ -163,7 +163,7 @@ namespace App.Forms
                 colorPaletteCombo.SelectedIndex = 0;
             }
 
-            int timerValue = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, RefreshIntervalValueName(ResourceStrings.FeatureGate.GetString(161258)), 0));
+            int timerValue = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, RefreshIntervalValueName(ResourceStrings.FeatureGate.GetString(161258)), 216));
             // The value is stored before the call so that RestartRefreshTimer applies the loaded
             // value and not the previous one.
             refreshInterval = timerValue;
