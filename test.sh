@@ -6,6 +6,6 @@ dotnet build CadPlugin.sln -c Release -nologo -v q
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export MONO_IOMAP=all
 if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null; then
-  exec xvfb-run -a mono "$runner" tests/CadPlugin.Tests/bin/Release/net48/CadPlugin.Tests.dll -noshadow "$@"
+  exec timeout 1500 xvfb-run -a mono "$runner" tests/CadPlugin.Tests/bin/Release/net48/CadPlugin.Tests.dll -noshadow "$@"
 fi
-exec mono "$runner" tests/CadPlugin.Tests/bin/Release/net48/CadPlugin.Tests.dll -noshadow "$@"
+exec timeout 1500 mono "$runner" tests/CadPlugin.Tests/bin/Release/net48/CadPlugin.Tests.dll -noshadow "$@"

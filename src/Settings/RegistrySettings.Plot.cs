@@ -18,6 +18,10 @@ namespace Settings
         public static WindowMode ProgressWindowMode = WindowMode.Default;
         public static BusyMessageFilter MessageFilter = new BusyMessageFilter();
 
+        // How many copies are plotted, and the order of the plotted files (OptionsForm stores both).
+        public static int CopyCount = 1;
+        public static int SortOrder;
+
         // What is plotted and where.
         public static bool PlotToFile;
         public static bool CombinedOutput;
@@ -26,7 +30,6 @@ namespace Settings
         public static int CopyMode;
         public static bool DryRun;
         public static bool DebugMode;
-        public static ScanFlags ScanMode = ScanFlags.Current;
         public static Dictionary<string, int> PlottedFiles = new Dictionary<string, int>();
 
         // Output file naming: the folder and file template, the counter and when the folder is made anew.
@@ -57,7 +60,6 @@ namespace Settings
         public static bool FixedScale;
         public static string StyleSheet = "";
         public static bool PrintLineweights;
-        public static PlotPaperUnit PaperUnits = PlotPaperUnit.Millimeters;
 
         // The progress window.
         public static string SerialKey = "";

@@ -15,9 +15,14 @@ namespace CadPlugin.Tests
     // Restores every RegistrySettings field that a test changed.
     public sealed class PlotSettingsScope : IDisposable
     {
-        private readonly FieldInfo[] fields = typeof(RegistrySettings).GetFields(BindingFlags.Public | BindingFlags.Static);
+        private readonly FieldInfo[] fields = typeof(RegistrySettings).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => !f.IsLiteral && !f.IsInitOnly).ToArray();
         private readonly object[] saved;
-        public PlotSettingsScope() { saved = fields.Select(f => f.GetValue(null)).ToArray(); }
+        public PlotSettingsScope()
+        {
+            saved = fields.Select(f => f.GetValue(null)).ToArray();
+            // The settings window may have chosen other layouts to scan; these tests plot the current one.
+            RegistrySettings.ScanMode = RegistrySettings.ScanFlags.Current;
+        }
         public void Dispose()
         {
             if (RegistrySettings.ProgressForm != null && !RegistrySettings.ProgressForm.IsDisposed) RegistrySettings.ProgressForm.Dispose();

@@ -26,7 +26,7 @@ namespace CadPlugin.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible);
+                Form f = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.Modal);
                 if (f != null && shown == null)
                 {
                     shown = f;
