@@ -62,12 +62,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Database Database { get { return db; } }
         public long Handle { get { return handle; } }
         public bool IsErased { get { return erased; } }
-        public bool IsNewObject { get { return db == null; } }
 
         public void UpgradeOpen() { }
-        public void DowngradeOpen() { }
-
-        public void Erase() { Erase(true); }
 
         public virtual void Erase(bool erasing)
         {
@@ -151,7 +147,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
             return t;
         }
 
-        public Transaction TopTransaction { get { return Stack.Count == 0 ? null : Stack[Stack.Count - 1]; } }
+        internal Transaction TopTransaction { get { return Stack.Count == 0 ? null : Stack[Stack.Count - 1]; } }
     }
 
     // Commit keeps what the transaction did; Dispose without Commit undoes it.
@@ -198,7 +194,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
                 if (!outer.Added.Contains(obj)) outer.Added.Add(obj);
         }
 
-        public void Abort()
+        private void Abort()
         {
             if (ended) return;
             ended = true;
@@ -239,7 +235,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal List<ObjectId> records = new List<ObjectId>();
 
         public bool Has(string name) { return Find(name) != null; }
-        public bool Has(ObjectId id) { return records.Contains(id) && !id.IsErased; }
 
         public ObjectId this[string name]
         {
@@ -293,8 +288,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         public static string ModelSpace { get { return "*Model_Space"; } }
         public static string PaperSpace { get { return "*Paper_Space"; } }
-
-        public bool IsLayout { get { return Name.StartsWith("*Model_Space", StringComparison.OrdinalIgnoreCase) || Name.StartsWith("*Paper_Space", StringComparison.OrdinalIgnoreCase); } }
 
         public ObjectId AppendEntity(Entity entity)
         {
@@ -363,14 +356,14 @@ namespace Autodesk.AutoCAD.DatabaseServices
             return id;
         }
 
-        public ObjectId SetAt(string key, DBObject value)
+        public void Remove(string key) { entries.Remove(key); }
+
+        internal ObjectId SetAt(string key, DBObject value)
         {
             ObjectId id = value.db == null ? db.Register(value, ObjectId) : value.ObjectId;
             entries[key] = id;
             return id;
         }
-
-        public void Remove(string key) { entries.Remove(key); }
 
         void IOwner.Remove(ObjectId id)
         {
@@ -388,7 +381,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial struct TypedValue
     {
         public TypedValue(int typeCode, object value) { TypeCode = (short)typeCode; Value = value; }
-        public TypedValue(int typeCode) : this(typeCode, null) { }
         public short TypeCode { get; }
         public object Value { get; }
         public override string ToString() { return "(" + TypeCode + "," + Value + ")"; }
@@ -534,13 +526,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
         private long nextHandle = 1;
         internal ObjectId layerStatesId;
 
-        public Database() : this(true, false) { }
-
-        public Database(bool buildDefaultDrawing, bool noDocument)
+        public Database()
         {
             TransactionManager = new TransactionManager(this);
             LayerStateManager = new LayerStateManager(this);
-            if (!buildDefaultDrawing) return;
             BlockTableId = Register(new BlockTable(), ObjectId.Null);
             LayerTableId = Register(new LayerTable(), ObjectId.Null);
             LinetypeTableId = Register(new LinetypeTable(), ObjectId.Null);
@@ -564,8 +553,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public ObjectId BlockTableId { get; private set; }
         public ObjectId LayerTableId { get; private set; }
         public ObjectId LinetypeTableId { get; private set; }
-        public ObjectId TextStyleTableId { get; private set; }
-        public ObjectId DimStyleTableId { get; private set; }
+        internal ObjectId TextStyleTableId { get; private set; }
+        internal ObjectId DimStyleTableId { get; private set; }
         public ObjectId Clayer { get; set; }
         public ObjectId Celtype { get; set; }
         public ObjectId Textstyle { get; set; }

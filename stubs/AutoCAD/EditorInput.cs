@@ -19,10 +19,6 @@ namespace Autodesk.AutoCAD.EditorInput
     {
         private readonly List<string> items = new List<string>();
         public void Add(string globalName) { items.Add(globalName); }
-        public void Add(string globalName, string localName) { items.Add(localName); }
-        public void Add(string globalName, string localName, string displayName) { items.Add(localName); }
-        public int Count { get { return items.Count; } }
-        public string Default { get; set; }
         public IEnumerator<string> GetEnumerator() { return items.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
@@ -87,7 +83,6 @@ namespace Autodesk.AutoCAD.EditorInput
         internal SelectionSet(ObjectId[] objectIds) { ids = objectIds; }
         public int Count { get { return ids.Length; } }
         public ObjectId[] GetObjectIds() { return (ObjectId[])ids.Clone(); }
-        public SelectedObject this[int index] { get { return new SelectedObject(ids[index]); } }
         public IEnumerator GetEnumerator() { return ids.Select(id => new SelectedObject(id)).ToList().GetEnumerator(); }
     }
 
@@ -250,8 +245,6 @@ namespace Autodesk.AutoCAD.EditorInput
 
         public void WriteMessage(string message) { Console.Write(message); }
 
-        public void WriteMessage(string message, params object[] parameter) { Console.Write(message, parameter); }
-
         public void Regen() { }
 
         // One answer from standard input: null at its end or for *Cancel*.
@@ -289,8 +282,6 @@ namespace Autodesk.AutoCAD.EditorInput
             }
         }
 
-        public PromptPointResult GetPoint(string message) { return GetPoint(new PromptPointOptions(message)); }
-
         public PromptResult GetKeywords(PromptKeywordOptions options)
         {
             List<string> keywords = options.Keywords.ToList();
@@ -302,7 +293,6 @@ namespace Autodesk.AutoCAD.EditorInput
                 if (line == null) return new PromptResult(PromptStatus.Cancel, null);
                 if (line.Length == 0)
                 {
-                    if (options.Keywords.Default != null) return new PromptResult(PromptStatus.OK, options.Keywords.Default);
                     if (options.AllowNone) return new PromptResult(PromptStatus.None, "");
                     continue;
                 }
@@ -334,11 +324,9 @@ namespace Autodesk.AutoCAD.EditorInput
             }
         }
 
-        public PromptSelectionResult SelectCrossingWindow(Point3d pt1, Point3d pt2) { return SelectCrossingWindow(pt1, pt2, null); }
-
-        public PromptSelectionResult SelectCrossingWindow(Point3d pt1, Point3d pt2, SelectionFilter filter)
+        public PromptSelectionResult SelectCrossingWindow(Point3d pt1, Point3d pt2)
         {
-            return Select(e => Crosses(e, pt1, pt2), filter);
+            return Select(e => Crosses(e, pt1, pt2), null);
         }
 
         private PromptSelectionResult Select(Func<Entity, bool> where, SelectionFilter filter)

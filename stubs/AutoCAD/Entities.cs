@@ -82,7 +82,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Line(Point3d pointer1, Point3d pointer2) { start = pointer1; end = pointer2; }
         public override Point3d StartPoint { get { return start; } set { start = value; } }
         public override Point3d EndPoint { get { return end; } set { end = value; } }
-        public double Length { get { return start.DistanceTo(end); } }
         internal override string DxfName { get { return "LINE"; } }
     }
 
@@ -90,7 +89,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         private Point3d center;
         public Circle() { }
-        public Circle(Point3d center, Vector3d normal, double radius) { this.center = center; Radius = radius; }
         public Point3d Center { get { return center; } set { center = value; } }
         public double Radius { get; set; }
         public override double Area { get { return Math.PI * Radius * Radius; } }
@@ -181,7 +179,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal List<Vertex> vertices = new List<Vertex>();
 
         public Polyline() { }
-        public Polyline(int vertices) { }
 
         public bool Closed { get; set; }
         public double Elevation { get; set; }
@@ -243,23 +240,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
                     area += Math.Sign(bulge) * r * r / 2 * (theta - Math.Sin(theta));
                 }
                 return Math.Abs(area);
-            }
-        }
-
-        public double Length
-        {
-            get
-            {
-                double len = 0;
-                for (int i = 0; i < SegmentCount; i++)
-                {
-                    double chord = vertices[i].Point.DistanceTo(vertices[(i + 1) % vertices.Count].Point);
-                    double b = vertices[i].Bulge;
-                    if (b == 0) { len += chord; continue; }
-                    double theta = 4 * Math.Atan(Math.Abs(b));
-                    len += chord / (2 * Math.Sin(theta / 2)) * theta;
-                }
-                return len;
             }
         }
 
@@ -384,11 +364,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Spline(Point3dCollection point, Vector3d startTangent, Vector3d endTangent, int order, double fitTolerance)
         {
             controlPoints.AddRange(point);
-            Degree = order - 1;
         }
 
-        public int Degree { get; private set; }
-        public int NumControlPoints { get { return controlPoints.Count; } }
         public override Point3d StartPoint { get { return controlPoints.FirstOrDefault(); } }
         public override Point3d EndPoint { get { return controlPoints.LastOrDefault(); } }
         internal override string DxfName { get { return "SPLINE"; } }
@@ -419,7 +396,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal override string DxfName { get { return "LEADER"; } }
 
         public bool AppendVertex(Point3d point) { vertices.Add(point); return true; }
-        public Point3d VertexAt(int index) { return vertices[index]; }
         public void EvaluateLeader() { }
 
         public override void TransformBy(Matrix3d transform)
@@ -447,7 +423,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public double Height { get; set; } = 0.2;
         public string TextString { get; set; } = "";
         public bool IsMirroredInX { get; set; }
-        public double Rotation { get; set; }
         internal override string DxfName { get { return "TEXT"; } }
         internal override string TextValue { get { return TextString; } }
 
@@ -463,7 +438,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         private Point3d location;
         public Point3d Location { get { return location; } set { location = value; } }
         public double Width { get; set; }
-        public double TextHeight { get; set; } = 0.2;
         public string Contents { get; set; } = "";
         public string Text { get { return Contents; } }
         internal override string DxfName { get { return "MTEXT"; } }
@@ -474,7 +448,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         {
             base.TransformBy(transform);
             Width *= transform.ScaleFactor;
-            TextHeight *= transform.ScaleFactor;
         }
     }
 
@@ -487,14 +460,12 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         internal List<KeyValuePair<HatchLoopTypes, ObjectId[]>> loops = new List<KeyValuePair<HatchLoopTypes, ObjectId[]>>();
         public string PatternName { get; private set; } = "SOLID";
-        public HatchPatternType PatternType { get; private set; } = HatchPatternType.PreDefined;
         public bool Associative { get; set; }
         public int NumberOfLoops { get { return loops.Count; } }
         internal override string DxfName { get { return "HATCH"; } }
 
         public void SetHatchPattern(HatchPatternType patType, string patName)
         {
-            PatternType = patType;
             PatternName = patName;
         }
 
@@ -548,7 +519,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Point3d XLine1Point { get { return xLine1Point; } set { xLine1Point = value; } }
         public Point3d XLine2Point { get { return xLine2Point; } set { xLine2Point = value; } }
         public Point3d DimLinePoint { get { return dimLinePoint; } set { dimLinePoint = value; } }
-        public double Measurement { get { return xLine1Point.DistanceTo(xLine2Point); } }
     }
 
     public partial class ArcDimension : Dimension
@@ -577,7 +547,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Point3d Center { get { return center; } set { center = value; } }
         public Point3d ChordPoint { get { return chordPoint; } set { chordPoint = value; } }
         public double LeaderLength { get; set; }
-        public double Measurement { get { return center.DistanceTo(chordPoint); } }
     }
 
     public partial class RadialDimensionLarge : Dimension
@@ -588,7 +557,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Point3d OverrideCenter { get { return overrideCenter; } set { overrideCenter = value; } }
         public Point3d JogPoint { get { return jogPoint; } set { jogPoint = value; } }
         public double JogAngle { get; set; }
-        public double Measurement { get { return center.DistanceTo(chordPoint); } }
     }
 
     public partial class LineAngularDimension2 : Dimension

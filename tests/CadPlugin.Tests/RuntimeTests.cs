@@ -97,13 +97,22 @@ namespace CadPlugin.Tests
             values.SetValue(new TypedValue(-4, "<NOT"), 1);
             values.SetValue(new TypedValue((int)DxfCode.Color, 3), 2);
             values.SetValue(new TypedValue(-4, "NOT>"), 3);
-            Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-            Assert.Equal(1, ed.SelectCrossingWindow(new Point3d(-5, -5, 0), new Point3d(20, 20, 0), new SelectionFilter(values)).Value.Count);
+            Assert.Equal(1, SelectAll(values).Value.Count);
             var withEmptySlot = new TypedValue[2];
             withEmptySlot.SetValue(new TypedValue((int)DxfCode.Start, "LINE"), 1);
-            Assert.Equal(1, ed.SelectCrossingWindow(new Point3d(-5, -5, 0), new Point3d(20, 20, 0), new SelectionFilter(withEmptySlot)).Value.Count);
+            Assert.Equal(1, SelectAll(withEmptySlot).Value.Count);
             var absentCode = new[] { new TypedValue(1001, "APP") };
-            Assert.Equal(PromptStatus.Error, ed.SelectCrossingWindow(new Point3d(-5, -5, 0), new Point3d(20, 20, 0), new SelectionFilter(absentCode)).Status);
+            Assert.Equal(PromptStatus.Error, SelectAll(absentCode).Status);
+        }
+
+        private static PromptSelectionResult SelectAll(TypedValue[] filter)
+        {
+            System.IO.TextReader oldIn = Console.In;
+            System.IO.TextWriter oldOut = Console.Out;
+            Console.SetIn(new System.IO.StringReader("ALL\n"));
+            Console.SetOut(new System.IO.StringWriter());
+            try { return Application.DocumentManager.MdiActiveDocument.Editor.GetSelection(new SelectionFilter(filter)); }
+            finally { Console.SetIn(oldIn); Console.SetOut(oldOut); }
         }
     }
 }
