@@ -99,14 +99,12 @@ namespace Autodesk.AutoCAD.ApplicationServices
             return NewDocument();
         }
 
-        // Opens a drawing file: the stand-in's plain-text drawing where the file holds one, else an empty
-        // drawing under that name. A file that does not exist fails, as in AutoCAD.
+        // Opens a drawing file as an empty drawing under its name (DWG is not read). A file that does not
+        // exist fails, as in AutoCAD.
         public Document Open(string fileName, bool forReadOnly)
         {
             if (!File.Exists(fileName)) throw new AcException(ErrorStatus.FileNotFound, fileName);
-            var db = new Database();
-            DrawingFile.Read(fileName, db);
-            var doc = new Document(fileName, db);
+            var doc = new Document(fileName, new Database());
             documents.Add(doc);
             active = doc;
             return doc;

@@ -92,6 +92,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Point3d Center { get { return center; } set { center = value; } }
         public double Radius { get; set; }
         public override double Area { get { return Math.PI * Radius * Radius; } }
+        public override Point3d StartPoint { get { return new Point3d(center.X + Radius, center.Y, center.Z); } }
+        public override Point3d EndPoint { get { return StartPoint; } }
         internal override string DxfName { get { return "CIRCLE"; } }
 
         public override void TransformBy(Matrix3d transform)
