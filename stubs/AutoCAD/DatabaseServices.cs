@@ -22,8 +22,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
         internal readonly DBObject Target;
         internal ObjectId(DBObject target) { Target = target; }
         public static ObjectId Null { get { return default(ObjectId); } }
-        public bool IsNull { get { return Target == null; } }
-        public bool IsErased { get { return Target != null && Target.IsErased; } }
+        internal bool IsNull { get { return Target == null; } }
+        internal bool IsErased { get { return Target != null && Target.IsErased; } }
         public Database Database { get { return Target == null ? null : Target.Database; } }
         public long Handle { get { return Target == null ? 0 : Target.Handle; } }
         public bool Equals(ObjectId other) { return ReferenceEquals(Target, other.Target); }
@@ -349,7 +349,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public bool Contains(string key) { return entries.ContainsKey(key); }
         public int Count { get { return entries.Count; } }
 
-        public ObjectId GetAt(string key)
+        internal ObjectId GetAt(string key)
         {
             ObjectId id;
             if (!entries.TryGetValue(key, out id)) throw new AcException(ErrorStatus.KeyNotFound, key);

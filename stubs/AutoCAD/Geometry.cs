@@ -35,10 +35,10 @@ namespace Autodesk.AutoCAD.Geometry
         public double Z { get; }
         public static Vector3d ZAxis { get { return new Vector3d(0, 0, 1); } }
         public double Length { get { return Math.Sqrt(X * X + Y * Y + Z * Z); } }
-        public Vector3d GetNormal() { double l = Length; return l == 0 ? this : new Vector3d(X / l, Y / l, Z / l); }
-        public double DotProduct(Vector3d v) { return X * v.X + Y * v.Y + Z * v.Z; }
-        public Vector3d CrossProduct(Vector3d v) { return new Vector3d(Y * v.Z - Z * v.Y, Z * v.X - X * v.Z, X * v.Y - Y * v.X); }
-        public Vector3d MultiplyBy(double f) { return new Vector3d(X * f, Y * f, Z * f); }
+        internal Vector3d GetNormal() { double l = Length; return l == 0 ? this : new Vector3d(X / l, Y / l, Z / l); }
+        internal double DotProduct(Vector3d v) { return X * v.X + Y * v.Y + Z * v.Z; }
+        internal Vector3d CrossProduct(Vector3d v) { return new Vector3d(Y * v.Z - Z * v.Y, Z * v.X - X * v.Z, X * v.Y - Y * v.X); }
+        internal Vector3d MultiplyBy(double f) { return new Vector3d(X * f, Y * f, Z * f); }
         public Vector3d TransformBy(Matrix3d m) { return m.ApplyVector(this); }
         public override string ToString() { return "(" + Point2d.Fmt(X) + "," + Point2d.Fmt(Y) + "," + Point2d.Fmt(Z) + ")"; }
     }
@@ -54,8 +54,8 @@ namespace Autodesk.AutoCAD.Geometry
     {
         public CoordinateSystem3d(Point3d origin, Vector3d x, Vector3d y) { Origin = origin; Xaxis = x; Yaxis = y; }
         public Point3d Origin { get; }
-        public Vector3d Xaxis { get; }
-        public Vector3d Yaxis { get; }
+        internal Vector3d Xaxis { get; }
+        internal Vector3d Yaxis { get; }
         public Vector3d Zaxis { get { return Xaxis.CrossProduct(Yaxis); } }
     }
 
@@ -67,7 +67,7 @@ namespace Autodesk.AutoCAD.Geometry
 
         private double[] M { get { return m ?? new double[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1 }; } }
 
-        public static Matrix3d Identity { get { return new Matrix3d(null); } }
+        internal static Matrix3d Identity { get { return new Matrix3d(null); } }
 
         public static Matrix3d Displacement(Vector3d v)
         {
@@ -123,7 +123,7 @@ namespace Autodesk.AutoCAD.Geometry
             }
         }
 
-        public double Determinant
+        internal double Determinant
         {
             get
             {
@@ -133,7 +133,7 @@ namespace Autodesk.AutoCAD.Geometry
         }
 
         // The length factor of a uniform scaling part.
-        public double ScaleFactor { get { return Math.Pow(Math.Abs(Determinant), 1.0 / 3.0); } }
+        internal double ScaleFactor { get { return Math.Pow(Math.Abs(Determinant), 1.0 / 3.0); } }
 
         internal Point3d Apply(Point3d p)
         {
