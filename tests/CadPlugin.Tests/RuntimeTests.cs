@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Text;
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.DatabaseServices;
@@ -45,13 +46,25 @@ namespace CadPlugin.Tests
         }
 
         [Fact]
-        public void LicenceChecksRefuse()
+        public void LicensedClassesRefuseOnFirstUse()
         {
             Assert.False(EncodingProvider.IsValidLicense(47696));
-            Assert.False(LicenseManager.IsValid(typeof(CadUtilities.DrawingCommands)));
-            Assert.Throws<LicenseException>(() => LicenseManager.Validate(typeof(App.Licensing.LicensedComponents2)));
             Assert.Throws<TypeInitializationException>(() => App.Licensing2.DefaultLicenseProvider.Instance);
-            Assert.Throws<TypeInitializationException>(() => new App.Licensing.LicensedControl());
+            var e = Assert.Throws<TypeInitializationException>(() => new App.Licensing.LicensedControl());
+            Assert.IsType<LicenseException>(e.InnerException);
+        }
+
+        [Fact]
+        public void NoTypeWithALicenceProviderIsValid()
+        {
+            var attributed = typeof(App.Licensing.LicensedControl).Assembly.GetTypes()
+                .Where(t => t.IsDefined(typeof(LicenseProviderAttribute), false)).ToList();
+            Assert.Equal(9, attributed.Count);
+            foreach (Type t in attributed)
+            {
+                Assert.False(LicenseManager.IsValid(t));
+                Assert.Throws<LicenseException>(() => LicenseManager.Validate(t));
+            }
         }
 
         [Fact]
