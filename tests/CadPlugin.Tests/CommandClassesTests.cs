@@ -15,33 +15,12 @@ namespace CadPlugin.Tests
     // The jobs of Ganymede, Crosstex, nionMffeD1t1mgdkda and Tool1 (mMo9twLAovdp0asn9c), run as the host runs them.
     public class CommandClassesTests
     {
-        private static List<Entity> ModelSpace(Database db)
-        {
-            using (Transaction tr = db.TransactionManager.StartTransaction())
-            {
-                var bt = (BlockTable)tr.GetObject(db.BlockTableId, OpenMode.ForRead);
-                var ms = (BlockTableRecord)tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForRead);
-                return ms.Cast<ObjectId>().Select(id => (Entity)tr.GetObject(id, OpenMode.ForRead)).ToList();
-            }
-        }
-
         private static LayerTableRecord Layer(Database db, string name)
         {
             using (Transaction tr = db.TransactionManager.StartTransaction())
             {
                 var lt = (LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForRead);
                 return lt.Has(name) ? (LayerTableRecord)tr.GetObject(lt[name], OpenMode.ForRead) : null;
-            }
-        }
-
-        private static void Add(Database db, params Entity[] entities)
-        {
-            using (Transaction tr = db.TransactionManager.StartTransaction())
-            {
-                var bt = (BlockTable)tr.GetObject(db.BlockTableId, OpenMode.ForRead);
-                var ms = (BlockTableRecord)tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
-                foreach (Entity e in entities) ms.AppendEntity(e);
-                tr.Commit();
             }
         }
 
@@ -60,7 +39,7 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Cad.Run("DrawCirclesAndCopies");
-            List<Circle> c = ModelSpace(db).Cast<Circle>().ToList();
+            List<Circle> c = Cad.ModelSpace(db).Cast<Circle>().ToList();
             Assert.Equal(4, c.Count);
             Assert.Equal(new Point3d(21.3, 3.5, 3.8).ToString(), c[2].Center.ToString());
             Assert.Equal(8.3, c[3].Radius);
@@ -78,7 +57,7 @@ namespace CadPlugin.Tests
             Assert.True(Layer(db, Ganymede.GetFrozenLayerName()).IsFrozen);
             Assert.True(Layer(db, Ganymede.ReadAnsiAbcName()).IsFrozen);
             Cad.Run("AddPolylineToModelSpace");
-            var pl = (Polyline)ModelSpace(db).Single();
+            var pl = (Polyline)Cad.ModelSpace(db).Single();
             Assert.Equal("(5.4,8) (8,5.2) (8.1,6.4)", string.Join(" ", Enumerable.Range(0, 3).Select(pl.GetPoint2dAt)));
         }
 
@@ -91,7 +70,7 @@ namespace CadPlugin.Tests
             Assert.False(Ganymede.IsProductActivated());
             foreach (string command in new[] { "GanymedeFreezeNewLayer", "DrawLineEntity", "DrawPolylineEntity" })
                 Assert.DoesNotContain("[Alert]", Cad.Run(command));
-            Assert.Empty(ModelSpace(db));
+            Assert.Empty(Cad.ModelSpace(db));
             Assert.Null(Layer(db, Ganymede.ReadAnsiAbcName()));
         }
 
@@ -100,13 +79,13 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Assert.Contains("[Alert] " + Crosstex.GetSelectionCountLabel() + "0", Cad.Run("CountSelection", "", ""));
-            Add(db, new Circle { Center = new Point3d(1, 1, 0), Radius = 1 }, new Line(new Point3d(10, 0, 0), new Point3d(12, 0, 0)));
+            Cad.Add(db, new Circle { Center = new Point3d(1, 1, 0), Radius = 1 }, new Line(new Point3d(10, 0, 0), new Point3d(12, 0, 0)));
             Assert.Contains(Crosstex.GetSelectionCountLabel() + "3", Cad.Run("CountSelection", "ALL", "W 9,-1 13,1"));
             Cad.Run("RecolorSelection", "");
             Cad.Run("CrosstexColorSelectionMagenta", "W 9,-1 13,1");
-            Assert.Equal(new[] { 256, 6 }, ModelSpace(db).Select(e => e.ColorIndex));
+            Assert.Equal(new[] { 256, 6 }, Cad.ModelSpace(db).Select(e => e.ColorIndex));
             Cad.Run("RecolorSelection", "ALL");
-            Assert.All(ModelSpace(db), e => Assert.Equal(6, e.ColorIndex));
+            Assert.All(Cad.ModelSpace(db), e => Assert.Equal(6, e.ColorIndex));
         }
 
         [Fact]
@@ -114,7 +93,7 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Assert.Contains("[Alert] " + Crosstex.dmK9bpfbU3g(), Cad.Run("CountCrossingWindow"));
-            Add(db, new Circle { Center = new Point3d(4, 2, 0), Radius = 2 }, new Line(new Point3d(12, 9, 0), new Point3d(20, 20, 0)), new Line(new Point3d(0, 20, 0), new Point3d(1, 21, 0)));
+            Cad.Add(db, new Circle { Center = new Point3d(4, 2, 0), Radius = 2 }, new Line(new Point3d(12, 9, 0), new Point3d(20, 20, 0)), new Line(new Point3d(0, 20, 0), new Point3d(1, 21, 0)));
             Assert.Contains(Crosstex.GetSelectionCountLabel() + "2", Cad.Run("CountCrossingWindow"));
         }
 
@@ -125,7 +104,7 @@ namespace CadPlugin.Tests
             Cad.Run("AddNoteWithLeader");
             Cad.Run("AddAnnotationWithLeader");
             Cad.Run("AddOrdinateDimension");
-            List<Entity> all = ModelSpace(db);
+            List<Entity> all = Cad.ModelSpace(db);
             Assert.Equal(new[] { "MText", "Leader", "MText", "Leader", "OrdinateDimension" }, all.Select(e => e.GetType().Name));
             Assert.Equal(all[2].ObjectId, ((Leader)all[3]).Annotation);
             Assert.Equal(Crosstex.GetGreeting(), ((MText)all[0]).Contents);
@@ -140,7 +119,7 @@ namespace CadPlugin.Tests
             Database db = Cad.NewDrawing().Database;
             Cad.Run("nionMffeD1t1mgdkdaDrawMirroredPolyline");
             Cad.Run("nionMffeD1t1mgdkdaDrawMirroredPolyline2");
-            List<Polyline> p = ModelSpace(db).Cast<Polyline>().ToList();
+            List<Polyline> p = Cad.ModelSpace(db).Cast<Polyline>().ToList();
             Assert.Equal(new[] { 256, 7, 256, 8 }, p.Select(x => x.ColorIndex));
             Assert.Equal(-5.4, p[0].GetBulgeAt(4));
             Matrix3d mirror = Matrix3d.Mirroring(new Line3d(new Point3d(4.0, 7.25, 2.1), new Point3d(5.1, 7.25, 3.3)));
@@ -155,7 +134,7 @@ namespace CadPlugin.Tests
             Cad.Run("DrawArcDimensionWithDefaultText");
             Cad.Run("DrawLeaderWithText");
             Cad.Run("DrawHatchedArcAndCircle");
-            List<Entity> all = ModelSpace(db);
+            List<Entity> all = Cad.ModelSpace(db);
             Assert.Equal(new[] { "ArcDimension", "ArcDimension", "MText", "Leader", "Arc", "Line", "Hatch", "Circle" }, all.Select(e => e.GetType().Name));
             Assert.Equal(nionMffeD1t1mgdkda.GetDimensionText(), ((ArcDimension)all[0]).DimensionText);
             Assert.Equal(all[2].ObjectId, ((Leader)all[3]).Annotation);
@@ -171,7 +150,7 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Assert.Contains("[Alert] " + nionMffeD1t1mgdkda.GetNoSelectionText(), Cad.Run("nionMffeD1t1mgdkdaShowCrossingSelectionCount"));
-            Add(db, new Line(new Point3d(0, 0, 0), new Point3d(3, 3, 0)), new Circle { Center = new Point3d(9, 7, 0), Radius = 0.5 }, new Line(new Point3d(11, 0, 0), new Point3d(12, 1, 0)));
+            Cad.Add(db, new Line(new Point3d(0, 0, 0), new Point3d(3, 3, 0)), new Circle { Center = new Point3d(9, 7, 0), Radius = 0.5 }, new Line(new Point3d(11, 0, 0), new Point3d(12, 1, 0)));
             Assert.Contains(nionMffeD1t1mgdkda.GetText4() + "2", Cad.Run("RunCrossingSelectionCount"));
         }
 
@@ -182,7 +161,7 @@ namespace CadPlugin.Tests
             Cad.Run("AddSamplePolyline");
             Cad.Run("mZEKRfAKyKP");
             Cad.Run("polys");
-            List<Polyline> p = ModelSpace(db).Cast<Polyline>().ToList();
+            List<Polyline> p = Cad.ModelSpace(db).Cast<Polyline>().ToList();
             Assert.All(p, x => Assert.True(x.Closed && x.NumberOfVertices == 6));
             Assert.Equal(new Point3d(0.84, 8.434, 0).ToString(), p[0].GetPoint3dAt(0).ToString());
             Assert.Equal(new Point3d(-0.8, -5.375, -6.6).ToString(), p[1].GetPoint3dAt(0).ToString());
@@ -195,10 +174,10 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Cad.Run("AddExplodedPolyline");
-            Assert.Equal(Enumerable.Repeat("Arc", 5), ModelSpace(db).Select(e => e.GetType().Name));
+            Assert.Equal(Enumerable.Repeat("Arc", 5), Cad.ModelSpace(db).Select(e => e.GetType().Name));
             Database db2 = Cad.NewDrawing().Database;
             Cad.Run("DKQKjFvJtQd");
-            List<Polyline> p = ModelSpace(db2).Cast<Polyline>().ToList();
+            List<Polyline> p = Cad.ModelSpace(db2).Cast<Polyline>().ToList();
             Assert.Equal(2, p.Count);
             Assert.Equal(p[0].GetBulgeAt(0), p[1].GetBulgeAt(0));
             Assert.NotEqual(p[0].StartPoint, p[1].StartPoint);
@@ -209,7 +188,7 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             Cad.Run("chZKjgbj1rJ");
-            var dim = (OrdinateDimension)ModelSpace(db).Single();
+            var dim = (OrdinateDimension)Cad.ModelSpace(db).Single();
             Assert.Equal(new Point3d(13.2, 7.1, 2.3), dim.LeaderEndPoint);
             Cad.Run("TexStyle");
             using (Transaction tr = db.TransactionManager.StartTransaction())
@@ -226,7 +205,7 @@ namespace CadPlugin.Tests
             Database db = Cad.NewDrawing().Database;
             Assert.DoesNotContain("removed", Cad.Run("cWyKjOn3dS2"));
             AddLayers(db, "Used", "Unused");
-            Add(db, new Line(new Point3d(0, 0, 0), new Point3d(1, 1, 0)) { Layer = "Used" });
+            Cad.Add(db, new Line(new Point3d(0, 0, 0), new Point3d(1, 1, 0)) { Layer = "Used" });
             string output = Cad.Run("hHpKj3MF4yF");
             Assert.DoesNotContain("[Alert]", output);
             Assert.Null(Layer(db, "Unused"));
@@ -254,7 +233,7 @@ namespace CadPlugin.Tests
         public void FilteredCountsPromptAndFindNothingWithoutTheApplicationsData()
         {
             Database db = Cad.NewDrawing().Database;
-            Add(db, new MText { Contents = mMo9twLAovdp0asn9c.CenterText() }, new Circle { Radius = 1 });
+            Cad.Add(db, new MText { Contents = mMo9twLAovdp0asn9c.CenterText() }, new Circle { Radius = 1 });
             foreach (string command in new[] { "oZkKjykMn4K", "meTKrNmKYUE", "RVoKR5M0d0C", "wI2KRAg139f" })
             {
                 string output = Cad.Run(command, "ALL");

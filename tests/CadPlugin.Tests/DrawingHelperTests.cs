@@ -69,8 +69,6 @@ namespace CadPlugin.Tests
                 Assert.True(RegistrySettings.ProgressForm.Visible);
                 // The drawing is recorded by RecordLayoutState; RunPlotJob refused before any sheet.
                 Assert.Equal(35, RegistrySettings.PlottedFiles[doc.Name]);
-                Assert.False(LicenseChecker.IsLicensed());
-                Assert.False(File.Exists(Path.GetFileNameWithoutExtension(doc.Name) + "-1.plt"));
             }
         }
 

@@ -62,10 +62,12 @@ namespace CadPlugin.Tests
             f.CacheFolderText.Text = folder;
         }
 
-        // Runs the host's command; while the modal window is open, the timer hands it to the action.
+        // Runs the host's command; while the modal window is open, the timer hands it to the action, whose
+        // failure fails the test.
         private static string RunCommand(Action<OptionsForm> action)
         {
             int ticks = 0;
+            Exception failure = null;
             using (Timer timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
@@ -74,7 +76,8 @@ namespace CadPlugin.Tests
                     if (form != null && form.Visible)
                     {
                         timer.Stop();
-                        action(form);
+                        try { action(form); }
+                        catch (Exception ex) { failure = ex; }
                         if (!form.IsDisposed && form.Visible) form.cancelButton.PerformClick();
                     }
                     else if (++ticks > 100)
@@ -84,7 +87,9 @@ namespace CadPlugin.Tests
                     }
                 };
                 timer.Start();
-                return Cad.Run("ShowOptionsForm");
+                string output = Cad.Run("ShowOptionsForm");
+                if (failure != null) throw failure;
+                return output;
             }
         }
 

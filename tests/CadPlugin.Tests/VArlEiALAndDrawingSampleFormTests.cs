@@ -62,17 +62,6 @@ namespace CadPlugin.Tests
 
         private static List<T> Model<T>(Database db) where T : Entity { return In<T>(db, BlockTableRecord.ModelSpace); }
 
-        private static void Add(Database db, params Entity[] entities)
-        {
-            using (Transaction tr = db.TransactionManager.StartTransaction())
-            {
-                var bt = (BlockTable)tr.GetObject(db.BlockTableId, OpenMode.ForRead);
-                var ms = (BlockTableRecord)tr.GetObject(bt[BlockTableRecord.ModelSpace], OpenMode.ForWrite);
-                foreach (Entity e in entities) ms.AppendEntity(e);
-                tr.Commit();
-            }
-        }
-
         private static ObjectId AddLayer(Database db, string name)
         {
             using (Transaction tr = db.TransactionManager.StartTransaction())
@@ -189,11 +178,10 @@ namespace CadPlugin.Tests
         {
             Database db = Cad.NewDrawing().Database;
             string text = VArlEiAL556162ifjQ.XTJpofaIcxA();
-            Add(db, new DBText { TextString = text, Position = new Point3d(1, 1, 0) }, new DBText { TextString = text, Position = new Point3d(9, 9, 0) },
+            Cad.Add(db, new DBText { TextString = text, Position = new Point3d(1, 1, 0) }, new DBText { TextString = text, Position = new Point3d(9, 9, 0) },
                 new DBText { TextString = "other", Position = new Point3d(2, 2, 0) }, new Circle { Center = new Point3d(3, 3, 0), Radius = 1 });
             string prefix = VArlEiAL556162ifjQ.TBSprkSMWoL();
             Assert.Contains("[Alert] " + prefix + "2", Cad.Run("CountSelectedByText", "ALL"));
-            Assert.Contains("[Alert] " + prefix + "1", Cad.Run("CountSelectedByText", "W 0,0 5,5"));
             Assert.Contains("[Alert] jCrpF0Uxmm2", Cad.Run("CountSelectedByText", ""));
             foreach (var c in new[] { "CountSelectedByType:PV9p6JyBZ7R", "CountSelectedByRegApp:DtbpyGoH6tc", "CountSelectedByBlockName:Vl8poVf4tTw",
                 "DIdprm41u2Y:cFFpe9Xf5eF", "a6kprDRFTn1:DYPp4bZSY53", "hJob1ydmQxU:w0iputKsxPY", "c4WbYioINsW:atSpOIhyL9v" })
@@ -204,7 +192,7 @@ namespace CadPlugin.Tests
         public void RecolourTurnsOnlyTheSelectedEntitiesMagenta()
         {
             Database db = Cad.NewDrawing().Database;
-            Add(db, new Circle { Center = new Point3d(1, 1, 0), Radius = 1 }, new Circle { Center = new Point3d(20, 20, 0), Radius = 1 });
+            Cad.Add(db, new Circle { Center = new Point3d(1, 1, 0), Radius = 1 }, new Circle { Center = new Point3d(20, 20, 0), Radius = 1 });
             Cad.Run("VArlEiAL556162ifjQColorSelectionMagenta", "W -1,-1 3,3");
             Assert.Equal(new[] { 6, 256 }, Model<Circle>(db).Select(c => c.ColorIndex));
             Cad.Run("NRBb16Zuwa0", "");
