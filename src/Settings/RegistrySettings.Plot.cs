@@ -18,7 +18,7 @@ namespace Settings
         public static WindowMode ProgressWindowMode = WindowMode.Default;
         public static BusyMessageFilter MessageFilter = new BusyMessageFilter();
 
-        // How many copies are plotted, and the order of the plotted files (OptionsForm stores both).
+        // How many copies are plotted, and the order of the plotted files.
         public static int CopyCount = 1;
         public static int SortOrder;
 

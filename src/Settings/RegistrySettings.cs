@@ -29,7 +29,7 @@ namespace Settings
         public enum RangeUnit { Default = 0 }
         public enum AxisScale { Default = 0 }
         // Time, Logarithmic and Linear are the axis radios of OptionsForm; the rest are the plot code's modes.
-        public enum CheckMode { Time = 0, Logarithmic = 1, Linear = 2, PerDocument, PerBatch, Always, Once, Many, EachFile, AfterClose }
+        public enum CheckMode { Time = 0, Logarithmic = 1, Linear = 2, PerDocument, PerBatch, Always, Once, Many }
         [Flags] public enum ScanFlags { Default = 0, Current = 0, Major = 2, Minor = 4 }
         [Flags] public enum OptionFlags { CustomColor = 1, PaletteA = 2, PaletteB = 4 }
         public enum PlotMode { Unset = -1, Alternate = 0 }

@@ -164,7 +164,7 @@ namespace App.Forms
             }
 
             int timerValue = Convert.ToInt32(Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, RefreshIntervalValueName(ResourceStrings.FeatureGate.GetString(161258)), 216));
-            // The value is stored before the call so that RestartRefreshTimer applies the loaded
+            // The interval is stored before the restart so that the timer starts with the loaded
             // value and not the previous one.
             refreshInterval = timerValue;
             RestartRefreshTimer();

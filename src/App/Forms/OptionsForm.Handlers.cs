@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -347,21 +346,12 @@ namespace App.Forms
 
         public void aboutMenuSelectAllItem_Click(object sender, EventArgs e) { (ActiveControl as TextBoxBase)?.SelectAll(); }
 
-        // About tab. The links' targets are not in the project: a link opens its LinkData where it has one.
+        // About tab. The links' targets are not in the project: a click marks the link visited.
 
-        public void aboutProjectLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { OpenLink(aboutProjectLink, e); }
-        public void aboutLicenseLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { OpenLink(aboutLicenseLink, e); }
-        public void aboutHomeLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { OpenLink(aboutHomeLink, e); }
-        public void aboutSupportLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { OpenLink(aboutSupportLink, e); }
-
-        private void OpenLink(LinkLabel link, LinkLabelLinkClickedEventArgs e)
-        {
-            link.LinkVisited = true;
-            if (e.Link.LinkData != null)
-            {
-                Process.Start(e.Link.LinkData.ToString());
-            }
-        }
+        public void aboutProjectLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { aboutProjectLink.LinkVisited = true; }
+        public void aboutLicenseLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { aboutLicenseLink.LinkVisited = true; }
+        public void aboutHomeLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { aboutHomeLink.LinkVisited = true; }
+        public void aboutSupportLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { aboutSupportLink.LinkVisited = true; }
 
         // There is no update source to ask; the button shows the version that runs.
         public void aboutCheckUpdateButton_Click(object sender, EventArgs e)
