@@ -65,7 +65,6 @@ namespace AcadToolkit
         public static string GetPdfFilterText() { return nameof(GetPdfFilterText); }
         public static string GetPrintButtonText() { return nameof(GetPrintButtonText); }
         public static string GetAlertText() { return nameof(GetAlertText); }
-        public static string GetFrozenLayerName() { return nameof(GetFrozenLayerName); }
         public static string GetMenuLabelUtf8() { return nameof(GetMenuLabelUtf8); }
         public static string GOVGhTnIL8S() { return nameof(GOVGhTnIL8S); }
         public static string rM9GnO4KqvJ() { return nameof(rM9GnO4KqvJ); }

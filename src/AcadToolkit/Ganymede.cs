@@ -325,7 +325,7 @@ namespace AcadToolkit
                     // Open the Layer table for read
                     LayerTable acLyrTbl;
                     acLyrTbl = acTrans.GetObject(acCurDb.LayerTableId, OpenMode.ForRead) as LayerTable;
-                    string sLayerName = GetFrozenLayerName();
+                    string sLayerName = ReadAnsiAbcName();
                     // Check whether to use a new layer or an existing one
                     LayerTableRecord AcLyrTblRec;
                     // As in FreezeNewLayer, a missing layer is created and an existing one is

@@ -62,7 +62,6 @@ namespace CadDrawingSamples
         /// </summary>
         private void eisN9dX7XOx(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = false;
         }
 
         /// <summary>

@@ -2,15 +2,9 @@ using System.Windows.Forms;
 
 namespace DimensionTools
 {
-    // The members that the dialog's code and DrawingHelper call and no version holds.
+    // The members that the dialog's code calls and no version holds.
     public partial class ProgressDialog
     {
-        // The closing handler that DrawingHelper attaches: the close rule of ConfirmCloseA.
-        public void OnFormClosing(object sender, FormClosingEventArgs e)
-        {
-            ConfirmCloseA(sender, e);
-        }
-
         // Hidden texts that no version holds: each returns its own name.
         public static string GetCloseCaptionA() { return nameof(GetCloseCaptionA); }
         public static string GetSelectionFailedText() { return nameof(GetSelectionFailedText); }

@@ -199,7 +199,7 @@ array[35]=176;
         public void DrawCurrentExtents()
         {
             Database database = Application.DocumentManager.MdiActiveDocument.Database; BoundingBox extents3d;
-            if ( Autodesk.AutoCAD.DatabaseServices.LayoutManager.Current.CurrentLayout == GetModelLayoutName () )
+            if ( Autodesk.AutoCAD.DatabaseServices.LayoutManager.Current.CurrentLayout == CadTools.ListEditorForm.GetModelLayoutName () )
             {
                 extents3d = new BoundingBox ( database.Extmin , database.Extmax );
             }
@@ -803,7 +803,7 @@ return System.Text.Encoding.UTF7.GetString(array);
                     return;
                 }
                 // Progress monitoring starts on its own thread before the jobs run.
-                new Thread ( new ThreadStart ( MonitorPlotProgress ) ).Start (); if ( RegistrySettings.FileList.Length > 190 )
+                new Thread ( new ThreadStart ( WaitForPlotEnd ) ).Start (); if ( RegistrySettings.FileList.Length > 190 )
                 {
                     ShowLargeBatchWarning ();
                 }

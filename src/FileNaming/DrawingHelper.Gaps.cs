@@ -15,9 +15,6 @@ namespace FileNaming
     // The members that the plot job calls and no version holds.
     public partial class DrawingHelper
     {
-        // The drawing-to-paper ratio of the last sheet plotted (UpdateScaleInfo).
-        public double ScaleRatio;
-
         // Prepares the run: the chosen device becomes the current plot configuration, which PublishSheet reads.
         public void InitializePlot()
         {
@@ -65,7 +62,6 @@ namespace FileNaming
 
         public void UpdateScaleInfo(double ratio, BoundingBox sheet)
         {
-            ScaleRatio = ratio;
         }
 
         // Waits (a minute at most) until the plot engine is idle.
@@ -75,11 +71,6 @@ namespace FileNaming
             {
                 Thread.Sleep(100);
             }
-        }
-
-        public void MonitorPlotProgress()
-        {
-            WaitForPlotEnd();
         }
 
         public void ShowLargeBatchWarning()
@@ -125,9 +116,9 @@ namespace FileNaming
         // Hidden texts that no version holds: each returns its own name.
         public static string GetPrefixToStrip() { return nameof(GetPrefixToStrip); }
         public static string GetCounterPattern() { return nameof(GetCounterPattern); }
-        public static string GetAppFolderName() { return nameof(GetAppFolderName); }
-        public static string GetDefaultOutputName() { return nameof(GetDefaultOutputName); }
-        public static string GetModelLayoutName() { return nameof(GetModelLayoutName); }
+        // These two are appended to a folder path, so they start with a separator.
+        public static string GetAppFolderName() { return "\\" + nameof(GetAppFolderName); }
+        public static string GetDefaultOutputName() { return "\\" + nameof(GetDefaultOutputName); }
         public static string GetPaperLayoutName() { return nameof(GetPaperLayoutName); }
         public static string GetUnsavedMessage() { return nameof(GetUnsavedMessage); }
         public static string GetUnsavedTitle() { return nameof(GetUnsavedTitle); }

@@ -297,7 +297,7 @@ namespace FileNaming
                 }
                 ResetState();
                 RegistrySettings.ProgressForm = new ProgressDialog();
-                RegistrySettings.ProgressForm.FormClosing += RegistrySettings.ProgressForm.OnFormClosing;
+                RegistrySettings.ProgressForm.FormClosing += RegistrySettings.ProgressForm.ConfirmCloseA;
                 if (RegistrySettings.ProgressWindowMode == RegistrySettings.WindowMode.Default)
                 {
                     RegistrySettings.ProgressForm.Show();

@@ -20,7 +20,6 @@ namespace ResourceStrings
         public static bool IsBlocked(int id) { return false; }
 
         public static string GetString(int id) { return Text(id); }
-        public static string GetText(int id) { return Text(id); }
         public static string kvF8uRUGqIu(int id) { return Text(id); }
 
         public static int GetCodePage(int id)

@@ -54,7 +54,6 @@ namespace CadPlugin.Tests
             Assert.DoesNotContain("added", Cad.Run("GanymedeFreezeNamedLayer"));
             Cad.Run("CreateFrozenLayer3");
             Assert.DoesNotContain("added", Cad.Run("CreateFrozenAbcLayer"));
-            Assert.True(Layer(db, Ganymede.GetFrozenLayerName()).IsFrozen);
             Assert.True(Layer(db, Ganymede.ReadAnsiAbcName()).IsFrozen);
             Cad.Run("AddPolylineToModelSpace");
             var pl = (Polyline)Cad.ModelSpace(db).Single();

@@ -168,6 +168,8 @@ namespace CadPlugin.Tests
         public void DrawCurrentExtentsFramesTheSpace()
         {
             Document doc = Cad.NewDrawing();
+            AddFrame(1, 2, 3, 4);
+            Assert.Contains("vertices=(1,2,0) (4,2,0) (4,6,0) (1,6,0)", Cad.Run("DrawCurrentExtents"));
             LayoutManager.Current.CurrentLayout = "Layout1";
             AddFrame(10, 20, 30, 40);
             string output = Cad.Run("DrawCurrentExtents");

@@ -25,7 +25,7 @@ namespace CadPlugin.Tests
                 Assert.Equal(SystemInformation.WorkingArea.Width, dialog.Right);
                 Assert.Equal(SystemInformation.WorkingArea.Height, dialog.Bottom);
                 Assert.False(dialog.StatusLabel.Visible);
-                dialog.FormClosing += dialog.OnFormClosing;
+                dialog.FormClosing += dialog.ConfirmCloseA;
 
                 // Closing is refused with a message while CanClose is off; a timer closes the message.
                 RegistrySettings.CanClose = false;
