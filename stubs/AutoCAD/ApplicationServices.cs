@@ -28,22 +28,10 @@ namespace Autodesk.AutoCAD.ApplicationServices
             return formToShow.ShowDialog();
         }
 
-        // The system variables that the drawing answers; an unknown name answers null.
+        // The stand-in keeps none of the system variables that the plug-in asks for: each answers null.
         public static object GetSystemVariable(string name)
         {
-            Document doc = DocumentManager.MdiActiveDocument;
-            Database db = doc == null ? null : doc.Database;
-            switch ((name ?? "").ToUpperInvariant())
-            {
-                case "DWGPREFIX": return doc == null ? null : Path.GetDirectoryName(Path.GetFullPath(doc.Name)) + Path.DirectorySeparatorChar;
-                case "DWGNAME": return doc == null ? null : Path.GetFileName(doc.Name);
-                case "CLAYER": return db == null ? null : ((SymbolTableRecord)db.Clayer.Target).Name;
-                case "LTSCALE": return db == null ? (object)null : db.Ltscale;
-                case "TILEMODE": return db == null ? (object)null : (short)(db.TileMode ? 1 : 0);
-                case "PDMODE": return db == null ? (object)null : db.Pdmode;
-                case "PDSIZE": return db == null ? (object)null : db.Pdsize;
-                default: return null;
-            }
+            return null;
         }
     }
 
@@ -61,7 +49,7 @@ namespace Autodesk.AutoCAD.ApplicationServices
             Editor = new Editor(this);
         }
 
-        public string Name { get; internal set; }
+        public string Name { get; }
         public Database Database { get; }
         public Editor Editor { get; }
 

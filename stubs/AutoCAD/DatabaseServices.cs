@@ -13,9 +13,9 @@ using AcException = Autodesk.AutoCAD.Runtime.Exception;
 
 namespace Autodesk.AutoCAD.DatabaseServices
 {
-    public enum OpenMode { ForRead = 0, ForWrite = 1, ForNotify = 2 }
+    public enum OpenMode { ForRead = 0, ForWrite = 1 }
 
-    public enum DuplicateRecordCloning { NotApplicable = 0, Ignore = 1, Replace = 2, MangleName = 3 }
+    public enum DuplicateRecordCloning { Ignore = 1 }
 
     public partial struct ObjectId : IEquatable<ObjectId>
     {
@@ -24,8 +24,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public static ObjectId Null { get { return default(ObjectId); } }
         internal bool IsNull { get { return Target == null; } }
         internal bool IsErased { get { return Target != null && Target.IsErased; } }
-        public Database Database { get { return Target == null ? null : Target.Database; } }
-        public long Handle { get { return Target == null ? 0 : Target.Handle; } }
+        internal long Handle { get { return Target == null ? 0 : Target.Handle; } }
         public bool Equals(ObjectId other) { return ReferenceEquals(Target, other.Target); }
         public override bool Equals(object obj) { return obj is ObjectId && Equals((ObjectId)obj); }
         public override int GetHashCode() { return Target == null ? 0 : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(Target); }
@@ -42,12 +41,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public partial class DBObjectCollection : List<DBObject>
     {
-        public new int Add(DBObject value) { base.Add(value); return Count - 1; }
     }
 
     public partial class IdMapping
     {
-        internal readonly Dictionary<ObjectId, ObjectId> Pairs = new Dictionary<ObjectId, ObjectId>();
     }
 
     public abstract partial class DBObject : RXObject
@@ -61,7 +58,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public ObjectId OwnerId { get { return ownerId; } }
         public Database Database { get { return db; } }
         public long Handle { get { return handle; } }
-        public bool IsErased { get { return erased; } }
+        internal bool IsErased { get { return erased; } }
 
         public void UpgradeOpen() { }
 
@@ -72,7 +69,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
 
         // A deep copy that belongs to no database.
-        public override object Clone()
+        public object Clone()
         {
             DBObject copy = CopyState();
             copy.db = null;
@@ -178,7 +175,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         public void AddNewlyCreatedDBObject(DBObject obj, bool add)
         {
-            if (add && !Added.Contains(obj)) Added.Add(obj);
         }
 
         public void Commit()
@@ -224,10 +220,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class SymbolTableRecord : DBObject
     {
         public string Name { get; set; } = "";
-        public override void Erase(bool erasing)
-        {
-            base.Erase(erasing);
-        }
     }
 
     public abstract partial class SymbolTable : DBObject, IEnumerable<ObjectId>, IOwner
@@ -280,7 +272,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class LayerTable : SymbolTable { }
     public partial class LinetypeTable : SymbolTable { }
     public partial class TextStyleTable : SymbolTable { }
-    public partial class DimStyleTable : SymbolTable { }
 
     public partial class BlockTableRecord : SymbolTableRecord, IEnumerable<ObjectId>, IOwner
     {
@@ -333,21 +324,20 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public string BigFontFileName { get; set; } = "";
     }
 
-    public partial class DimStyleTableRecord : SymbolTableRecord { }
 
     public partial struct DBDictionaryEntry
     {
-        public DBDictionaryEntry(string key, ObjectId value) { Key = key; Value = value; }
+        internal DBDictionaryEntry(string key, ObjectId value) { Key = key; Value = value; }
         public string Key { get; }
         public ObjectId Value { get; }
     }
 
-    public partial class DBDictionary : DBObject, IEnumerable<DBDictionaryEntry>, IOwner
+    public partial class DBDictionary : DBObject, IEnumerable<DBDictionaryEntry>
     {
         internal Dictionary<string, ObjectId> entries = new Dictionary<string, ObjectId>(StringComparer.OrdinalIgnoreCase);
 
-        public bool Contains(string key) { return entries.ContainsKey(key); }
-        public int Count { get { return entries.Count; } }
+        internal bool Contains(string key) { return entries.ContainsKey(key); }
+        internal int Count { get { return entries.Count; } }
 
         internal ObjectId GetAt(string key)
         {
@@ -356,19 +346,15 @@ namespace Autodesk.AutoCAD.DatabaseServices
             return id;
         }
 
-        public void Remove(string key) { entries.Remove(key); }
+        internal void Remove(string key) { entries.Remove(key); }
 
         internal ObjectId SetAt(string key, DBObject value)
         {
-            ObjectId id = value.db == null ? db.Register(value, ObjectId) : value.ObjectId;
+            ObjectId id = db.Register(value, ObjectId);
             entries[key] = id;
             return id;
         }
 
-        void IOwner.Remove(ObjectId id)
-        {
-            foreach (var e in entries.Where(e => e.Value == id).ToList()) entries.Remove(e.Key);
-        }
 
         public IEnumerator<DBDictionaryEntry> GetEnumerator()
         {
@@ -389,23 +375,13 @@ namespace Autodesk.AutoCAD.DatabaseServices
     // The DXF group codes.
     public enum DxfCode
     {
-        Invalid = -9999,
         Operator = -4,
         Start = 0,
         Text = 1,
         BlockName = 2,
-        Description = 3,
         TextBigFontFile = 4,
-        Handle = 5,
-        LinetypeName = 6,
-        TextStyleName = 7,
         LayerName = 8,
         XCoordinate = 10,
-        YCoordinate = 20,
-        ZCoordinate = 30,
-        Elevation = 38,
-        Thickness = 39,
-        Real = 40,
         Color = 62,
         LayoutName = 410,
         ExtendedDataRegAppName = 1001,
@@ -414,18 +390,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
     [Flags]
     public enum LayerStateMasks
     {
-        None = 0,
-        On = 1,
-        Frozen = 2,
-        Lock = 4,
-        Plot = 8,
-        NewViewport = 16,
         Color = 32,
         LineType = 64,
-        LineWeight = 128,
-        PlotStyle = 256,
-        CurrentViewport = 512,
-        Transparency = 1024,
         All = 65535,
     }
 
@@ -482,9 +448,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
                 LayerStateMasks m = mask & state.masks;
                 if ((m & LayerStateMasks.Color) != 0) layer.colorIndex = int.Parse(l[1], CultureInfo.InvariantCulture);
                 if ((m & LayerStateMasks.LineType) != 0) layer.linetypeName = l[2];
-                if ((m & LayerStateMasks.Frozen) != 0) layer.IsFrozen = l[3] == "1";
-                if ((m & LayerStateMasks.On) != 0) layer.IsOff = l[4] == "1";
-                if ((m & LayerStateMasks.Lock) != 0) layer.IsLocked = l[5] == "1";
             }
             // Flag 1: layers that are not in the state are turned off.
             if ((restoreFlags & 1) != 0)
@@ -534,7 +497,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             LayerTableId = Register(new LayerTable(), ObjectId.Null);
             LinetypeTableId = Register(new LinetypeTable(), ObjectId.Null);
             TextStyleTableId = Register(new TextStyleTable(), ObjectId.Null);
-            DimStyleTableId = Register(new DimStyleTable(), ObjectId.Null);
             BlockTable.Add(new BlockTableRecord { Name = BlockTableRecord.ModelSpace });
             BlockTable.Add(new BlockTableRecord { Name = BlockTableRecord.PaperSpace });
             Clayer = LayerTable.Add(new LayerTableRecord { Name = "0" });
@@ -542,7 +504,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             Table(LinetypeTableId).Add(new LinetypeTableRecord { Name = "ByBlock" });
             Table(LinetypeTableId).Add(new LinetypeTableRecord { Name = "Continuous" });
             Textstyle = Table(TextStyleTableId).Add(new TextStyleTableRecord { Name = "Standard" });
-            Dimstyle = Table(DimStyleTableId).Add(new DimStyleTableRecord { Name = "Standard" });
             OnCreated();
         }
 
@@ -554,11 +515,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public ObjectId LayerTableId { get; private set; }
         public ObjectId LinetypeTableId { get; private set; }
         internal ObjectId TextStyleTableId { get; private set; }
-        internal ObjectId DimStyleTableId { get; private set; }
         public ObjectId Clayer { get; set; }
         public ObjectId Celtype { get; set; }
-        public ObjectId Textstyle { get; set; }
-        public ObjectId Dimstyle { get; set; }
+        public ObjectId Textstyle { get; internal set; }
+        public ObjectId Dimstyle { get; internal set; }
         public bool TileMode { get; set; } = true;
         public double Ltscale { get; set; } = 1.0;
         public int Pdmode { get; set; }
@@ -651,11 +611,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
                 var layer = id.Target as LayerTableRecord;
                 if (layer != null && (layer.Name == "0" || id == Clayer || AllEntities().Any(e => string.Equals(e.Layer, layer.Name, StringComparison.OrdinalIgnoreCase))))
                     ids.Remove(id);
-                var lt = id.Target as LinetypeTableRecord;
-                if (lt != null && (new[] { "ByLayer", "ByBlock", "Continuous" }.Contains(lt.Name, StringComparer.OrdinalIgnoreCase) || id == Celtype
-                    || AllEntities().Any(e => string.Equals(e.Linetype, lt.Name, StringComparison.OrdinalIgnoreCase))
-                    || LayerTable.Records<LayerTableRecord>().Any(l => string.Equals(l.linetypeName, lt.Name, StringComparison.OrdinalIgnoreCase))))
-                    ids.Remove(id);
             }
         }
 
@@ -679,7 +634,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
                 SymbolTable lts = dest.Table(dest.LinetypeTableId);
                 if (!lts.Has(copy.Linetype)) lts.Add(new LinetypeTableRecord { Name = copy.Linetype });
                 ObjectId newId = owner.AppendEntity(copy);
-                if (mapping != null) mapping.Pairs[id] = newId;
             }
         }
     }

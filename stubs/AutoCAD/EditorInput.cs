@@ -13,7 +13,7 @@ using Autodesk.AutoCAD.Geometry;
 
 namespace Autodesk.AutoCAD.EditorInput
 {
-    public enum PromptStatus { None = 5000, Modeless = 5027, Other = 5028, OK = 5100, Keyword = -5005, Cancel = -5002, Error = -5001 }
+    public enum PromptStatus { None = 5000, OK = 5100, Cancel = -5002, Error = -5001 }
 
     public partial class KeywordCollection : IEnumerable<string>
     {
@@ -23,31 +23,21 @@ namespace Autodesk.AutoCAD.EditorInput
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
-    public abstract partial class PromptOptions
+    public partial class PromptKeywordOptions
     {
-        protected PromptOptions(string message) { Message = message; }
+        public PromptKeywordOptions(string message) { Message = message; }
         public string Message { get; set; }
         public bool AppendKeywordsToMessage { get; set; }
         public KeywordCollection Keywords { get; } = new KeywordCollection();
-    }
-
-    public partial class PromptKeywordOptions : PromptOptions
-    {
-        public PromptKeywordOptions(string message) : base(message) { }
         public bool AllowNone { get; set; }
     }
 
-    public abstract partial class PromptCornerOptions : PromptOptions
+    public partial class PromptPointOptions
     {
-        protected PromptCornerOptions(string message) : base(message) { }
+        public PromptPointOptions(string message) { Message = message; }
+        public string Message { get; set; }
         public bool UseBasePoint { get; set; }
         public Point3d BasePoint { get; set; }
-    }
-
-    public partial class PromptPointOptions : PromptCornerOptions
-    {
-        public PromptPointOptions(string message) : base(message) { }
-        public bool AllowNone { get; set; }
     }
 
     public partial class PromptResult
@@ -119,7 +109,6 @@ namespace Autodesk.AutoCAD.EditorInput
                     {
                         case "AND": tests.Add(e => inner.All(t => t(e))); break;
                         case "OR": tests.Add(e => inner.Any(t => t(e))); break;
-                        case "XOR": tests.Add(e => inner.Count(t => t(e)) == 1); break;
                         case "NOT": tests.Add(e => !inner.All(t => t(e))); break;
                         default: throw new Runtime.Exception(Runtime.ErrorStatus.InvalidInput, "filter operator " + op);
                     }
@@ -139,26 +128,12 @@ namespace Autodesk.AutoCAD.EditorInput
                 object actual = DxfValue(e, v.TypeCode);
                 if (actual == null || v.Value == null) return false;
                 if (actual is string) return op == "=" ? WildcardMatch((string)actual, Convert.ToString(v.Value, CultureInfo.InvariantCulture)) : op == "!=" ^ WildcardMatch((string)actual, Convert.ToString(v.Value, CultureInfo.InvariantCulture));
-                if (actual is Point3d)
-                {
-                    var p = (Point3d)actual;
-                    if (!(v.Value is Point3d)) return false;
-                    return op == "*" || p.DistanceTo((Point3d)v.Value) < 1e-9;
-                }
+                if (actual is Point3d) return v.Value is Point3d && ((Point3d)actual).DistanceTo((Point3d)v.Value) < 1e-9;
                 double a, b;
                 try { a = Convert.ToDouble(actual, CultureInfo.InvariantCulture); b = Convert.ToDouble(v.Value, CultureInfo.InvariantCulture); }
                 catch (FormatException) { return false; }
                 catch (InvalidCastException) { return false; }
-                switch (op)
-                {
-                    case "*": return true;
-                    case "!=": case "/=": case "<>": return a != b;
-                    case "<": return a < b;
-                    case ">": return a > b;
-                    case "<=": return a <= b;
-                    case ">=": return a >= b;
-                    default: return a == b;
-                }
+                return a == b;
             };
         }
 
@@ -170,10 +145,8 @@ namespace Autodesk.AutoCAD.EditorInput
                 case 0: return e.DxfName;
                 case 1: return e.TextValue;
                 case 2: return e is Hatch ? ((Hatch)e).PatternName : null;
-                case 6: return e.Linetype;
                 case 8: return e.Layer;
                 case 10: return e.Points().Cast<Point3d?>().FirstOrDefault();
-                case 48: return e.LinetypeScale;
                 case 62: return e.ColorIndex;
                 case 410:
                     var owner = e.OwnerId.Target as BlockTableRecord;
@@ -241,7 +214,7 @@ namespace Autodesk.AutoCAD.EditorInput
         private readonly Document document;
         internal Editor(Document doc) { document = doc; }
 
-        public Matrix3d CurrentUserCoordinateSystem { get; set; } = Matrix3d.Identity;
+        public Matrix3d CurrentUserCoordinateSystem { get { return Matrix3d.Identity; } }
 
         public void WriteMessage(string message) { Console.Write(message); }
 
@@ -291,11 +264,7 @@ namespace Autodesk.AutoCAD.EditorInput
             {
                 string line = ReadAnswer(prompt);
                 if (line == null) return new PromptResult(PromptStatus.Cancel, null);
-                if (line.Length == 0)
-                {
-                    if (options.AllowNone) return new PromptResult(PromptStatus.None, "");
-                    continue;
-                }
+                if (line.Length == 0) continue;
                 string exact = keywords.FirstOrDefault(k => string.Equals(k, line, StringComparison.OrdinalIgnoreCase));
                 List<string> byPrefix = keywords.Where(k => k.StartsWith(line, StringComparison.OrdinalIgnoreCase)).ToList();
                 if (exact != null) return new PromptResult(PromptStatus.OK, exact);

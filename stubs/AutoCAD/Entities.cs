@@ -35,10 +35,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
                 f.SetValue(this, ((Point3d)f.GetValue(this)).TransformBy(transform));
         }
 
-        public virtual void Explode(DBObjectCollection entitySet)
-        {
-            throw new AcException(ErrorStatus.NotApplicable, GetType().Name + " cannot be exploded");
-        }
 
         // The DXF entity name, as a selection filter's code 0 reads it.
         internal abstract string DxfName { get; }
@@ -65,33 +61,24 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
     public abstract partial class Curve : Entity
     {
-        public virtual Point3d StartPoint { get { return default(Point3d); } set { } }
-        public virtual Point3d EndPoint { get { return default(Point3d); } set { } }
-        public virtual double Area { get { return 0; } }
-
-        public virtual DBObjectCollection GetOffsetCurves(double offsetDist)
-        {
-            throw new AcException(ErrorStatus.NotApplicable, GetType().Name + " cannot be offset");
-        }
+        public abstract Point3d StartPoint { get; }
+        public abstract Point3d EndPoint { get; }
     }
 
     public partial class Line : Curve
     {
         private Point3d start, end;
-        public Line() { }
         public Line(Point3d pointer1, Point3d pointer2) { start = pointer1; end = pointer2; }
-        public override Point3d StartPoint { get { return start; } set { start = value; } }
-        public override Point3d EndPoint { get { return end; } set { end = value; } }
+        public override Point3d StartPoint { get { return start; } }
+        public override Point3d EndPoint { get { return end; } }
         internal override string DxfName { get { return "LINE"; } }
     }
 
     public partial class Circle : Curve
     {
         private Point3d center;
-        public Circle() { }
         public Point3d Center { get { return center; } set { center = value; } }
         public double Radius { get; set; }
-        public override double Area { get { return Math.PI * Radius * Radius; } }
         public override Point3d StartPoint { get { return new Point3d(center.X + Radius, center.Y, center.Z); } }
         public override Point3d EndPoint { get { return StartPoint; } }
         internal override string DxfName { get { return "CIRCLE"; } }
@@ -114,7 +101,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class Arc : Curve
     {
         private Point3d center;
-        public Arc() { }
         public Arc(Point3d center, double radius, double startAngle, double endAngle)
         {
             this.center = center;
@@ -125,8 +111,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         public Point3d Center { get { return center; } set { center = value; } }
         public double Radius { get; set; }
-        public double StartAngle { get; set; }
-        public double EndAngle { get; set; }
+        internal double StartAngle { get; set; }
+        internal double EndAngle { get; set; }
         public override Point3d StartPoint { get { return At(StartAngle); } }
         public override Point3d EndPoint { get { return At(EndAngle); } }
         internal override string DxfName { get { return "ARC"; } }
@@ -140,8 +126,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             }
         }
 
-        // The area between the arc and its chord.
-        public override double Area { get { return Radius * Radius / 2 * (Sweep - Math.Sin(Sweep)); } }
 
         private Point3d At(double angle) { return new Point3d(center.X + Radius * Math.Cos(angle), center.Y + Radius * Math.Sin(angle), center.Z); }
 
@@ -170,7 +154,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
     }
 
-    public partial class Polyline : Curve, IDisposable
+    public partial class Polyline : Curve
     {
         internal struct Vertex
         {
@@ -180,15 +164,13 @@ namespace Autodesk.AutoCAD.DatabaseServices
 
         internal List<Vertex> vertices = new List<Vertex>();
 
-        public Polyline() { }
 
         public bool Closed { get; set; }
-        public double Elevation { get; set; }
-        public Vector3d Normal { get; set; } = Vector3d.ZAxis;
+        internal double Elevation { get; set; }
+        internal Vector3d Normal { get; set; } = Vector3d.ZAxis;
         public int NumberOfVertices { get { return vertices.Count; } }
         internal override string DxfName { get { return "LWPOLYLINE"; } }
 
-        public new void Dispose() { base.Dispose(); }
 
         // An index past the vertex count appends.
         public void AddVertexAt(int index, Point2d pt, double bulge, double startWidth, double endWidth)
@@ -218,7 +200,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         private int SegmentCount { get { return vertices.Count < 2 ? 0 : (Closed ? vertices.Count : vertices.Count - 1); } }
 
         // The area inside the polyline, closed or not, with its arc segments.
-        public override double Area
+        public double Area
         {
             get
             {
@@ -248,18 +230,15 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public override void TransformBy(Matrix3d transform)
         {
             double scale = transform.ScaleFactor;
-            bool mirrored = transform.Determinant < 0;
             for (int i = 0; i < vertices.Count; i++)
             {
                 Vertex v = vertices[i];
                 v.Point = v.Point.TransformBy(transform);
                 v.StartWidth *= scale;
                 v.EndWidth *= scale;
-                if (mirrored) v.Bulge = -v.Bulge;
                 vertices[i] = v;
             }
             Normal = Normal.TransformBy(transform).GetNormal();
-            if (mirrored) Normal = Normal.MultiplyBy(-1);
             Elevation = vertices.Count > 0 ? vertices[0].Point.Z : Elevation;
         }
 
@@ -273,7 +252,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
 
         // Each segment becomes a Line or an Arc; widths are dropped.
-        public override void Explode(DBObjectCollection entitySet)
+        public void Explode(DBObjectCollection entitySet)
         {
             for (int i = 0; i < SegmentCount; i++)
             {
@@ -296,7 +275,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
 
         // One polyline offset to the right of its direction (outwards for a counter-clockwise one).
-        public override DBObjectCollection GetOffsetCurves(double offsetDist)
+        public DBObjectCollection GetOffsetCurves(double offsetDist)
         {
             int n = vertices.Count, segs = SegmentCount;
             if (segs == 0) throw new AcException(ErrorStatus.InvalidInput, "degenerate polyline");
@@ -361,7 +340,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class Spline : Curve
     {
         internal List<Point3d> controlPoints = new List<Point3d>();
-        public Spline() { }
 
         public Spline(Point3dCollection point, Vector3d startTangent, Vector3d endTangent, int order, double fitTolerance)
         {
@@ -397,7 +375,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public override Point3d EndPoint { get { return vertices.LastOrDefault(); } }
         internal override string DxfName { get { return "LEADER"; } }
 
-        public bool AppendVertex(Point3d point) { vertices.Add(point); return true; }
+        public void AppendVertex(Point3d point) { vertices.Add(point); }
         public void EvaluateLeader() { }
 
         public override void TransformBy(Matrix3d transform)
@@ -412,7 +390,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class DBPoint : Entity
     {
         private Point3d position;
-        public DBPoint() { }
         public DBPoint(Point3d position) { this.position = position; }
         public Point3d Position { get { return position; } set { position = value; } }
         internal override string DxfName { get { return "POINT"; } }
@@ -435,16 +412,14 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
     }
 
-    public partial class MText : Entity, IDisposable
+    public partial class MText : Entity
     {
         private Point3d location;
         public Point3d Location { get { return location; } set { location = value; } }
         public double Width { get; set; }
         public string Contents { get; set; } = "";
-        public string Text { get { return Contents; } }
         internal override string DxfName { get { return "MTEXT"; } }
         internal override string TextValue { get { return Contents; } }
-        public new void Dispose() { base.Dispose(); }
 
         public override void TransformBy(Matrix3d transform)
         {
@@ -453,10 +428,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
         }
     }
 
-    public enum HatchPatternType { UserDefined = 0, PreDefined = 1, CustomDefined = 2 }
+    public enum HatchPatternType { PreDefined = 1 }
 
     [Flags]
-    public enum HatchLoopTypes { Default = 0, External = 1, Polyline = 2, Derived = 4, Textbox = 8, Outermost = 16 }
+    public enum HatchLoopTypes { Default = 0, Outermost = 16 }
 
     public partial class Hatch : Entity
     {
@@ -517,7 +492,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     public partial class AlignedDimension : Dimension
     {
         private Point3d xLine1Point, xLine2Point, dimLinePoint;
-        public AlignedDimension() { }
         public Point3d XLine1Point { get { return xLine1Point; } set { xLine1Point = value; } }
         public Point3d XLine2Point { get { return xLine2Point; } set { xLine2Point = value; } }
         public Point3d DimLinePoint { get { return dimLinePoint; } set { dimLinePoint = value; } }
@@ -537,7 +511,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
             DimensionStyle = dimensionStyle;
         }
 
-        public Point3d CenterPoint { get { return center; } set { center = value; } }
         public Point3d XLine1Point { get { return xLine1Point; } set { xLine1Point = value; } }
         public Point3d XLine2Point { get { return xLine2Point; } set { xLine2Point = value; } }
         public Point3d ArcPoint { get { return arcPoint; } set { arcPoint = value; } }
@@ -575,7 +548,6 @@ namespace Autodesk.AutoCAD.DatabaseServices
     {
         private Point3d origin, definingPoint, leaderEndPoint;
         public bool UsingXAxis { get; set; }
-        public Point3d Origin { get { return origin; } set { origin = value; } }
         public Point3d DefiningPoint { get { return definingPoint; } set { definingPoint = value; } }
         public Point3d LeaderEndPoint { get { return leaderEndPoint; } set { leaderEndPoint = value; } }
     }

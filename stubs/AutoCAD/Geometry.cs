@@ -23,7 +23,7 @@ namespace Autodesk.AutoCAD.Geometry
         public Vector3d GetVectorTo(Point3d p) { return new Vector3d(p.X - X, p.Y - Y, p.Z - Z); }
         public Point3d TransformBy(Matrix3d m) { return m.Apply(this); }
         public double DistanceTo(Point3d p) { return GetVectorTo(p).Length; }
-        public Point3d Add(Vector3d v) { return new Point3d(X + v.X, Y + v.Y, Z + v.Z); }
+        internal Point3d Add(Vector3d v) { return new Point3d(X + v.X, Y + v.Y, Z + v.Z); }
         public override string ToString() { return "(" + Point2d.Fmt(X) + "," + Point2d.Fmt(Y) + "," + Point2d.Fmt(Z) + ")"; }
     }
 
@@ -46,14 +46,13 @@ namespace Autodesk.AutoCAD.Geometry
     public partial struct Line3d
     {
         public Line3d(Point3d p1, Point3d p2) { StartPoint = p1; EndPoint = p2; }
-        public Point3d StartPoint { get; }
-        public Point3d EndPoint { get; }
+        internal Point3d StartPoint { get; }
+        internal Point3d EndPoint { get; }
     }
 
     public partial struct CoordinateSystem3d
     {
-        public CoordinateSystem3d(Point3d origin, Vector3d x, Vector3d y) { Origin = origin; Xaxis = x; Yaxis = y; }
-        public Point3d Origin { get; }
+        public CoordinateSystem3d(Point3d origin, Vector3d x, Vector3d y) { Xaxis = x; Yaxis = y; }
         internal Vector3d Xaxis { get; }
         internal Vector3d Yaxis { get; }
         public Vector3d Zaxis { get { return Xaxis.CrossProduct(Yaxis); } }
@@ -150,11 +149,9 @@ namespace Autodesk.AutoCAD.Geometry
 
     public partial class Point2dCollection : List<Point2d>
     {
-        public Point2dCollection() { }
     }
 
     public partial class Point3dCollection : List<Point3d>
     {
-        public Point3dCollection() { }
     }
 }

@@ -16,9 +16,9 @@ using AcException = Autodesk.AutoCAD.Runtime.Exception;
 
 namespace Autodesk.AutoCAD.DatabaseServices
 {
-    public enum PlotType { Display = 0, Extents = 1, Limits = 2, View = 3, Window = 4, Layout = 5 }
+    public enum PlotType { Window = 4, Layout = 5 }
 
-    public enum PlotRotation { Degrees000 = 0, Degrees090 = 1, Degrees180 = 2, Degrees270 = 3 }
+    public enum PlotRotation { Degrees000 = 0, Degrees090 = 1 }
 
     public enum StdScaleType { ScaleToFit = 0, StdScale1To1 = 16 }
 
@@ -30,8 +30,8 @@ namespace Autodesk.AutoCAD.DatabaseServices
             MaxPoint = new Point2d(maxX, maxY);
         }
 
-        public Point2d MinPoint { get; }
-        public Point2d MaxPoint { get; }
+        internal Point2d MinPoint { get; }
+        internal Point2d MaxPoint { get; }
     }
 
     public partial struct CustomScale
@@ -78,7 +78,7 @@ namespace Autodesk.AutoCAD.DatabaseServices
         public Layout() : base(false) { }
         public string LayoutName { get; internal set; } = "";
         public int TabOrder { get; internal set; }
-        public ObjectId BlockTableRecordId { get; internal set; }
+        internal ObjectId BlockTableRecordId { get; set; }
     }
 
     // The layouts of the active drawing: "Model" (model space) and the paper layouts, as in AutoCAD.
@@ -98,16 +98,18 @@ namespace Autodesk.AutoCAD.DatabaseServices
             set
             {
                 Database db = Db;
-                Layout layout = db.Layouts().FirstOrDefault(l => string.Equals(l.LayoutName, value, StringComparison.OrdinalIgnoreCase));
+                Layout layout = Find(value);
                 if (layout == null) throw new AcException(ErrorStatus.InvalidInput, "no layout " + value);
                 db.TileMode = layout.ModelType;
                 if (!layout.ModelType) db.CurrentPaperSpaceName = ((BlockTableRecord)layout.BlockTableRecordId.Target).Name;
             }
         }
 
+        private static Layout Find(string name) { return Db.Layouts().FirstOrDefault(l => string.Equals(l.LayoutName, name, StringComparison.OrdinalIgnoreCase)); }
+
         public ObjectId GetLayoutId(string name)
         {
-            Layout layout = Db.Layouts().FirstOrDefault(l => string.Equals(l.LayoutName, name, StringComparison.OrdinalIgnoreCase));
+            Layout layout = Find(name);
             return layout == null ? ObjectId.Null : layout.ObjectId;
         }
     }
@@ -184,9 +186,9 @@ namespace Autodesk.AutoCAD.PlottingServices
 {
     using Autodesk.AutoCAD.DatabaseServices;
 
-    public enum ProcessPlotState { NotPlotting = 0, ForegroundPlotting = 1, BackgroundPlotting = 2 }
+    public enum ProcessPlotState { NotPlotting = 0, ForegroundPlotting = 1 }
 
-    public enum MatchingPolicy { MatchDisabled = 0, MatchEnabled = 1, MatchEnabledCustom = 2, MatchEnabledTmpCustom = 3 }
+    public enum MatchingPolicy { MatchEnabled = 1 }
 
     // A media's page size in millimetres, read from its canonical name, e.g. ISO_A3_(420.00_x_297.00_MM).
     public partial class MediaBounds
@@ -257,7 +259,6 @@ namespace Autodesk.AutoCAD.PlottingServices
         {
             if (info.Layout.IsNull || !(info.Layout.Target is Layout)) throw new AcException(ErrorStatus.InvalidInput, "no layout to plot");
             PlotSettings ps = info.Settings;
-            if (string.IsNullOrEmpty(ps.deviceName)) throw new AcException(ErrorStatus.InvalidInput, "no plot device");
             MediaBounds.FromName(ps.mediaName);
             info.IsValidated = true;
         }

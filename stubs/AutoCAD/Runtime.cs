@@ -3,22 +3,16 @@ using System;
 
 namespace Autodesk.AutoCAD.Runtime
 {
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
     public sealed partial class CommandMethodAttribute : Attribute
     {
         public CommandMethodAttribute(string globalName) { GlobalName = globalName; }
         public string GlobalName { get; }
     }
 
-    public interface IExtensionApplication
-    {
-        void Initialize();
-        void Terminate();
-    }
 
     public enum ErrorStatus
     {
-        OK = 0,
         InvalidInput = 5,
         KeyNotFound = 54,
         DuplicateRecordName = 120,
@@ -26,7 +20,6 @@ namespace Autodesk.AutoCAD.Runtime
         FileNotFound = 3008,
         CannotBeErasedByCaller = 1203,
         NotApplicable = 3,
-        InvalidLayer = 208,
     }
 
     public partial class Exception : System.Exception
@@ -38,12 +31,10 @@ namespace Autodesk.AutoCAD.Runtime
 
     public partial class DisposableWrapper : IDisposable
     {
-        public bool IsDisposed { get; private set; }
-        public void Dispose() { IsDisposed = true; }
+        public void Dispose() { }
     }
 
     public partial class RXObject : DisposableWrapper
     {
-        public virtual object Clone() { return MemberwiseClone(); }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for AutoCAD itself (not AutoCAD): loads CadPlugin.dll as NETLOAD does, registers every
-// [CommandMethod], runs IExtensionApplication.Initialize, then runs the commands typed on standard input.
+// [CommandMethod], then runs the commands typed on standard input.
 // The prompts a command makes read the next lines. After each command it lists what the command added or
 // changed in the drawing.
 using System;
@@ -42,25 +42,17 @@ namespace Host
             return 0;
         }
 
-        // Every [CommandMethod] of the plug-in by its name, and the IExtensionApplication started.
+        // Every [CommandMethod] of the plug-in by its name.
         public static Dictionary<string, MethodInfo> Register(Assembly plugin)
         {
             var commands = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
-            Type[] types;
-            try { types = plugin.GetTypes(); }
-            catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-            foreach (Type type in types)
+            foreach (Type type in plugin.GetTypes())
             {
                 foreach (MethodInfo m in type.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance))
                     foreach (CommandMethodAttribute a in m.GetCustomAttributes(typeof(CommandMethodAttribute), false))
                     {
-                        if (commands.ContainsKey(a.GlobalName))
-                            Console.WriteLine("Duplicate command " + a.GlobalName + " in " + type.FullName + " ignored.");
-                        else
-                            commands[a.GlobalName] = m;
+                        commands.Add(a.GlobalName, m);
                     }
-                if (typeof(IExtensionApplication).IsAssignableFrom(type) && !type.IsAbstract)
-                    ((IExtensionApplication)Activator.CreateInstance(type)).Initialize();
             }
             return commands;
         }
