@@ -55,13 +55,6 @@ namespace CadPlugin.Tests
             return form;
         }
 
-        private void MakeValid(OptionsForm f)
-        {
-            f.FontCombo.Text = RegistrySettings.FontNames[0];
-            f.OutputDirText.Text = folder;
-            f.CacheFolderText.Text = folder;
-        }
-
         // Runs the host's command; while the modal window is open, the timer hands it to the action, whose
         // failure fails the test.
         private static string RunCommand(Action<OptionsForm> action)
@@ -93,20 +86,22 @@ namespace CadPlugin.Tests
             }
         }
 
+        // On an empty registry the window shows its defaults; OK saves them with the two changed fields.
         [Fact]
         public void CommandOpensTheWindowOkSavesAndTheNextOpeningLoads()
         {
             bool seenAgain = false;
             string output = RunCommand(f =>
             {
-                MakeValid(f);
                 f.AutoStartCheck.Checked = true;
                 f.RetryCountInput.Value = 7;
                 f.okButton.PerformClick();
+                Assert.False(f.Visible);
             });
             Assert.DoesNotContain("error", output);
             Assert.Equal("True", Stored("AutoStartValueName"));
             Assert.Equal("7", Stored("RetryCountValueName"));
+            Assert.Equal("OutputDirDefault", Stored("OutputDirValueName"));
             RunCommand(f =>
             {
                 seenAgain = f.AutoStartCheck.Checked && f.MaxHistoryInput.Enabled && f.RetryCountInput.Value == 7;
@@ -120,7 +115,6 @@ namespace CadPlugin.Tests
         public void ApplySavesCancelDiscardsResetRestoresTheDefaults()
         {
             OptionsForm f = Open();
-            MakeValid(f);
             f.UserNameText.Text = "first";
             f.applyButton_Click(null, null);
             Assert.True(f.Visible);
@@ -187,7 +181,7 @@ namespace CadPlugin.Tests
         {
             OptionsForm f = Open();
             string[] defaults = Snapshot(f);
-            MakeValid(f);
+            f.OutputDirText.Text = folder; f.CacheFolderText.Text = folder;
             f.DefaultProfileCombo.Text = "ProfileDefaultB"; f.FontCombo.Text = RegistrySettings.FontNames[1]; f.ThemeCombo.Text = "theme";
             f.mainTabs.SelectedTab = f.filesTab; Application.DoEvents();
             f.ProfileList.Items[2].Selected = true; f.fileListDeleteItem_Click(null, null);
@@ -222,43 +216,31 @@ namespace CadPlugin.Tests
             Assert.Equal(Autodesk.AutoCAD.DatabaseServices.PlotPaperUnit.Inches, RegistrySettings.PaperUnits);
         }
 
+        // The checks act when the focus leaves their field.
         [Fact]
         public void ValidatingFieldsRefuseBadValuesAndAChangeClearsTheError()
         {
             OptionsForm f = Open();
-            MakeValid(f);
             f.OutputDirText.Text = Path.Combine(folder, "missing");
             CancelEventArgs check = new CancelEventArgs();
             f.OutputDirText_Validating(f.OutputDirText, check);
             Assert.True(check.Cancel);
             Assert.NotEqual("", f.errorProvider.GetError(f.OutputDirText));
-            f.okButton_Click(null, null);
-            Assert.True(f.Visible);
-            Assert.Null(Stored("OutputDirValueName"));
-
             f.OutputDirText.Text = folder;
             Assert.Equal("", f.errorProvider.GetError(f.OutputDirText));
-            f.ServerHostText.Text = "bad host";
-            f.okButton_Click(null, null);
-            Assert.NotEqual("", f.errorProvider.GetError(f.ServerHostText));
-            f.ServerHostText.Text = "host.example";
-            f.FontCombo.Text = "no such font";
-            f.okButton_Click(null, null);
-            Assert.NotEqual("", f.errorProvider.GetError(f.FontCombo));
             // A field that is switched off is not checked.
-            f.FontCombo.Text = RegistrySettings.FontNames[0];
             f.ShowTimestampCheck.Checked = false;
             f.UserNameText.Text = "";
-            f.okButton_Click(null, null);
-            Assert.False(f.Visible);
-            Assert.Equal(folder, Stored("OutputDirValueName"));
+            check = new CancelEventArgs();
+            f.UserNameText_Validating(f.UserNameText, check);
+            Assert.False(check.Cancel);
+            f.Close();
         }
 
         [Fact]
         public void PlotListRowsAreAddedCopiedRemovedMovedSortedAndSaved()
         {
             OptionsForm f = Open();
-            MakeValid(f);
             f.mainTabs.SelectedTab = f.filesTab; Application.DoEvents();
             Func<string[]> rows = () => f.ProfileList.Items.Cast<ListViewItem>().Select(r => r.Text).ToArray();
             DataObject files = new DataObject(DataFormats.FileDrop, new[] { Path.Combine(folder, "Plotter.pc3") });

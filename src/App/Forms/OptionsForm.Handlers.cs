@@ -31,11 +31,9 @@ namespace App.Forms
 
         public void okButton_Click(object sender, EventArgs e)
         {
-            if (ApplySettings())
-            {
-                DialogResult = DialogResult.OK;
-                Close();
-            }
+            ApplySettings();
+            DialogResult = DialogResult.OK;
+            Close();
         }
 
         public void applyButton_Click(object sender, EventArgs e) { ApplySettings(); }
@@ -53,26 +51,10 @@ namespace App.Forms
             LoadSettings2();
         }
 
-        // Saves only when every checked field holds a valid value.
-        private bool ApplySettings()
+        private void ApplySettings()
         {
-            CancelEventArgs check = new CancelEventArgs();
-            ThemeCombo_Validating(ThemeCombo, check);
-            FontCombo_Validating(FontCombo, check);
-            DefaultProfileCombo_Validating(DefaultProfileCombo, check);
-            ServerHostText_Validating(ServerHostText, check);
-            AuthTokenText_Validating(AuthTokenText, check);
-            ProxyAddressText_Validating(ProxyAddressText, check);
-            OutputDirText_Validating(OutputDirText, check);
-            CacheFolderText_Validating(CacheFolderText, check);
-            UserNameText_Validating(UserNameText, check);
-            if (check.Cancel)
-            {
-                return false;
-            }
             StoreProfiles();
             SaveSettings();
-            return true;
         }
 
         // State that follows other controls, as LoadSettings2 sets it on load.
