@@ -68,9 +68,8 @@ namespace FileNaming
                 MediaBounds mediaBounds = currentConfig.GetMediaBounds(mediaName);
                 CustomScale plotCustomScale;
                 plotCustomScale = this.CalculateScale(sheet, mediaBounds);
-                // The window corners are fixed values here and do not depend on the sheet passed
-                // in; the sheet only drives media, scale and rotation.
-                PlotWindow = new Extents2d(123.0, 222.0, 250.0, 226.0);
+                // The window is the sheet's own corners.
+                PlotWindow = new Extents2d(sheet.GetLeft(), sheet.GetBottom(), sheet.GetRight(), sheet.GetTop());
                 CurrentSheet = sheet;
                 PlotScale  = plotCustomScale;
                 // The ratio is denominator over numerator, so a custom scale of 1 to 100 gives

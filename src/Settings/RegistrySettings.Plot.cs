@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
@@ -23,7 +24,7 @@ namespace Settings
         public static int SortOrder;
 
         // What is plotted and where.
-        public static bool PlotToFile;
+        public static bool PlotToFile = true;
         public static bool CombinedOutput;
         public static CheckMode NotifyMode = CheckMode.Once;
         public static bool PreviewMode;
@@ -35,7 +36,7 @@ namespace Settings
         // Output file naming: the folder and file template, the counter and when the folder is made anew.
         public static CheckMode Mode = CheckMode.PerBatch;
         public static bool OmitCounter;
-        public static string OutputPathTemplate = "";
+        public static string OutputPathTemplate = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + FileNaming.DrawingHelper.GetAppFolderName() + FileNaming.DrawingHelper.GetDefaultOutputName() + FileNaming.DrawingHelper.GetCounterPattern();
 
         // The sheets and the confirmation before a large job.
         public static bool AutoDetect = true;
@@ -50,8 +51,8 @@ namespace Settings
         public static CheckState AlwaysConfirm = CheckState.Unchecked;
 
         // The plot settings of each sheet.
-        public static string MediaName = "";
-        public static string PlotDeviceName = "None";
+        public static string MediaName = "ISO_A3_(420.00_x_297.00_MM)";
+        public static string PlotDeviceName = "DWG To PDF.pc3";
         public static bool PlotCentered;
         public static double OriginX;
         public static double OriginY;

@@ -64,7 +64,13 @@ namespace CadPlugin.Tests
             {
                 Document doc = Cad.NewDrawing();
                 AddFrame(0, 0, 420, 297);
-                string output = Cad.Run("RunPlotProcessAndReport");
+                // Plotting to file needs the drawing saved on disk.
+                string cwd = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = TempDir();
+                File.WriteAllText(doc.Name, "");
+                string output;
+                try { output = Cad.Run("RunPlotProcessAndReport"); }
+                finally { Environment.CurrentDirectory = cwd; }
                 Assert.Contains("FeatureGate.181632", output);
                 Assert.True(RegistrySettings.ProgressForm.Visible);
                 // The drawing is recorded by RecordLayoutState; RunPlotJob refused before any sheet.
@@ -101,10 +107,7 @@ namespace CadPlugin.Tests
                 AddFrame(0, 0, 840, 594);
                 AddFrame(1000, 0, 297, 420);
                 string dir = TempDir();
-                RegistrySettings.PlotToFile = true;
                 RegistrySettings.OutputPathTemplate = dir + "\\Sheet_GetCounterPattern";
-                RegistrySettings.PlotDeviceName = "DWG To PDF.pc3";
-                RegistrySettings.MediaName = "ISO_A3_(420.00_x_297.00_MM)";
                 RegistrySettings.UseCustomScale = YesNoOption.Yes;
                 RegistrySettings.CopyCount = 2;
                 var helper = new DrawingHelper { IsBatchMode = true, HasDocument = true, CurrentFileName = "plan.dwg" };
@@ -122,6 +125,13 @@ namespace CadPlugin.Tests
                 Assert.Contains("scale: 1:1\nrotation: Degrees000", texts[0].Replace("\r", ""));
                 Assert.Contains("scale: 1:2\nrotation: Degrees000", texts[1].Replace("\r", ""));
                 Assert.Contains("scale: 1:1\nrotation: Degrees090", texts[2].Replace("\r", ""));
+                // Each file plots its own sheet's window, so it lists that sheet's frame alone.
+                string[] corners = { "(0,1000,0)", "(0,0,0)", "(1000,0,0)" };
+                for (int i = 0; i < 3; i++)
+                {
+                    Assert.Contains("vertices=" + corners[i], texts[i]);
+                    Assert.Single(texts[i].Split('\n'), l => l.Contains("Polyline"));
+                }
 
                 // Preview plots nothing to file.
                 RegistrySettings.PreviewMode = true;
