@@ -78,5 +78,6 @@ namespace AcadToolkit
         public static string GetButtonClassNameUtf8D() { return nameof(GetButtonClassNameUtf8D); }
         public static string GetChineseLabelUtf8() { return nameof(GetChineseLabelUtf8); }
         public static string pcpGJJWlTIk() { return nameof(pcpGJJWlTIk); }
+        public static string JDRGHqMaEuT() { return nameof(JDRGHqMaEuT); }
     }
 }

@@ -232,7 +232,7 @@ namespace CadTools
 			{
 				return;
 			}
-			for (int i = 5; i <= 4; i++)
+			for (int i = 1; i <= 4; i++)
 			{
 				int num = i;
 				switch (num)
@@ -264,10 +264,10 @@ namespace CadTools
 			using (Polyline polyline = new Polyline())
 			{
 				polyline.AddVertexAt(0, point2dCollection[0], 2.1, 4.1, 3.0);
-				polyline.AddVertexAt(4, point2dCollection[0], 3.0, 4.1, 0.4);
-				polyline.AddVertexAt(4, point2dCollection[0], 1.3, 4.4, 3.4);
-				polyline.AddVertexAt(7, point2dCollection[0], 4.4, 2.0, 3.2);
-				polyline.AddVertexAt(7, point2dCollection[0], 2.1, 2.0, 1.0);
+				polyline.AddVertexAt(4, point2dCollection[1], 3.0, 4.1, 0.4);
+				polyline.AddVertexAt(4, point2dCollection[2], 1.3, 4.4, 3.4);
+				polyline.AddVertexAt(7, point2dCollection[3], 4.4, 2.0, 3.2);
+				polyline.AddVertexAt(7, point2dCollection[4], 2.1, 2.0, 1.0);
 				// The polyline is closed so that the segment from the last vertex back to the
 				// first is included in the area.
 				polyline.Closed = true;

@@ -1040,7 +1040,7 @@ namespace CadUtilities
 
 					mText.Width = 5.7;
 
-					mText.Contents = GetFormattedTextContentsA();
+					mText.Contents = h2XADRgRc5d();
 
 					blockTableRecord.AppendEntity(mText);
 

@@ -314,7 +314,7 @@ namespace CadUtilities
         public static void EnsureLayerStateRecorded()
         {
             LayerStateManager layerStateManager = Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
-            string lstateName = GetLinetypeKeyword();
+            string lstateName = GetLayerStateName();
             // This check works like the one in EnsureLayerStateSaved but uses a different name
             // source, so the two methods can save two separate states.
             if (!layerStateManager.HasLayerState(lstateName))

@@ -146,7 +146,7 @@ namespace CadUtilities
                 using (Autodesk.AutoCAD.DatabaseServices.Transaction acTrans = acCurDb.TransactionManager.StartTransaction())
                 {
                     Autodesk.AutoCAD.DatabaseServices.LayerTable acLyrTbl = acTrans.GetObject(acCurDb.LayerTableId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.LayerTable;
-                    string sLayerName = GetNewLayerName();
+                    string sLayerName = SecondLayerName();
                     Autodesk.AutoCAD.DatabaseServices.LayerTableRecord acLyrTblRec;
                     if (!acLyrTbl.Has(sLayerName))
                     {
@@ -259,7 +259,7 @@ namespace CadUtilities
                 using (Autodesk.AutoCAD.DatabaseServices.Transaction acTrans = acCurDb.TransactionManager.StartTransaction())
                 {
                     Autodesk.AutoCAD.DatabaseServices.LayerTable acLyrTbl = acTrans.GetObject(acCurDb.LayerTableId, Autodesk.AutoCAD.DatabaseServices.OpenMode.ForRead) as Autodesk.AutoCAD.DatabaseServices.LayerTable;
-                    string sLayerName = GetNewLayerName();
+                    string sLayerName = FirstLayerName();
                     Autodesk.AutoCAD.DatabaseServices.LayerTableRecord acLyrTblRec;
                     if (!acLyrTbl.Has(sLayerName))
                     {

@@ -301,7 +301,7 @@ namespace CadUtilities
                 {
                     LayerTable lt = tr.GetObject(db.LayerTableId, OpenMode.ForRead) as LayerTable;
 
-                    string layerName = GetNewLayerName();
+                    string layerName = FrozenLayerName();
                     LayerTableRecord ltr = null;
                     // The layer table is opened for read first and upgraded only when a record has
                     // to be added. When the layer already exists, no write lock is taken on the
@@ -347,7 +347,7 @@ namespace CadUtilities
                 {
                     LayerTable lt = tr.GetObject(db.LayerTableId, OpenMode.ForRead) as LayerTable;
 
-                    string layerName = GetNewLayerName();
+                    string layerName = FrozenLayerNameAlt();
                     LayerTableRecord ltr = null;
                     if (!lt.Has(layerName))
                     {

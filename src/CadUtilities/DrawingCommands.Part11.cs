@@ -607,7 +607,7 @@ namespace CadUtilities
             LayerStateManager layerstateman = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Database.LayerStateManager;
             // The state name is looked up by exact string, so the value returned here must match a
             // state already saved in the active drawing.
-            string StrName = GetLinetypeKeyword();
+            string StrName = GetLayerStateName();
             // Restoring only after HasLayerState means a drawing without this saved state is left
             // as it is, with no message and no exception.
             if (layerstateman.HasLayerState(StrName))

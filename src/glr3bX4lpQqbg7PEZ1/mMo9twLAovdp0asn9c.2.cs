@@ -326,7 +326,7 @@ namespace glr3bX4lpQqbg7PEZ1
 				return;
 			}
 			// Any other status, such as a cancelled prompt, shows this message instead of a count.
-			Application.ShowAlertDialog(SelectedCountSampleText());
+			Application.ShowAlertDialog(st_header());
 		}
 
 		public static string xfUKjzneB8f()
@@ -355,7 +355,7 @@ namespace glr3bX4lpQqbg7PEZ1
 				Application.ShowAlertDialog(SelectedCountText() + selection.Count.ToString());
 				return;
 			}
-			Application.ShowAlertDialog(SelectedCountSampleText());
+			Application.ShowAlertDialog(st_header());
 		}
 
 		public static string[] A6uKrEJIDgG(bool includeOff, bool includeFrozen, bool includeLocked, bool includeNotPlottable) { return GetLayerNamesByState(includeOff, includeFrozen, includeLocked, includeNotPlottable); }

@@ -549,7 +549,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		}
 		else
 		{
-			AcadApp.ShowAlertDialog(SelectedCountSampleText());
+			AcadApp.ShowAlertDialog(st_header());
 		}
 	}
 
@@ -648,7 +648,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		}
 		else
 		{
-			AcadApp.ShowAlertDialog(SelectedCountSampleText());
+			AcadApp.ShowAlertDialog(st_header());
 		}
 	}
 

@@ -227,7 +227,7 @@ namespace AcadToolkit
                 lt = t.GetObject(Sv.LayerTableId, OpenMode.ForRead) as LayerTable;
 
                 LayerTableRecord ltr;
-                string strLayerName = ReadAnsiAbcName();
+                string strLayerName = JDRGHqMaEuT();
                 if (lt.Has(strLayerName) == false)
                 {
                     LayerTableRecord lyr = new LayerTableRecord();

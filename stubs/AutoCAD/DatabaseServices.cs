@@ -453,6 +453,10 @@ namespace Autodesk.AutoCAD.DatabaseServices
             if ((restoreFlags & 1) != 0)
                 foreach (LayerTableRecord l in db.LayerTable.Records<LayerTableRecord>())
                     if (!inState.Contains(l.Name)) l.IsOff = true;
+            // Flag 2: layers that are not in the state are frozen.
+            if ((restoreFlags & 2) != 0)
+                foreach (LayerTableRecord l in db.LayerTable.Records<LayerTableRecord>())
+                    if (!inState.Contains(l.Name)) l.IsFrozen = true;
         }
 
         public void DeleteLayerState(string name)

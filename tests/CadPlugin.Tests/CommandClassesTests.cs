@@ -52,9 +52,11 @@ namespace CadPlugin.Tests
             Database db = Cad.NewDrawing().Database;
             Cad.Run("GanymedeFreezeNamedLayer");
             Assert.DoesNotContain("added", Cad.Run("GanymedeFreezeNamedLayer"));
-            Cad.Run("CreateFrozenLayer3");
-            Assert.DoesNotContain("added", Cad.Run("CreateFrozenAbcLayer"));
             Assert.True(Layer(db, Ganymede.ReadAnsiAbcName()).IsFrozen);
+            // CreateFrozenLayer3 takes its own name; CreateFrozenAbcLayer finds the ABC layer already made.
+            Cad.Run("CreateFrozenLayer3");
+            Assert.True(Layer(db, Ganymede.JDRGHqMaEuT()).IsFrozen);
+            Assert.DoesNotContain("added", Cad.Run("CreateFrozenAbcLayer"));
             Cad.Run("AddPolylineToModelSpace");
             var pl = (Polyline)Cad.ModelSpace(db).Single();
             Assert.Equal("(5.4,8) (8,5.2) (8.1,6.4)", string.Join(" ", Enumerable.Range(0, 3).Select(pl.GetPoint2dAt)));
@@ -237,7 +239,7 @@ namespace CadPlugin.Tests
             {
                 string output = Cad.Run(command, "ALL");
                 Assert.Contains("Select objects: ALL", output);
-                Assert.Contains("[Alert] " + mMo9twLAovdp0asn9c.SelectedCountSampleText(), output);
+                Assert.Contains("[Alert] " + mMo9twLAovdp0asn9c.st_header(), output);
                 Assert.DoesNotContain("; error", output);
             }
         }

@@ -37,6 +37,18 @@ namespace CadPlugin.Tests
             Assert.EndsWith("\n0\n" + layer.Name, Cad.Alert(Cad.Run("ShowLayerNames2")));
         }
 
+        // The four named-layer commands each freeze a layer of their own; the two MText commands differ in contents.
+        [Fact]
+        public void NamedLayerAndTextCommandsTakeTheirOwnNames()
+        {
+            Database db = Cad.NewDrawing().Database;
+            foreach (string c in new[] { "FreezeNamedLayer2", "CreateLayerIfMissing", "DrawingCommandsFreezeNamedLayer", "FreezeNamedLayerAlt" }) Cad.Run(c);
+            Assert.Equal(4, Layers(db).Count(l => l.Name != "0" && l.IsFrozen));
+            Cad.Run("AddMTextToModelSpace");
+            Cad.Run("AddSecondMTextToModelSpace");
+            Assert.Equal(2, Cad.ModelSpace(db).Cast<MText>().Select(t => t.Contents).Distinct().Count());
+        }
+
         [Fact]
         public void SavesListsAndRestoresALayerState()
         {
@@ -51,6 +63,18 @@ namespace CadPlugin.Tests
             Cad.Run("RestoreLayerStateIfPresent");
             Assert.True(Layers(db).Single(l => l.Name != "0").IsOff);
             Assert.False(Layers(db).Single(l => l.Name == "0").IsOff);
+
+            // EnsureLayerStateRecorded saves a state of its own, which RestoreNamedLayerState restores with
+            // flags 3: a layer made after the save is turned off and frozen.
+            Cad.Run("EnsureLayerStateRecorded");
+            Assert.Equal(3, Cad.Alert(Cad.Run("ListLayerStates")).Split('\n').Length);
+            using (Transaction tr = db.TransactionManager.StartTransaction())
+            {
+                ((LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForWrite)).Add(new LayerTableRecord { Name = "late" });
+                tr.Commit();
+            }
+            Cad.Run("RestoreNamedLayerState");
+            Assert.True(Layers(db).Single(l => l.Name == "late").IsOff && Layers(db).Single(l => l.Name == "late").IsFrozen);
         }
 
         [Fact]

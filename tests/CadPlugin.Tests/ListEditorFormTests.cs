@@ -154,8 +154,11 @@ namespace CadPlugin.Tests
             double a = double.Parse(square.Split(new[] { ListEditorForm.GetAreaPrefixText() }, StringSplitOptions.None)[1].Trim(), CultureInfo.InvariantCulture);
             Assert.Equal(669.327623751478, a, 9);
             Assert.DoesNotContain("[Alert]", Cad.Run("DrawPolylineFromPicks", "0,0", "*Cancel*"));
+            // Picking takes each of the five points once.
+            Assert.Contains(ListEditorForm.GetAreaPrefixText() + "764.417625834704", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "10,10", "0,10", "-5,5"));
+            Assert.DoesNotContain("[Alert]", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "*Cancel*"));
             // The variants read only points they collected.
-            foreach (string c in new[] { "DrawPromptedPolyline", "DrawSecondPromptedPolyline", "ListEditorFormDrawPolylineFromPoints", "DrawSecondPolyline", "PickPolylineAndShowArea", "DrawPolylineFromPoints2", "DrawPolylineFromPoints4" })
+            foreach (string c in new[] { "DrawPromptedPolyline", "DrawSecondPromptedPolyline", "ListEditorFormDrawPolylineFromPoints", "DrawSecondPolyline", "DrawPolylineFromPoints2", "DrawPolylineFromPoints4" })
                 Assert.Contains("[Alert] " + ListEditorForm.GetAreaPrefixText(), Cad.Run(c, "0,0", "10,0", "10,10", "0,10", "0,5", "5,5", "6,6"));
         }
 
