@@ -282,8 +282,6 @@ public partial class VArlEiAL556162ifjQ : Form {
         return Encoding.UTF8.GetString(bytes);
     }
 
-
-
     public static string DfBprTVoBBt() {
         byte[] bytes = null;
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24712)) {
@@ -337,8 +335,6 @@ public partial class VArlEiAL556162ifjQ : Form {
         // encoding.
         return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(86)).GetString(bytes);
     }
-
-
 
     [CommandMethod("DIdprm41u2Y")]
     public static void DIdprm41u2Y() {

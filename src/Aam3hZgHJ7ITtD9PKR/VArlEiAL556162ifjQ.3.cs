@@ -203,9 +203,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-
-
-
         [Autodesk.AutoCAD.Runtime.CommandMethod("CountSelectedByText")]
         public static void CountSelectedByText()
         {
@@ -249,10 +246,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             ap.Application.ShowAlertDialog(DtbpyGoH6tc());
         }
 
-
-
-
-
         public static string GetCurrentKeyword()
         {
             byte[] bytes = { 67, 117, 114, 114, 101, 110, 116 };
@@ -279,10 +272,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
             ap.Application.ShowAlertDialog(PV9p6JyBZ7R());
         }
-
-
-
-
 
         /// <summary>
         /// This uses the same byte construction as GetLocalRootPrefixName, under a different guard

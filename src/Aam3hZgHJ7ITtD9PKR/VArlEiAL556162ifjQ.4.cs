@@ -18,8 +18,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(936).GetString(bytes);
         }
 
-
-
         [CommandMethod("NRBb16Zuwa0")]
         public static void NRBb16Zuwa0()
         {
@@ -50,8 +48,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
         }
 
-
-
         [CommandMethod("Hhqb1F68EEt")]
         public static void Hhqb1F68EEt()
         {
@@ -73,8 +69,6 @@ namespace Aam3hZgHJ7ITtD9PKR
                 Application.ShowAlertDialog(c10pVm0HKTV() + names);
             }
         }
-
-
 
         [CommandMethod("hJob1ydmQxU")]
         public static void hJob1ydmQxU()
@@ -216,15 +210,11 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(1200).GetString(bytes);
         }
 
-
-
         public static string dFgbYSSCbah()
         {
             byte[] bytes = { 43, 65, 70, 119, 45 };
             return Encoding.UTF7.GetString(bytes);
         }
-
-
 
         [CommandMethod("WkebY88QK8t")]
         public static void WkebY88QK8t()
@@ -296,8 +286,6 @@ namespace Aam3hZgHJ7ITtD9PKR
                 acTrans.Commit();
             }
         }
-
-
 
         public void Ul9bYXr3h7s(object sender, System.EventArgs e)
         {

@@ -71,11 +71,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.UTF32.GetString(bytes);
         }
 
-
-
-
-
-
         public static string GetShortEncodedText()
         {
             // Two bytes are decoded with the code page from nDGZcXqa0xK, so the character count
@@ -175,10 +170,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             return Encoding.GetEncoding(fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(bytes);
         }
 
-
-
-
-
         [Autodesk.AutoCAD.Runtime.CommandMethod("AddSecondMText")]
         public static void AddSecondMText()
         {
@@ -233,9 +224,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
             }
         }
-
-
-
 
         [Autodesk.AutoCAD.Runtime.CommandMethod("AddJoggedRadialDimension")]
         public static void AddJoggedRadialDimension()
@@ -317,8 +305,6 @@ namespace Aam3hZgHJ7ITtD9PKR
             }
             }
         }
-
-
 
         public static string GetTextTypeName()
         {

@@ -4,14 +4,7 @@ namespace CadTools
     {
         public static string GetSelectionPromptText2() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] {78, 0, 117, 0, 109, 0, 98, 0, 101, 0, 114, 0, 32, 0, 111, 0, 102, 0, 32, 0, 111, 0, 98, 0, 106, 0, 101, 0, 99, 0, 116, 0, 115, 0, 32, 0, 105, 0, 110, 0, 32, 0, 80, 0, 105, 0, 99, 0, 107, 0, 102, 0, 105, 0, 114, 0, 115, 0, 116, 0, 32, 0, 115, 0, 101, 0, 108, 0, 101, 0, 99, 0, 116, 0, 105, 0, 111, 0, 110, 0, 58, 0, 32, 0, 52, 0}); }
 
-
-
         public static string GetObjectsSelectedMessage2() { return System.Text.Encoding.UTF8.GetString(new byte[] {78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32}); }
-
-
-
-
-
 
         public static string GetUtf32Label() { return System.Text.Encoding.UTF32.GetString(new byte[] {65, 0, 0, 0, 66, 0, 0, 0, 67, 0, 0, 0}); }
 
@@ -91,21 +84,13 @@ namespace CadTools
 
         public static string GetEncodedMarker() { return System.Text.Encoding.UTF32.GetString(new byte[] {214, 83, 0, 0, 136, 109, 0, 0}); }
 
-
-
-
-
         public static string GetSupportPathText() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] {67, 58, 47, 65, 117, 116, 111, 67, 65, 68, 47, 70, 111, 110, 116, 115, 47, 105, 116, 97, 108, 105, 99, 46, 115, 104, 120}); }
 
         public static string GetUtf8Label2() { return System.Text.Encoding.UTF8.GetString(new byte[] {228, 184, 139, 231, 167, 187, 40, 38, 79, 41}); }
 
-
-
         public static string GetObjectsSelectedMessage() { return System.Text.Encoding.UTF8.GetString(new byte[] {78, 117, 109, 98, 101, 114, 32, 111, 102, 32, 111, 98, 106, 101, 99, 116, 115, 32, 115, 101, 108, 101, 99, 116, 101, 100, 58, 32}); }
 
         public static string GetSpecifyPointMessage() { return System.Text.Encoding.UTF32.GetString(new byte[] {10, 0, 0, 0, 83, 0, 0, 0, 112, 0, 0, 0, 101, 0, 0, 0, 99, 0, 0, 0, 105, 0, 0, 0, 102, 0, 0, 0, 121, 0, 0, 0, 32, 0, 0, 0, 102, 0, 0, 0, 105, 0, 0, 0, 114, 0, 0, 0, 115, 0, 0, 0, 116, 0, 0, 0, 32, 0, 0, 0, 112, 0, 0, 0, 111, 0, 0, 0, 105, 0, 0, 0, 110, 0, 0, 0, 116, 0, 0, 0, 58, 0, 0, 0, 32, 0, 0, 0}); }
-        
-
 
         /// <summary>
         /// Runs only when the flag for 3876 is set. It makes sure the layer named by K3wNZtCRC5()
@@ -151,14 +136,7 @@ namespace CadTools
             }
         }
 
-
-
-
-
         public static string GetPointPromptUtf7() { return System.Text.Encoding.UTF7.GetString(new byte[] {10, 83, 112, 101, 99, 105, 102, 121, 32, 102, 105, 114, 115, 116, 32, 112, 111, 105, 110, 116, 58, 32}); }
-
-
-
 
         /// <summary>
         /// Sets the current linetype to the one named by GetLinetypeName(). The name must already be
@@ -188,9 +166,6 @@ namespace CadTools
         public static string GetLinetypeNameText() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] {49, 0, 58, 0, 51, 0, 48, 0}); }
 
         public static string GetRatioText2() { return System.Text.Encoding.UTF7.GetString(new byte[] {52, 58, 53}); }
-
-
-
 
         /// <summary>
         /// Same steps as EnsureLayerLocked2, but gated on the flag for 3884 and using the layer
@@ -226,8 +201,6 @@ namespace CadTools
                 }
             }
         }
-
-
 
         public static string GetCenterText() { return System.Text.Encoding.UTF8.GetString(new byte[] {67, 101, 110, 116, 101, 114}); }
 
@@ -326,14 +299,7 @@ namespace CadTools
 
         public static string GetPromptMarkerText() { return System.Text.Encoding.UTF7.GetString(new byte[] {43, 102, 120, 97, 80, 107, 81, 45, 40, 43, 65, 67, 89, 45, 69, 41, 46, 46, 46}); }
 
-
-
-
-
-
         public static string GetViewLabel() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(new byte[] {50, 0, 58, 0, 50, 0}); }
-
-
 
         public static string GetSmallLabel() { return System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.dWQZ7FomUkl(18)).GetString(new byte[] {200, 161, 207, 251}); }
 

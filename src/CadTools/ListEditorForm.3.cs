@@ -81,8 +81,6 @@ namespace CadTools
             Close();
         }
 
-
-
         [Autodesk.AutoCAD.Runtime.CommandMethod("RunRemoveStep")]
         public static void RunRemoveStep()
         {
@@ -95,8 +93,6 @@ namespace CadTools
             // return \nSpecify fifth point: 
             return Encoding.UTF7.GetString(new byte[] { 10, 83, 112, 101, 99, 105, 102, 121, 32, 102, 105, 102, 116, 104, 32, 112, 111, 105, 110, 116, 58, 32 });
         }
-
-
 
         public static string GetScaleSixText()
         {
@@ -178,9 +174,6 @@ namespace CadTools
             // return MTEXT
             return Encoding.UTF8.GetString(new byte[] { 77, 84, 69, 88, 84 });
         }
-
-
-
 
         public static string GetEncodingVersionText()
         {
@@ -343,8 +336,6 @@ namespace CadTools
             // Focus goes back to the button so the user can keep pressing it.
             MoveUpButton.Focus();
         }
-
-
 
         public static string GetCoordinateFormatText()
         {

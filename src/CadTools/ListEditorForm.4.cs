@@ -93,8 +93,6 @@ namespace CadTools
 			});
 		}
 
-
-
 		/// <summary>
 		/// Asks the user for a selection through a filter and reports how many objects passed it. A
 		/// cancelled or empty selection shows the alternate message instead.

@@ -134,8 +134,6 @@ namespace CadTools
 			MoveDownButton.Focus();
 		}
 
-
-
 		[CommandMethod("RunPickPolylineCommand")]
 		public static void RunPickPolylineCommand()
 		{
@@ -328,8 +326,6 @@ namespace CadTools
 			return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes);
 		}
 
-
-
 		public static string GetEncodedTextF()
 		{
 			byte[] bytes = new byte[8]
@@ -508,8 +504,6 @@ namespace CadTools
 			}
 			bytes[18] = 111; bytes[19] = 0; bytes[20] = 108; bytes[21] = 0; bytes[22] = 121; bytes[23] = 0; bytes[24] = 108; bytes[25] = 0; bytes[26] = 105; bytes[27] = 0; bytes[28] = 110; bytes[29] = 0; bytes[30] = 101; bytes[31] = 0; bytes[32] = 58; bytes[33] = 0; bytes[34] = 32; bytes[35] = 0; return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(bytes); }
 
-
-
 		public static string GetEncodedTextR()
 		{
 			byte[] bytes = new byte[6]
@@ -565,9 +559,6 @@ namespace CadTools
 			// These 88 UTF32 bytes give 22 characters; every fourth byte starting at index 0
 			// carries the character value.
 			bytes[44] = 105; bytes[45] = 0; bytes[46] = 0; bytes[47] = 0; bytes[48] = 114; bytes[49] = 0; bytes[50] = 0; bytes[51] = 0; bytes[52] = 100; bytes[53] = 0; bytes[54] = 0; bytes[55] = 0; bytes[56] = 32; bytes[57] = 0; bytes[58] = 0; bytes[59] = 0; bytes[60] = 112; bytes[61] = 0; bytes[62] = 0; bytes[63] = 0; bytes[64] = 111; bytes[65] = 0; bytes[66] = 0; bytes[67] = 0; bytes[68] = 105; bytes[69] = 0; bytes[70] = 0; bytes[71] = 0; bytes[72] = 110; bytes[73] = 0; bytes[74] = 0; bytes[75] = 0; bytes[76] = 116; bytes[77] = 0; bytes[78] = 0; bytes[79] = 0; bytes[80] = 58; bytes[81] = 0; bytes[82] = 0; bytes[83] = 0; bytes[84] = 32; bytes[85] = 0; bytes[86] = 0; bytes[87] = 0; return System.Text.Encoding.UTF32.GetString(bytes); }
-
-
-
 
 		public void MoveSelectedItemDownByFour(object sender, EventArgs e)
 		{

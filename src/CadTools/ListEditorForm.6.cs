@@ -89,8 +89,6 @@ namespace CadTools
 			global::CadTools.ListEditorForm.RunRemoveStep();
 		}
 
-
-
 		public void HandleAddItem(object a, global::System.EventArgs b)
 		{
 			global::App.Polylines.CadSetupForm cadSetupForm = new global::App.Polylines.CadSetupForm();
@@ -110,8 +108,6 @@ namespace CadTools
 				this.ItemList.SelectedIndex = systemCount;
 			}
 		}
-
-
 
 		/// <summary>
 		/// Edits the selected entry in a dialog. It runs only when flag 2692 is set.
@@ -272,9 +268,6 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(18)).GetString(array);
 		}
 
-
-
-
 		/// <summary>
 		/// Alternate edit of the selected entry. It runs only when flag 2704 is not set, and reads
 		/// fields 1 and 4 of the colon-separated text, so it needs at least five fields.
@@ -315,8 +308,6 @@ namespace CadTools
 			array[2] = 52;
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(18)).GetString(array);
 		}
-
-
 
 		public static string GetDetailText()
 		{
@@ -399,8 +390,6 @@ namespace CadTools
 			array[57] = 0;
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(0)).GetString(array);
 		}
-
-
 
 		/// <summary>
 		/// Same select-and-count flow as CountMatchingEntities, but it always runs and its filter
@@ -522,8 +511,6 @@ namespace CadTools
 				}
 			}
 		}
-
-
 
 		public static string GetInstructionText()
 		{
@@ -662,8 +649,6 @@ namespace CadTools
 			return global::System.Text.Encoding.GetEncoding(global::FeatureFlags.EncodingProvider.GetEncodingId(0)).GetString(array);
 		}
 
-
-
 		public static string GetSeparatorText3()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2732);
@@ -687,8 +672,6 @@ namespace CadTools
 			array[11] = 0;
 			return global::System.Text.Encoding.UTF32.GetString(array);
 		}
-
-
 
 		public static string GetEntityTypeValue()
 		{
@@ -824,9 +807,6 @@ namespace CadTools
 			this.ItemList.SelectedIndex = selectedIndex + 2;
 			this.MoveDownButton.Focus();
 		}
-
-
-
 
 		public static string GetLabelText2()
 		{

@@ -557,8 +557,6 @@ bytes[22] = 0x20;
 			return System.Text.Encoding.UTF8.GetString(bytes);
 		}
 
-
-
         public static string GetModelLayoutName()
         {byte[] bytes = new byte[10];
 bytes[0] = 0x4d;

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace CadTools
 {
-    // The dialog's start: nothing else opens it (DESIGN rule 2).
+    // The dialog's start: nothing else opens it.
     public partial class ListEditorForm : Form
     {
         [Autodesk.AutoCAD.Runtime.CommandMethod("ShowListEditorForm")]
@@ -12,8 +12,8 @@ namespace CadTools
         }
     }
 
-    // The hidden-text getters that the built members call and that no version defines, nor fills the same
-    // slot of (DESIGN rule 4): each returns its own name. The list entries are split on ':' into two fields,
+    // The hidden-text getters that the built members call and that no version defines, nor fills under
+    // another name: each returns its own name. The list entries are split on ':' into two fields,
     // so the entry getters return that shape.
     public partial class ListEditorForm : Form
     {

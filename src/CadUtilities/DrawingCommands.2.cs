@@ -24,8 +24,6 @@ namespace CadUtilities
 
 	{
 
-
-
 		/// <summary>
 		/// Restores the named layer state only when it already exists in the active drawing.
 		/// Otherwise it does nothing.
@@ -68,13 +66,6 @@ namespace CadUtilities
 
 		}
 
-
-
-
-
-
-
-
 		public static string GetAcadVersionVariableName()
 
 		{
@@ -101,9 +92,6 @@ namespace CadUtilities
 
 		}
 
-
-
-
 		/// <summary>
 		/// Saves the named layer state only when it is absent, so an existing saved state is never
 		/// overwritten by a later call.
@@ -128,9 +116,6 @@ namespace CadUtilities
 			}
 
 		}
-
-
-
 
 		public static string GetCircleEntityName()
 
@@ -213,9 +198,6 @@ namespace CadUtilities
 			return Encoding.UTF8.GetString(array);
 
 		}
-
-
-
 
 		public static string GetDxfExtension2()
 
@@ -337,11 +319,6 @@ namespace CadUtilities
 			return Encoding.GetEncoding(EncodingProvider.dWQZ7FomUkl(0)).GetString(array);
 
 		}
-
-
-
-
-
 
 		public static string GetSelectedZeroPrompt()
 
@@ -586,9 +563,6 @@ namespace CadUtilities
 
 		}
 
-
-
-
 		public static string GetFirstPointPrompt()
 
 		{
@@ -727,9 +701,6 @@ namespace CadUtilities
 
 		}
 
-
-
-
 		public static string GetHelloWorldText2()
 
 		{
@@ -791,9 +762,6 @@ namespace CadUtilities
 			return Encoding.GetEncoding(EncodingProvider.dWQZ7FomUkl(0)).GetString(array);
 
 		}
-
-
-
 
 		/// <summary>
 		/// Adds one MText entity to model space inside a single transaction. If anything throws
@@ -868,9 +836,6 @@ namespace CadUtilities
 			return Encoding.UTF32.GetString(array);
 
 		}
-
-
-
 
 		public static string GetFormattedMTextContents()
 
@@ -1007,9 +972,6 @@ namespace CadUtilities
 
 		}
 
-
-
-
 		/// <summary>
 		/// Same pattern as the first MText method, with a different location, width and contents.
 		/// </summary>
@@ -1053,9 +1015,6 @@ namespace CadUtilities
 			}
 
 		}
-
-
-
 
 		public static string GetPolylineAreaPrompt()
 

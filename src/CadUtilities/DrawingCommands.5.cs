@@ -239,17 +239,11 @@ namespace CadUtilities
             return Encoding.UTF7.GetString(bytes);
         }
 
-
-
-
         public static string GetNewlineText()
         {
             byte[] bytes = new byte[] { 10 };
             return Encoding.UTF7.GetString(bytes);
         }
-
-
-
 
         public static string GetHelloWorldText()
         {
@@ -376,8 +370,6 @@ namespace CadUtilities
             }
             return Encoding.UTF32.GetString(bytes);
         }
-
-
 
         public static string GetAppNameText()
         {

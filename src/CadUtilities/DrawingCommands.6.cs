@@ -280,9 +280,6 @@ namespace CadUtilities
             }
         }
 
-
-
-
         public static string BuildUtf8Suffix()
         {
             byte[] bytes = { 46, 68, 87, 71 };

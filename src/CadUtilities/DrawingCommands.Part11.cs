@@ -62,10 +62,6 @@ namespace CadUtilities
             });
         }
 
-
-
-
-
         public static string GetReleaseVersion()
         {
             // This decodes with the code page from EncodingProvider.GetCodePage(0). The byte
@@ -284,10 +280,6 @@ namespace CadUtilities
             });
         }
 
-
-
-
-
         /// <summary>
         /// The UTF-32 form of the same message needs four bytes per character, so 116 bytes give 29
         /// characters, matching the two-byte form.
@@ -497,10 +489,6 @@ namespace CadUtilities
             });
         }
 
-
-
-
-
         public static string GetSelectedCountPrompt()
         {
             return System.Text.Encoding.GetEncoding(EncodingProvider.GetCodePage(0)).GetString(new byte[]
@@ -687,8 +675,6 @@ namespace CadUtilities
             }
         }
 
-
-
         public static string GetDigitFourUtf7()
         {
             return System.Text.Encoding.UTF7.GetString(new byte[]
@@ -696,9 +682,6 @@ namespace CadUtilities
         52
             });
         }
-
-
-
 
         [Autodesk.AutoCAD.Runtime.CommandMethod("SelectBySecondaryFilter")]
         public static void SelectBySecondaryFilter()
@@ -743,8 +726,6 @@ namespace CadUtilities
         55
             });
         }
-
-
 
         public static string GetReleaseRangeWide()
         {

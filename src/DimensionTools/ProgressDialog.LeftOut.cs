@@ -1,4 +1,4 @@
-// Left out of the build (DESIGN rule 3); moved here, not deleted.
+// Left out of the build; moved here, not deleted.
 // - InvokeFirstStep ... InvokeFifteenthStep, ForwardFirstClick, ForwardSecondClick, ForwardThirdClick: forwarders
 //   whose targets exist in no version under any name.
 // - ConfirmCloseB: a second version of ConfirmCloseA (the one built), with two getters that exist nowhere.

@@ -1,4 +1,4 @@
-// Left out of the build (DESIGN rule 3); moved here, not deleted.
+// Left out of the build; moved here, not deleted.
 // - RunStartupWorkflow: a second version of PublishSelectedFiles (the one built), under other names.
 // - BuildAlternateFilePath: a second version of BuildFilePath (the one built), with other getters and constants.
 // - StartWorkerThread, LaunchBackgroundWorker: start WorkerLoop, which exists in no version.

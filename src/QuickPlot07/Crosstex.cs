@@ -64,9 +64,6 @@ namespace QuickPlot07
             Application.ShowAlertDialog(GetSelectionCountLabel() + ids.Count.ToString());
         }
 
-
-
-
         [CommandMethod("AddNoteWithLeader")]
         public static void AddNoteWithLeader()
         {
@@ -343,11 +340,6 @@ namespace QuickPlot07
             }
         }
 
-
-
-
-
-
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints2dFlat(Autodesk.AutoCAD.Geometry.Point2d pt1, Autodesk.AutoCAD.Geometry.Point2d pt2)
         {
             // Both points are lifted onto Z = 0. For example, (2, 3) becomes (2, 3, 0) before the
@@ -363,9 +355,6 @@ namespace QuickPlot07
             data[1] = 62;
             return Encoding.GetEncoding(JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.nDGZcXqa0xK(104)).GetString(data);
         }
-
-
-
 
         public static string GetHatchPatternName()
         {
@@ -400,10 +389,6 @@ namespace QuickPlot07
             data[23] = 0;
             return System.Text.Encoding.UTF32.GetString(data);
         }
-
-
-
-
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints2dAlt(Autodesk.AutoCAD.Geometry.Point2d pt1, Autodesk.AutoCAD.Geometry.Point2d pt2)
         {
@@ -479,8 +464,6 @@ namespace QuickPlot07
             }
         }
 
-
-
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId AddLine(Autodesk.AutoCAD.Geometry.Point3d pt1, Autodesk.AutoCAD.Geometry.Point3d pt2)
         {
             Autodesk.AutoCAD.DatabaseServices.ObjectId objectId = Autodesk.AutoCAD.DatabaseServices.ObjectId.Null;
@@ -512,10 +495,6 @@ namespace QuickPlot07
             }
             return objectId;
         }
-
-
-
-
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId DrawFromPoints3d(Autodesk.AutoCAD.Geometry.Point3d pt1, Autodesk.AutoCAD.Geometry.Point3d pt2)
         {
@@ -600,9 +579,6 @@ namespace QuickPlot07
             }
         }
 
-
-
-
         public static string GetGreeting()
         {
             byte[] data = null;
@@ -655,10 +631,6 @@ namespace QuickPlot07
             }
             return objectId;
         }
-
-
-
-
 
         public static string GetDocumentsFolder()
         {
@@ -733,8 +705,6 @@ namespace QuickPlot07
             data[63] = 0;
             return System.Text.Encoding.UTF32.GetString(data);
         }
-
-
 
         public static Autodesk.AutoCAD.DatabaseServices.ObjectId AddStraightLine(Autodesk.AutoCAD.Geometry.Point3d pt1, Autodesk.AutoCAD.Geometry.Point3d pt2)
         {

@@ -1,6 +1,6 @@
 namespace f5fl9syFEeyBxZT5O9
 {
-    // The layer settings that the selection filters are built from: the layer names to take, and the
+    // The layer settings that the selection filters are built from: the layer names to leave out, and the
     // layer states as bits (1 off, 2 frozen, 4 locked, 8 not plottable).
     public static class OF1q5JcHDbxGTUJtjO
     {

@@ -34,7 +34,7 @@ namespace CadPlugin.Tests
     {
         internal static string TempDir()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "issue7-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "plot-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
         }
@@ -147,8 +147,8 @@ namespace CadPlugin.Tests
             using (new PlotSettingsScope())
             {
                 string dir = TempDir();
-                Environment.SetEnvironmentVariable("ISSUE7_TOKEN", "plot");
-                RegistrySettings.OutputPathTemplate = dir + "\\GetPrefixToStrip%ISSUE7_TOKEN%-GetCounterPattern";
+                Environment.SetEnvironmentVariable("OUTPUT_TOKEN", "plot");
+                RegistrySettings.OutputPathTemplate = dir + "\\GetPrefixToStrip%OUTPUT_TOKEN%-GetCounterPattern";
                 var helper = new DrawingHelper { IsBatchMode = true, CurrentFileName = "a/b/site.dwg" };
                 Assert.Equal(dir + "\\site\\plot-00000000000000255", helper.BuildFilePath());
                 Assert.Equal(dir + "\\site\\plot-00000000000000256", helper.BuildFilePath());

@@ -352,8 +352,6 @@ namespace App.Polylines
 			}
 		}
 
-
-
 		public static string GetNewlineTextOne()
 		{
 			byte[] bytes = new byte[2]
@@ -461,10 +459,6 @@ namespace App.Polylines
 			return Encoding.GetEncoding(1256).GetString(bytes);
 		}
 
-
-
-
-
 		public static string GetUnicodeTextTwo()
 		{
 			byte[] bytes = new byte[16]
@@ -488,8 +482,6 @@ namespace App.Polylines
 			};
 			return Encoding.GetEncoding(0).GetString(bytes);
 		}
-
-
 
 		public static string GetUtf7PromptText()
 		{
@@ -520,8 +512,6 @@ namespace App.Polylines
 			};
 			return Encoding.UTF7.GetString(bytes);
 		}
-
-
 
 		public static string GetUtf32TextTwo()
 		{

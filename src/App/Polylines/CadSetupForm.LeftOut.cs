@@ -1,4 +1,4 @@
-// Left out of the build (DESIGN rule 3, README "ListEditorForm and CadSetupForm"): members of CadSetupForm that
+// Left out of the build (README "ListEditorForm and CadSetupForm"): members of CadSetupForm that
 // cannot compile because what they call exists in no version under any name (forwarding wrappers and relay
 // handlers whose targets are nowhere), the designer variants that are not the one the constructor calls, and
 // the copies of members that stand twice. Moved here unchanged from the file named above each one.

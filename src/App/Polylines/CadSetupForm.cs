@@ -130,8 +130,6 @@ namespace App.Polylines
 			}
 		}
 
-
-
 		public static string GetOneText()
 		{
 			// The trailing zero byte is part of the decoded text, so the result is two characters
@@ -387,9 +385,6 @@ namespace App.Polylines
 			}
 		}
 
-
-
-
 		[CommandMethod("PromptAndDrawLine")]
 		public static void PromptAndDrawLine()
 		{
@@ -426,8 +421,6 @@ namespace App.Polylines
 				}
 			}
 		}
-
-
 
 		public static string GetZoomAllCommandWide()
 		{
