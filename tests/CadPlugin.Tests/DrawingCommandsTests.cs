@@ -68,13 +68,10 @@ namespace CadPlugin.Tests
             // flags 3: a layer made after the save is turned off and frozen.
             Cad.Run("EnsureLayerStateRecorded");
             Assert.Equal(3, Cad.Alert(Cad.Run("ListLayerStates")).Split('\n').Length);
-            using (Transaction tr = db.TransactionManager.StartTransaction())
-            {
-                ((LayerTable)tr.GetObject(db.LayerTableId, OpenMode.ForWrite)).Add(new LayerTableRecord { Name = "late" });
-                tr.Commit();
-            }
+            Cad.Run("CreateLayerWithCircle");
+            string late = Layers(db).Single(l => l.Name != "0" && !l.IsFrozen).Name;
             Cad.Run("RestoreNamedLayerState");
-            Assert.True(Layers(db).Single(l => l.Name == "late").IsOff && Layers(db).Single(l => l.Name == "late").IsFrozen);
+            Assert.True(Layers(db).Single(l => l.Name == late).IsOff && Layers(db).Single(l => l.Name == late).IsFrozen);
         }
 
         [Fact]
