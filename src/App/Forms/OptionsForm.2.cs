@@ -697,7 +697,7 @@ namespace App.Forms
             106,
             26,
             163,
-            156});
+            0});
                 this.lineWidthUpDown.Name = "numericUpDown3";
                 this.lineWidthUpDown.Size = new System.Drawing.Size(25, 207);
                 this.lineWidthUpDown.TabIndex = 92;
@@ -707,7 +707,7 @@ namespace App.Forms
             20,
             174,
             203,
-            128});
+            0});
                 // 
                 // gridGroup
                 // 
@@ -1477,14 +1477,14 @@ namespace App.Forms
             179,
             146,
             107,
-            208});
+            0});
                 this.MaxHistoryInput.Location = new System.Drawing.Point(32, 240);
                 // Only Maximum is set. Minimum stays at the NumericUpDown default of zero.
                 this.MaxHistoryInput.Maximum = new decimal(new int[] {
             1001,
             2,
             98,
-            52});
+            0});
                 this.MaxHistoryInput.Name = "numericUpDown4";
                 this.MaxHistoryInput.Size = new System.Drawing.Size(230, 218);
                 this.MaxHistoryInput.TabIndex = 208;
@@ -1492,7 +1492,7 @@ namespace App.Forms
             156,
             218,
             27,
-            249});
+            0});
                 // 
                 // RetryCountInput
                 // 
@@ -1502,7 +1502,7 @@ namespace App.Forms
             112,
             241,
             92,
-            85});
+            0});
                 this.RetryCountInput.Name = "numericUpDown5";
                 this.RetryCountInput.Size = new System.Drawing.Size(80, 210);
                 this.RetryCountInput.TabIndex = 91;
@@ -1510,7 +1510,7 @@ namespace App.Forms
             136,
             168,
             211,
-            205});
+            0});
                 // 
                 // TimeoutInput
                 // 
@@ -1520,7 +1520,7 @@ namespace App.Forms
             38,
             33,
             85,
-            249});
+            0});
                 this.TimeoutInput.Name = "numericUpDown6";
                 this.TimeoutInput.Size = new System.Drawing.Size(253, 157);
                 this.TimeoutInput.TabIndex = 246;
@@ -1528,7 +1528,7 @@ namespace App.Forms
             115,
             54,
             134,
-            18});
+            0});
                 // 
                 // marginNoteLabel
                 // 
