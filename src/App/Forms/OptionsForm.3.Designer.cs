@@ -626,7 +626,7 @@ namespace App.Forms
             162,
             158,
             77,
-            241});
+            0});
             this.lineWidthUpDown.Name = "lineWidthUpDown";
             this.lineWidthUpDown.Size = new System.Drawing.Size(230, 89);
             this.lineWidthUpDown.TabIndex = 144;
@@ -634,7 +634,7 @@ namespace App.Forms
             93,
             202,
             180,
-            27});
+            0});
 			// 
 			// gridGroup
 			// 
@@ -1364,13 +1364,13 @@ namespace App.Forms
             6,
             240,
             140,
-            151});
+            0});
             this.MaxHistoryInput.Location = new System.Drawing.Point(130, 23);
             this.MaxHistoryInput.Maximum = new decimal(new int[] {
             1000,
             209,
             39,
-            58});
+            0});
             this.MaxHistoryInput.Name = "MaxHistoryInput";
             this.MaxHistoryInput.Size = new System.Drawing.Size(41, 117);
             this.MaxHistoryInput.TabIndex = 98;
@@ -1378,7 +1378,7 @@ namespace App.Forms
             100,
             91,
             114,
-            6});
+            0});
 			// 
 			// RetryCountInput
 			// 
@@ -1387,7 +1387,7 @@ namespace App.Forms
             139,
             28,
             48,
-            225});
+            0});
             this.RetryCountInput.Name = "RetryCountInput";
             this.RetryCountInput.Size = new System.Drawing.Size(143, 47);
             this.RetryCountInput.TabIndex = 102;
@@ -1395,7 +1395,7 @@ namespace App.Forms
             210,
             154,
             192,
-            129});
+            0});
 			// 
 			// TimeoutInput
 			// 
@@ -1404,7 +1404,7 @@ namespace App.Forms
             178,
             114,
             76,
-            255});
+            0});
             this.TimeoutInput.Name = "TimeoutInput";
             this.TimeoutInput.Size = new System.Drawing.Size(112, 180);
             this.TimeoutInput.TabIndex = 143;
@@ -1412,7 +1412,7 @@ namespace App.Forms
             167,
             62,
             166,
-            108});
+            0});
 			// 
 			// marginBottomLabel
 			// 
