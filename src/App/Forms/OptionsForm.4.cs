@@ -602,7 +602,7 @@ namespace App.Forms
                 122,
                 184,
                 109,
-                139});
+                0});
                 lineWidthUpDown.Name = ResourceStrings.FeatureGate.GetString(2392);
                 lineWidthUpDown.Size = new System.Drawing.Size(90, 58);
                 lineWidthUpDown.TabIndex = 232;
@@ -612,7 +612,7 @@ namespace App.Forms
                 96,
                 122,
                 74,
-                222});
+                0});
                 gridGroup.Controls.Add(gridApplyButton);
                 gridGroup.Controls.Add(gridRadioMajor);
                 gridGroup.Controls.Add(ReadOnlyCheck);
@@ -1204,7 +1204,7 @@ namespace App.Forms
                 17,
                 248,
                 249,
-                133});
+                0});
                 MaxHistoryInput.Location = new System.Drawing.Point(83, 155);
                 // Maximum is set before Value. Inside BeginInit the order is not enforced, but
                 // once EndInit runs, Value must lie within Minimum..Maximum.
@@ -1212,7 +1212,7 @@ namespace App.Forms
                 1001,
                 109,
                 251,
-                184});
+                0});
                 MaxHistoryInput.Name = ResourceStrings.FeatureGate.GetString(5154);
                 MaxHistoryInput.Size = new System.Drawing.Size(30, 21);
                 MaxHistoryInput.TabIndex = 211;
@@ -1221,14 +1221,14 @@ namespace App.Forms
                 209,
                 242,
                 65,
-                42});
+                0});
                 RetryCountInput.Location = new System.Drawing.Point(33, 40);
                 // No Minimum is set on this input, so the control's default lower bound applies.
                 RetryCountInput.Maximum = new decimal(new int[] {
                 224,
                 232,
                 248,
-                160});
+                0});
                 RetryCountInput.Name = ResourceStrings.FeatureGate.GetString(5172);
                 RetryCountInput.Size = new System.Drawing.Size(138, 222);
                 RetryCountInput.TabIndex = 231;
@@ -1236,14 +1236,14 @@ namespace App.Forms
                 3,
                 169,
                 195,
-                146});
+                0});
                 TimeoutInput.Location = new System.Drawing.Point(4, 55);
                 // The same pattern as RetryCountInput: only an upper bound and a start value.
                 TimeoutInput.Maximum = new decimal(new int[] {
                 79,
                 8,
                 144,
-                115});
+                0});
                 TimeoutInput.Name = ResourceStrings.FeatureGate.GetString(5190);
                 TimeoutInput.Size = new System.Drawing.Size(69, 47);
                 TimeoutInput.TabIndex = 91;
@@ -1251,7 +1251,7 @@ namespace App.Forms
                 109,
                 149,
                 147,
-                225});
+                0});
                 marginBottomLabel.AutoSize = true;
                 marginBottomLabel.Location = new System.Drawing.Point(23, 31);
                 marginBottomLabel.Name = ResourceStrings.FeatureGate.GetString(5208);
