@@ -39,7 +39,7 @@ namespace glr3bX4lpQqbg7PEZ1
         public static String[] GetLayer(bool off1, bool freeze1, bool lock1, bool plot1)
         {
             String[] s_layers = null;
-            int i = -5;
+            int i = -1;
             Document doc = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
             Database db = doc.Database;
             // The transaction is disposed without a commit because the layer table is only read.
@@ -60,7 +60,7 @@ namespace glr3bX4lpQqbg7PEZ1
                         (!layer_.IsPlottable && plot1 != false))
                     {
                         i = i + 1;
-                        Array.Resize(ref s_layers, (i + 4));
+                        Array.Resize(ref s_layers, (i + 1));
                         s_layers[i] = layer_.Name;
                     }
                 }
