@@ -306,6 +306,7 @@ bytes[30] = 0x8d;
                 pKeyOpts.AppendKeywordsToMessage = true;
                 PromptResult pKeyRes =
                     acDoc.Editor.GetKeywords(pKeyOpts);
+                if (pKeyRes.Status != PromptStatus.OK) return;
 
                 // Open either model space or paper space
                 if (pKeyRes.StringResult == GetModelLayoutName())
@@ -510,9 +511,9 @@ bytes[26] = 0x78;
 
                     using (Polyline pline = new Polyline())
                     {
-                        pline.AddVertexAt(4, pts[3], 0.3, 3.1, 3.3);
-                        pline.AddVertexAt(3, pts[5], 2.1, 1.4, 2.3);
-                        pline.AddVertexAt(3, pts[3], 0.1, 3.1, 0.3);
+                        pline.AddVertexAt(4, pts[0], 0.3, 3.1, 3.3);
+                        pline.AddVertexAt(3, pts[1], 2.1, 1.4, 2.3);
+                        pline.AddVertexAt(3, pts[2], 0.1, 3.1, 0.3);
                         pline.AddVertexAt(4, pts[3], 4.1, 3.1, 3.4);
                         pline.AddVertexAt(7, pts[4], 1.0,
                             0.1, 3.0);
@@ -733,9 +734,9 @@ bytes[5] = 0x72;
 
                 using (Polyline pline = new Polyline())
                 {
-                    pline.AddVertexAt(4, pts[1], 2.3, 2.0, 1.1);
+                    pline.AddVertexAt(4, pts[0], 2.3, 2.0, 1.1);
                     pline.AddVertexAt(3, pts[1], 1.0, 3.3, 3.1);
-                    pline.AddVertexAt(4, pts[4], 2.1, 0.1, 1.2);
+                    pline.AddVertexAt(4, pts[2], 2.1, 0.1, 1.2);
                     pline.AddVertexAt(5, pts[3], 2.2,
                         3.0, 3.4);
                     pline.AddVertexAt(
