@@ -181,17 +181,23 @@ namespace FileNaming
                     num = 1;
                 }
                 // Begin and end calls must pair up in this order: plot, document, page, graphics;
-                // the engine is disposed only after EndPlot.
-                plotEngine.BeginPlot(null, null);
-                plotEngine.BeginDocument(item, mDIActiveDocument.Name, null, num, (RegistrySettings.PlotToFile && !RegistrySettings.CombinedOutput) && !RegistrySettings.PreviewMode, str3);
-                var pageInfo = new PlotPageInfo();
-                plotEngine.BeginPage(pageInfo, item, true, null);
-                plotEngine.BeginGenerateGraphics(null);
-                plotEngine.EndGenerateGraphics(null);
-                plotEngine.EndPage(null);
-                plotEngine.EndDocument(null);
-                plotEngine.EndPlot(null);
-                plotEngine.Dispose();
+                // the engine is disposed after EndPlot, or when a call fails.
+                try
+                {
+                    plotEngine.BeginPlot(null, null);
+                    plotEngine.BeginDocument(item, mDIActiveDocument.Name, null, num, (RegistrySettings.PlotToFile && !RegistrySettings.CombinedOutput) && !RegistrySettings.PreviewMode, str3);
+                    var pageInfo = new PlotPageInfo();
+                    plotEngine.BeginPage(pageInfo, item, true, null);
+                    plotEngine.BeginGenerateGraphics(null);
+                    plotEngine.EndGenerateGraphics(null);
+                    plotEngine.EndPage(null);
+                    plotEngine.EndDocument(null);
+                    plotEngine.EndPlot(null);
+                }
+                finally
+                {
+                    plotEngine.Dispose();
+                }
                 current.Dispose();
             }
             System.Windows.Forms.Application.AddMessageFilter(RegistrySettings.MessageFilter);
