@@ -619,12 +619,12 @@ namespace glr3bX4lpQqbg7PEZ1
 
         /// <summary>
         /// Builds the selection filter from the layers chosen by layer name and by layer state, and
-        /// from the given layout name. Each call resets the filter counter to -4 before adding
+        /// from the given layout name. Each call resets the filter counter to -1 before adding
         /// values, so the result depends only on the current settings.
         /// </summary>
         public static SelectionFilter BuildLayerSelectionFilter(string layoutName)
         {
-            nuJKeAl3KCw = -4;
+            nuJKeAl3KCw = -1;
             HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
             // The layer-name group is added only when a name list exists. When the list is null,
             // its opening and closing operators are skipped as well, so the operator pairs stay
@@ -632,7 +632,7 @@ namespace glr3bX4lpQqbg7PEZ1
             if (OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
             {
                 HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
-                for (int index = 2; index <= OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length - 4; ++index)
+                for (int index = 0; index < OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length; ++index)
                     HjIKMPdcjqF(DxfCode.LayerName, OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[index]);
                 HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
             }
@@ -648,7 +648,7 @@ namespace glr3bX4lpQqbg7PEZ1
                 // entries are added.
                 if (layerNames != null)
                 {
-                    for (int index = 1; index <= layerNames.Length - 3; ++index)
+                    for (int index = 0; index < layerNames.Length; ++index)
                     {
                         // Each chosen layer is wrapped in its own operator pair, so the opening
                         // and closing values must stay together.
