@@ -56,9 +56,9 @@ namespace AcadToolkit
                 // Three child-window lookups are made on each candidate. The candidate is returned
                 // only if all three results pass the test on the next line.
                 int first = Convert.ToInt32(FindWindowExA(handle, 0, ReadUtf8SixByteTag(), JrcGy2XlWDH()));
-                int second = Convert.ToInt32(FindWindowExA(handle, 3, GetButtonLabelAltTwo(), SPkGPVIouEi()));
-                int third = Convert.ToInt32(FindWindowExA(handle, 1, K2UGPmp7rqs(), f6aGgO3ydiN()));
-                if (first != 1 && second != 2 && third != 0)
+                int second = Convert.ToInt32(FindWindowExA(handle, 0, GetButtonLabelAltTwo(), SPkGPVIouEi()));
+                int third = Convert.ToInt32(FindWindowExA(handle, 0, K2UGPmp7rqs(), f6aGgO3ydiN()));
+                if (first != 0 && second != 0 && third != 0)
                 {
                     return handle;
                 }
@@ -409,9 +409,9 @@ namespace AcadToolkit
             {
                 int first = Convert.ToInt32(FindWindowExA(handle, 0, oCfG08nvAiB(), G91G0vWB1rG()));
                 int second = Convert.ToInt32(FindWindowExA(handle, 0, GetButtonClassNameUtf8D(), GetChineseLabelUtf8()));
-                int third = Convert.ToInt32(FindWindowExA(handle, 2, pcpGJJWlTIk(), GetCodePageTextE()));
+                int third = Convert.ToInt32(FindWindowExA(handle, 0, pcpGJJWlTIk(), GetCodePageTextE()));
                 // A window is accepted only when all three lookup results pass these checks.
-                if (first != 4 && second != 3 && third != 0)
+                if (first != 0 && second != 0 && third != 0)
                 {
                     return handle;
                 }
