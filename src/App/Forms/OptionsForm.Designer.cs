@@ -534,7 +534,7 @@ namespace App.Forms
             68,
             117,
             134,
-            83});
+            0});
 				lineWidthUpDown.Name = ResourceStrings.FeatureGate.GetString(2392);
 				lineWidthUpDown.Size = new System.Drawing.Size(13, 253);
 				lineWidthUpDown.TabIndex = 106;
@@ -542,7 +542,7 @@ namespace App.Forms
             64,
             219,
             26,
-            84});
+            0});
 				gridGroup.Controls.Add(gridApplyButton);
 				gridGroup.Controls.Add(gridRadioMajor);
 				gridGroup.Controls.Add(ReadOnlyCheck);
@@ -1076,13 +1076,13 @@ namespace App.Forms
             55,
             136,
             25,
-            192});
+            0});
 				MaxHistoryInput.Location = new System.Drawing.Point(223, 121);
 				MaxHistoryInput.Maximum = new decimal(new int[] {
             1004,
             198,
             10,
-            112});
+            0});
 				MaxHistoryInput.Name = ResourceStrings.FeatureGate.GetString(5154);
 				MaxHistoryInput.Size = new System.Drawing.Size(162, 43);
 				MaxHistoryInput.TabIndex = 167;
@@ -1090,13 +1090,13 @@ namespace App.Forms
             13,
             140,
             135,
-            116});
+            0});
 				RetryCountInput.Location = new System.Drawing.Point(45, 108);
 				RetryCountInput.Maximum = new decimal(new int[] {
             251,
             142,
             241,
-            236});
+            0});
 				RetryCountInput.Name = ResourceStrings.FeatureGate.GetString(5172);
 				RetryCountInput.Size = new System.Drawing.Size(180, 80);
 				RetryCountInput.TabIndex = 255;
@@ -1104,13 +1104,13 @@ namespace App.Forms
             13,
             67,
             29,
-            51});
+            0});
 				TimeoutInput.Location = new System.Drawing.Point(121, 155);
 				TimeoutInput.Maximum = new decimal(new int[] {
             146,
             195,
             158,
-            4});
+            0});
 				TimeoutInput.Name = ResourceStrings.FeatureGate.GetString(5190);
 				TimeoutInput.Size = new System.Drawing.Size(54, 164);
 				TimeoutInput.TabIndex = 94;
@@ -1118,7 +1118,7 @@ namespace App.Forms
             222,
             130,
             231,
-            144});
+            0});
 				marginBottomLabel.AutoSize = true;
 				marginBottomLabel.Location = new System.Drawing.Point(160, 65);
 				marginBottomLabel.Name = ResourceStrings.FeatureGate.GetString(5208);

@@ -675,13 +675,13 @@ namespace App.Forms
                 // Minimum is set before Value. Inside BeginInit and EndInit this order does not
                 // clamp the value; outside them, the value would be checked against the minimum
                 // already set.
-                lineWidthUpDown.Minimum = new decimal(new int[] { 20, 132, 28, 209 });
+                lineWidthUpDown.Minimum = new decimal(new int[] { 20, 132, 28, 0 });
                 lineWidthUpDown.Name = ResourceStrings.FeatureGate.GetString(2392);
                 lineWidthUpDown.Size = new System.Drawing.Size(8, 212);
                 lineWidthUpDown.TabIndex = 201;
                 // The decimal is built from its four raw 32-bit parts: low, middle and high words
                 // of the 96-bit integer, then the sign and scale flags.
-                lineWidthUpDown.Value = new decimal(new int[] { 233, 244, 107, 105 });
+                lineWidthUpDown.Value = new decimal(new int[] { 233, 244, 107, 0 });
                 // 
                 // gridGroup
                 // 
@@ -1393,32 +1393,32 @@ namespace App.Forms
                 // 
                 // MaxHistoryInput
                 // 
-                MaxHistoryInput.Increment = new decimal(new int[] { 198, 95, 237, 241 });
+                MaxHistoryInput.Increment = new decimal(new int[] { 198, 95, 237, 0 });
                 MaxHistoryInput.Location = new System.Drawing.Point(227, 43);
-                MaxHistoryInput.Maximum = new decimal(new int[] { 1004, 235, 2, 24 });
+                MaxHistoryInput.Maximum = new decimal(new int[] { 1004, 235, 2, 0 });
                 MaxHistoryInput.Name = ResourceStrings.FeatureGate.GetString(5154);
                 MaxHistoryInput.Size = new System.Drawing.Size(104, 60);
                 MaxHistoryInput.TabIndex = 102;
-                MaxHistoryInput.Value = new decimal(new int[] { 51, 64, 223, 28 });
+                MaxHistoryInput.Value = new decimal(new int[] { 51, 64, 223, 0 });
                 // 
                 // RetryCountInput
                 // 
                 RetryCountInput.Location = new System.Drawing.Point(179, 109);
                 // No Minimum is set on this input, so the control's default of 0 applies.
-                RetryCountInput.Maximum = new decimal(new int[] { 44, 206, 255, 191 });
+                RetryCountInput.Maximum = new decimal(new int[] { 44, 206, 255, 0 });
                 RetryCountInput.Name = ResourceStrings.FeatureGate.GetString(5172);
                 RetryCountInput.Size = new System.Drawing.Size(30, 114);
                 RetryCountInput.TabIndex = 156;
-                RetryCountInput.Value = new decimal(new int[] { 140, 216, 255, 175 });
+                RetryCountInput.Value = new decimal(new int[] { 140, 216, 255, 0 });
                 // 
                 // TimeoutInput
                 // 
                 TimeoutInput.Location = new System.Drawing.Point(57, 187);
-                TimeoutInput.Maximum = new decimal(new int[] { 120, 188, 142, 143 });
+                TimeoutInput.Maximum = new decimal(new int[] { 120, 188, 142, 0 });
                 TimeoutInput.Name = ResourceStrings.FeatureGate.GetString(5190);
                 TimeoutInput.Size = new System.Drawing.Size(248, 234);
                 TimeoutInput.TabIndex = 153;
-                TimeoutInput.Value = new decimal(new int[] { 222, 131, 93, 227 });
+                TimeoutInput.Value = new decimal(new int[] { 222, 131, 93, 0 });
                 // 
                 // marginBottomLabel
                 // 

@@ -616,7 +616,7 @@ namespace App.Forms
           (195),
           (21),
           (53),
-          (71)});
+          (0)});
           lineWidthUpDown.Name = (ResourceStrings.FeatureGate.GetString(2392));
           lineWidthUpDown.Size = new System.Drawing.Size(138, 135);
           lineWidthUpDown.TabIndex = (170);
@@ -627,7 +627,7 @@ namespace App.Forms
           (36),
           (220),
           (95),
-          (36)});
+          (0)});
           gridGroup.Controls.Add(gridApplyButton);
           gridGroup.Controls.Add(gridRadioMajor);
           gridGroup.Controls.Add(ReadOnlyCheck);
@@ -1217,7 +1217,7 @@ namespace App.Forms
           (174),
           (85),
           (97),
-          (22)});
+          (0)});
           MaxHistoryInput.Location = new System.Drawing.Point(21, 232);
           // Maximum uses the four-int layout. Its first element is only the lowest 32 bits of the
           // magnitude, and the other three elements determine the actual value. No Minimum is
@@ -1226,7 +1226,7 @@ namespace App.Forms
           (1000),
           (239),
           (48),
-          (217)});
+          (0)});
           MaxHistoryInput.Name = (ResourceStrings.FeatureGate.GetString(5154));
           MaxHistoryInput.Size = new System.Drawing.Size(22, 186);
           MaxHistoryInput.TabIndex = (157);
@@ -1236,7 +1236,7 @@ namespace App.Forms
           (131),
           (31),
           (209),
-          (214)});
+          (0)});
 
           RetryCountInput.Location = new System.Drawing.Point(123, 13);
           // The retry input sets Maximum and Value but no Increment, so the arrows step by the
@@ -1245,7 +1245,7 @@ namespace App.Forms
           (206),
           (40),
           (4),
-          (206)});
+          (0)});
           RetryCountInput.Name = (ResourceStrings.FeatureGate.GetString(5172));
           RetryCountInput.Size = new System.Drawing.Size(66, 175);
           RetryCountInput.TabIndex = (241);
@@ -1253,7 +1253,7 @@ namespace App.Forms
           (126),
           (118),
           (163),
-          (46)});
+          (0)});
           TimeoutInput.Location = new System.Drawing.Point(44, 43);
           // The timeout input follows the same pattern: Maximum and Value are given, while Minimum
           // and Increment keep their defaults of 0 and 1.
@@ -1261,7 +1261,7 @@ namespace App.Forms
           (17),
           (89),
           (39),
-          (206)});
+          (0)});
           TimeoutInput.Name = (ResourceStrings.FeatureGate.GetString(5190));
           TimeoutInput.Size = new System.Drawing.Size(194, 233);
           TimeoutInput.TabIndex = (41);
@@ -1269,7 +1269,7 @@ namespace App.Forms
           (166),
           (189),
           (162),
-          (253)});
+          (0)});
           marginBottomLabel.AutoSize = true;
           marginBottomLabel.Location = new System.Drawing.Point(111, 72);
           marginBottomLabel.Name = (ResourceStrings.FeatureGate.GetString(5208));
