@@ -99,6 +99,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
                     PromptResult result = document.Editor.GetKeywords(options);
+                    if (result.Status != PromptStatus.OK) return;
                     // Model space and paper space are matched by keyword. Any other keyword falls
                     // through to whichever space is current in the drawing.
                     if (result.StringResult == jwVbYp7PL5X())
@@ -154,6 +155,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
                     PromptResult result = document.Editor.GetKeywords(options);
+                    if (result.Status != PromptStatus.OK) return;
                     // The keyword names come from helper methods, so the list offered and the
                     // strings compared here must match, or the choice ends up in the current
                     // space.

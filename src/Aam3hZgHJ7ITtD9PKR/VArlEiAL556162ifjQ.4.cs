@@ -235,8 +235,9 @@ namespace Aam3hZgHJ7ITtD9PKR
                 options.AllowNone = false;
                 options.AppendKeywordsToMessage = true;
                 PromptResult result = doc.Editor.GetKeywords(options);
-                // On cancel StringResult carries no keyword. Neither comparison matches, and the
-                // line goes to the current space.
+                // A cancelled prompt draws nothing. A keyword that neither comparison matches puts
+                // the line in the current space.
+                if (result.Status != PromptStatus.OK) return;
                 if (result.StringResult == jwVbYp7PL5X())
                 {
                     block = (BlockTableRecord)acTrans.GetObject(acBlkTbl[BlockTableRecord.ModelSpace], OpenMode.ForWrite);

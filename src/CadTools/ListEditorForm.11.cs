@@ -45,9 +45,10 @@ namespace CadTools
                     options.AllowNone = false;
                     options.AppendKeywordsToMessage = true;
                     result = doc.Editor.GetKeywords(options);
+                    if ((result.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.OK))
+                        return;
                     // The answer is compared with GetModelLayoutName() and GetPaperLabel(), not with the
-                    // three keywords added above. Any other answer, including a cancelled prompt,
-                    // falls through to the current space.
+                    // three keywords added above. Any other answer falls through to the current space.
                     if ((result.StringResult == GetModelLayoutName()))
                     {
                         space = tr.GetObject(blockTable[global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord.ModelSpace], global::Autodesk.AutoCAD.DatabaseServices.OpenMode.ForWrite) as global::Autodesk.AutoCAD.DatabaseServices.BlockTableRecord;

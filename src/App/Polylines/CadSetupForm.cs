@@ -408,8 +408,12 @@ namespace App.Polylines
 					// list them.
 					promptKeywordOptions2.AppendKeywordsToMessage = true;
 					PromptResult keywords = mdiActiveDocument.Editor.GetKeywords(promptKeywordOptions2);
+					if (keywords.Status != PromptStatus.OK)
+					{
+						return;
+					}
 					// Keyword answers pick the target space. One keyword match opens model space,
-					// a second opens paper space, and any other answer falls back to the current
+					// a second opens paper space, and any other keyword falls back to the current
 					// space. All are opened ForWrite, because the line is appended to whichever is
 					// chosen.
 					BlockTableRecord blockTableRecord = (keywords.StringResult != GetModelName()) ? ((keywords.StringResult != EXJw3Qah2l()) ? (transaction.GetObject(database.CurrentSpaceId, OpenMode.ForWrite) as BlockTableRecord) : (transaction.GetObject(blockTable[BlockTableRecord.PaperSpace], OpenMode.ForWrite) as BlockTableRecord)) : (transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord);
