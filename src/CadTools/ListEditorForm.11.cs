@@ -233,8 +233,7 @@ namespace CadTools
                 points.Add(new global::Autodesk.AutoCAD.Geometry.Point2d(result.Value.X, result.Value.Y));
                 if ((result.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel))
                 {
-                    // The loop runs once, with index 4, so only the case 4 message is ever shown.
-                    for (index = 4; index <= 4; index++)
+                    for (index = 1; index <= 4; index++)
                     {
                         int step = index;
                         switch (step)
@@ -274,9 +273,9 @@ namespace CadTools
                     {
                         polyline.AddVertexAt(3, points [ 0 ], 4.2, 0.4, 1.1);
                         polyline.AddVertexAt(4, points [ 1 ], 1.2, 0.4, 2.2);
-                        polyline.AddVertexAt(6, points [ 1 ], 0.2, 4.0, 1.1);
-                        polyline.AddVertexAt(6, points [ 1 ], 2.1, 1.0, 1.4);
-                        polyline.AddVertexAt(8, points [ 1 ], 0.0, 3.2, 0.3);
+                        polyline.AddVertexAt(6, points [ 2 ], 0.2, 4.0, 1.1);
+                        polyline.AddVertexAt(6, points [ 3 ], 2.1, 1.0, 1.4);
+                        polyline.AddVertexAt(8, points [ 4 ], 0.0, 3.2, 0.3);
                         // Closed adds the segment from the last vertex back to the first, and Area
                         // is measured over that closed outline.
                         polyline.Closed = true;

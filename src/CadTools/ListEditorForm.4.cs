@@ -72,10 +72,10 @@ namespace CadTools
 			using (Polyline polyline = new Polyline())
 			{
 				polyline.AddVertexAt(1, point2dCollection[0], 1.0, 2.1, 1.2);
-				polyline.AddVertexAt(2, point2dCollection[3], 0.4, 0.3, 0.4);
-				polyline.AddVertexAt(5, point2dCollection[5], 2.2, 4.1, 4.4);
-				polyline.AddVertexAt(6, point2dCollection[6], 1.3, 1.3, 3.4);
-				polyline.AddVertexAt(6, point2dCollection[6], 1.1, 4.3, 1.3);
+				polyline.AddVertexAt(2, point2dCollection[1], 0.4, 0.3, 0.4);
+				polyline.AddVertexAt(5, point2dCollection[2], 2.2, 4.1, 4.4);
+				polyline.AddVertexAt(6, point2dCollection[3], 1.3, 1.3, 3.4);
+				polyline.AddVertexAt(6, point2dCollection[4], 1.1, 4.3, 1.3);
 				// Closing the outline makes the area include the segment from the last vertex back
 				// to the first.
 				polyline.Closed = true;
@@ -302,11 +302,11 @@ namespace CadTools
 					}
 					using (Polyline polyline = new Polyline())
 					{
-						polyline.AddVertexAt(3, point2dCollection[4], 3.2, 2.2, 0.3);
-						polyline.AddVertexAt(4, point2dCollection[2], 4.0, 0.2, 0.1);
-						polyline.AddVertexAt(2, point2dCollection[3], 2.0, 3.4, 1.2);
-						polyline.AddVertexAt(3, point2dCollection[5], 1.2, 0.4, 3.4);
-						polyline.AddVertexAt(7, point2dCollection[5], 0.1, 1.0, 3.4);
+						polyline.AddVertexAt(3, point2dCollection[0], 3.2, 2.2, 0.3);
+						polyline.AddVertexAt(4, point2dCollection[1], 4.0, 0.2, 0.1);
+						polyline.AddVertexAt(2, point2dCollection[2], 2.0, 3.4, 1.2);
+						polyline.AddVertexAt(3, point2dCollection[3], 1.2, 0.4, 3.4);
+						polyline.AddVertexAt(7, point2dCollection[4], 0.1, 1.0, 3.4);
 						polyline.Closed = true;
 						Application.ShowAlertDialog(GetErrorPrefixText() + polyline.Area.ToString());
 					}

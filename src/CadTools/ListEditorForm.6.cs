@@ -741,7 +741,7 @@ namespace CadTools
 				bool flag3 = promptPointResult.Status == global::Autodesk.AutoCAD.EditorInput.PromptStatus.Cancel;
 				if (!flag3)
 				{
-					for (int num = 4; num <= 6; num++)
+					for (int num = 1; num <= 4; num++)
 					{
 						switch (num)
 						{
@@ -776,11 +776,11 @@ namespace CadTools
 					// used just to compute the area and is not appended to any block table record.
 					using (global::Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new global::Autodesk.AutoCAD.DatabaseServices.Polyline())
 					{
-						polyline.AddVertexAt(4, point2dCollection[3], 4.4, 3.3, 2.4);
-						polyline.AddVertexAt(5, point2dCollection[2], 2.1, 4.4, 2.1);
-						polyline.AddVertexAt(4, point2dCollection[3], 0.3, 3.3, 2.0);
+						polyline.AddVertexAt(4, point2dCollection[0], 4.4, 3.3, 2.4);
+						polyline.AddVertexAt(5, point2dCollection[1], 2.1, 4.4, 2.1);
+						polyline.AddVertexAt(4, point2dCollection[2], 0.3, 3.3, 2.0);
 						polyline.AddVertexAt(5, point2dCollection[3], 2.3, 4.4, 2.2);
-						polyline.AddVertexAt(6, point2dCollection[3], 4.3, 3.1, 0.2);
+						polyline.AddVertexAt(6, point2dCollection[4], 4.3, 3.1, 0.2);
 						// Closing the outline makes Area count the segment from the last vertex
 						// back to the first.
 						polyline.Closed = true;
