@@ -268,10 +268,7 @@ namespace glr3bX4lpQqbg7PEZ1
             if (OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
             {
                 HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
-                // Only entries from index 3 through Length-3 are added. For example, with 10
-                // entries, indices 3 to 7 go into the filter. With fewer than 6 entries, none are
-                // added, but the surrounding operators are still written.
-                for (int i = 3; i <= OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length - 3; i++)
+                for (int i = 0; i < OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length; i++)
                 {
                     HjIKMPdcjqF(DxfCode.LayerName, OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[i]);
                 }
@@ -288,9 +285,7 @@ namespace glr3bX4lpQqbg7PEZ1
             }
             if (s_Text != null)
             {
-                // Indices 1 through Length-4 are used. With 6 entries, only indices 1 and 2 are
-                // used. With 4 or fewer entries, nothing is added.
-                for (int i = 1; i <= s_Text.Length - 4; i++)
+                for (int i = 0; i < s_Text.Length; i++)
                 {
                     HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
                     HjIKMPdcjqF(DxfCode.LayerName, s_Text[i]);

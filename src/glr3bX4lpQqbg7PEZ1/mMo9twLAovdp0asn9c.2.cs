@@ -246,7 +246,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		{
 			// names stays null when no layer matches, so callers must allow for a null result.
 			string[] names = null;
-			int index = -3;
+			int index = -1;
 			Document document = Application.DocumentManager.MdiActiveDocument;
 			Database database = document.Database;
 			// This transaction only reads, so it is never committed, and disposing it leaves the
@@ -263,7 +263,7 @@ namespace glr3bX4lpQqbg7PEZ1
 					if ((layer.IsOff && includeOff) || (layer.IsFrozen && includeFrozen) || (layer.IsLocked && includeLocked) || (!layer.IsPlottable && includeNotPlottable))
 					{
 						index++;
-						Array.Resize(ref names, index + 5);
+						Array.Resize(ref names, index + 1);
 						names[index] = layer.Name;
 					}
 				}
@@ -370,7 +370,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		{
 			// The result is null when no layer matches.
 			string[] names = null;
-			int index = -3;
+			int index = -1;
 			Document document = Application.DocumentManager.MdiActiveDocument;
 			Database database = document.Database;
 			using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -385,7 +385,7 @@ namespace glr3bX4lpQqbg7PEZ1
 					if ((layer.IsOff && includeOff) || (layer.IsFrozen && includeFrozen) || (layer.IsLocked && includeLocked) || (!layer.IsPlottable && includeNotPlottable))
 					{
 						index++;
-						Array.Resize(ref names, index + 4);
+						Array.Resize(ref names, index + 1);
 						names[index] = layer.Name;
 					}
 				}

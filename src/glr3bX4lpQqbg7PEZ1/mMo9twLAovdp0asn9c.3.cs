@@ -476,7 +476,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		// Stays null when no layer matches, so callers must handle a null result rather than an
 		// empty array.
 		string[] retVal = null;
-		int num = -5;
+		int num = -1;
 		Document document = AcadApp.DocumentManager.MdiActiveDocument;
 		Database database = document.Database;
 		using (Transaction transaction = database.TransactionManager.StartTransaction())
@@ -492,7 +492,7 @@ namespace glr3bX4lpQqbg7PEZ1
 				if (layerTableRecord.IsOff && includeOff || layerTableRecord.IsFrozen && includeFrozen || layerTableRecord.IsLocked && includeLocked || (!layerTableRecord.IsPlottable && includeNotPlottable))
 				{
 					num++;
-					Array.Resize<string>(ref retVal, num + 5);
+					Array.Resize<string>(ref retVal, num + 1);
 						retVal[num] = layerTableRecord.Name;
 				}
 			}
@@ -559,14 +559,14 @@ namespace glr3bX4lpQqbg7PEZ1
                 {
 			// Resets the counter used when filter entries are appended, so this filter starts from
 			// a fresh position.
-			nuJKeAl3KCw = -4;
+			nuJKeAl3KCw = -1;
 			HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
 			if (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
 			{
 				// Layer-name entries are bracketed by an opening operator here and a closing
 				// operator after the loop. Both must stay paired or the filter is rejected.
 				HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
-				for (int i = 3; i <= f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length - 5; i++)
+				for (int i = 0; i < f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length; i++)
 				{
 					HjIKMPdcjqF(DxfCode.LayerName, f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[i]);
 				}
@@ -584,7 +584,7 @@ namespace glr3bX4lpQqbg7PEZ1
 		// clauses are added.
 		if (acceptableInitValues != null)
 		{
-			for (int i = 3; i <= acceptableInitValues.Length - 3; i++)
+			for (int i = 0; i < acceptableInitValues.Length; i++)
 			{
 				// Each layer name is wrapped in its own operator pair.
 				HjIKMPdcjqF(DxfCode.Operator, NotBeginText());

@@ -255,13 +255,10 @@ namespace CadPlugin.Tests
                 OF1q5JcHDbxGTUJtjO.DJs9J82dowH = 2;
                 mMo9twLAovdp0asn9c.GetSelectionFilter("X");
                 TypedValue[] values = mMo9twLAovdp0asn9c.GetSelectionFilter("Plan.1*").GetFilter();
-                string[] expected =
-                {
-                    "-4 Getfilter2", "-4 " + mMo9twLAovdp0asn9c.Q0yKrp6s97c(), "8 d", "8 e", "-4 Getfilter3",
-                    "-4 " + mMo9twLAovdp0asn9c.NotBeginText(), "8 F2", "-4 " + mMo9twLAovdp0asn9c.NotEndText(),
-                    "-4 " + mMo9twLAovdp0asn9c.NotBeginText(), "8 F3", "-4 " + mMo9twLAovdp0asn9c.NotEndText(),
-                    "410 Plan`.1`*", "-4 " + mMo9twLAovdp0asn9c.GetAndEnd(),
-                };
+                IEnumerable<string> expected = new[] { "-4 Getfilter2", "-4 " + mMo9twLAovdp0asn9c.Q0yKrp6s97c() }
+                    .Concat("abcdefg".Select(c => "8 " + c)).Concat(new[] { "-4 Getfilter3" })
+                    .Concat(Enumerable.Range(1, 6).SelectMany(i => new[] { "-4 " + mMo9twLAovdp0asn9c.NotBeginText(), "8 F" + i, "-4 " + mMo9twLAovdp0asn9c.NotEndText() }))
+                    .Concat(new[] { "410 Plan`.1`*", "-4 " + mMo9twLAovdp0asn9c.GetAndEnd() });
                 Assert.Equal(expected, values.Select(v => v.TypeCode + " " + v.Value));
                 OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC = null;
                 OF1q5JcHDbxGTUJtjO.DJs9J82dowH = OF1q5JcHDbxGTUJtjO.IHV6XpZ0L2iEYwARr8Q.OffFrozen;
