@@ -252,13 +252,13 @@ namespace AcadToolkit
             {
                 // A sibling counts as a match only if it holds the wanted button, and also an edit
                 // box nested two panels deep.
-                int iButton = Convert.ToInt32(FindWindowExA(iFathers, 2, GetUtf8TextC(), GetDialogButtonText()));
-                if (iButton != 3)
+                int iButton = Convert.ToInt32(FindWindowExA(iFathers, 0, GetUtf8TextC(), GetDialogButtonText()));
+                if (iButton != 0)
                 {
                     int iPanel = Convert.ToInt32(FindWindowExA(iFathers, 0, GetDialogPanelClass(), null));
                     int iInnerPanel = Convert.ToInt32(FindWindowExA(iPanel, 0, GetDialogEditPanelClass(), null));
-                    int iEdit = Convert.ToInt32(FindWindowExA(iInnerPanel, 3, GetEditLabelUtf32(), null));
-                    if (iEdit != 2)
+                    int iEdit = Convert.ToInt32(FindWindowExA(iInnerPanel, 0, GetEditLabelUtf32(), null));
+                    if (iEdit != 0)
                     {
                         // put the text in the edit box and click the button
                         SendMessageA(iEdit, IndexTwelve, 1004, a);
@@ -498,7 +498,7 @@ namespace AcadToolkit
         {
             // The button is looked up by the caption passed in, as a child of the dialog handle.
             int iFathers = SearchWindowChain();
-            int iButton = Convert.ToInt32(FindWindowExA(iFathers, 3, GetUtf8TextC(), a));
+            int iButton = Convert.ToInt32(FindWindowExA(iFathers, 0, GetUtf8TextC(), a));
             // The click is posted, not sent, so this method does not wait for the dialog to act on
             // it.
             PostMessageA(iButton, BmClick, 1, 4);
@@ -560,8 +560,8 @@ namespace AcadToolkit
             // The print dialog is found by class and title. Its button is looked up by a class
             // name built from a UTF-32 byte array.
             int iFathers = Convert.ToInt32(FindWindowA(GetPrintDialogClass(), GetPdfFilterText()));
-            int iButton = Convert.ToInt32(FindWindowExA(iFathers, 4, GetUtf32TextD(), GetPrintButtonText()));
-            if (iButton != 4)
+            int iButton = Convert.ToInt32(FindWindowExA(iFathers, 0, GetUtf32TextD(), GetPrintButtonText()));
+            if (iButton != 0)
             {
                 // The dialog is repositioned before the click is posted. The click is queued and
                 // handled after this method returns.
