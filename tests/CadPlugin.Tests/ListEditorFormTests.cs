@@ -157,9 +157,15 @@ namespace CadPlugin.Tests
             // Picking takes each of the five points once.
             Assert.Contains(ListEditorForm.GetAreaPrefixText() + "764.417625834704", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "10,10", "0,10", "-5,5"));
             Assert.DoesNotContain("[Alert]", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "*Cancel*"));
-            // The variants read only points they collected.
-            foreach (string c in new[] { "DrawPromptedPolyline", "DrawSecondPromptedPolyline", "ListEditorFormDrawPolylineFromPoints", "DrawSecondPolyline", "DrawPolylineFromPoints2", "DrawPolylineFromPoints4" })
-                Assert.Contains("[Alert] " + ListEditorForm.GetAreaPrefixText(), Cad.Run(c, "0,0", "10,0", "10,10", "0,10", "0,5", "5,5", "6,6"));
+            // In every variant each of the five picks shapes the area: moving one changes it.
+            string[] picks = { "0,0", "10,0", "10,10", "0,10", "0,5", "5,5", "6,6" };
+            foreach (string c in new[] { "DrawPromptedPolyline", "DrawSecondPromptedPolyline", "ListEditorFormDrawPolylineFromPoints", "DrawSecondPolyline", "DrawPolylineFromPoints2", "DrawPolylineFromPoints4", "DrawBoundaryPolyline", "DrawOutlinePolyline" })
+            {
+                string area = Cad.Alert(Cad.Run(c, picks));
+                Assert.StartsWith(ListEditorForm.GetAreaPrefixText(), area);
+                for (int k = 0; k < 5; k++)
+                    Assert.NotEqual(area, Cad.Alert(Cad.Run(c, picks.Select((p, i) => i == k ? "3,-7" : p).ToArray())));
+            }
         }
 
         [Fact]
@@ -238,6 +244,8 @@ namespace CadPlugin.Tests
             Assert.Equal(BlockTableRecord.PaperSpace, OwnerName(lines[0]));
             Assert.Equal(BlockTableRecord.ModelSpace, OwnerName(lines[1]));
             Assert.Contains("[Alert] ", Cad.Run("AddLineAndRegen"));
+            Assert.Equal(3, Added<Line>(db).Count);
+            Cad.Run("AddLineToDrawing", "*Cancel*");
             Assert.Equal(3, Added<Line>(db).Count);
         }
 

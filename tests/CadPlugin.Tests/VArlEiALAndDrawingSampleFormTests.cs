@@ -156,6 +156,7 @@ namespace CadPlugin.Tests
             string output = Cad.Run("DrawLineInChosenSpace", "Sheet", "Paper");
             Assert.Contains("Invalid option keyword.", output);
             Cad.Run("DrawSecondLineInChosenSpace", "Model");
+            Cad.Run("DrawSecondLineInChosenSpace", "*Cancel*");
             db.TileMode = false;
             Cad.Run("WkebY88QK8t", "Current");
             Cad.Run("WkebY88QK8t", "Model");
