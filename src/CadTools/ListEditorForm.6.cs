@@ -96,9 +96,7 @@ namespace CadTools
 			global::Autodesk.AutoCAD.ApplicationServices.Application.ShowModalDialog(cadSetupForm);
 			// The dialog hands its result back through the static lastEnteredText. An empty string
 			// means the user entered nothing, and the list is left unchanged.
-			bool flag = global::CadTools.ListEditorForm.lastEnteredText != "";
-			bool flag2 = flag;
-			if (flag2)
+			if (global::CadTools.ListEditorForm.lastEnteredText != "")
 			{
 				// Inserts just after the current selection. With nothing selected, SelectedIndex
 				// is -1, so the entry goes to the top.
@@ -114,9 +112,7 @@ namespace CadTools
 		/// </summary>
 		public void HandleEditItem(object a, global::System.EventArgs b)
 		{
-			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2692);
-			bool flag2 = flag;
-			if (flag2)
+			if (global::FeatureFlags.EncodingProvider.IsFlagSet(2692))
 			{
 				global::App.Polylines.CadSetupForm cadSetupForm = new global::App.Polylines.CadSetupForm();
 				cadSetupForm.Text = global::CadTools.ListEditorForm.GetEditCaptionText();
@@ -487,9 +483,7 @@ namespace CadTools
 		[CommandMethod("CountFilteredEntities2")]
 		public static void CountFilteredEntities2()
 		{
-			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2716);
-			bool flag2 = flag;
-			if (flag2)
+			if (global::FeatureFlags.EncodingProvider.IsFlagSet(2716))
 			{
 				global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
 				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
@@ -725,9 +719,7 @@ namespace CadTools
 		[CommandMethod("DrawPolylineFromPoints2")]
 		public static void DrawPolylineFromPoints2()
 		{
-			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2736);
-			bool flag2 = flag;
-			if (flag2)
+			if (global::FeatureFlags.EncodingProvider.IsFlagSet(2736))
 			{
 				global::Autodesk.AutoCAD.ApplicationServices.Document mdiActiveDocument = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument;
 				global::Autodesk.AutoCAD.Geometry.Point2dCollection point2dCollection = new global::Autodesk.AutoCAD.Geometry.Point2dCollection();
