@@ -1,4 +1,4 @@
-// Left out of the build (not compiled), moved here unchanged from VArlEiAL556162ifjQ.cs, .2.cs, .3.cs and .4.cs:
+// Left out of the build (not compiled), moved here unchanged from VArlEiAL556162ifjQ.cs, .ArcDimensionsAndCounts.cs, .SpacesAndSelections.cs and .LinesAndCounts.cs:
 // - the designer versions fKbprvyNYWq and VgeprdDCfLY: InitializeComponent is the copy built;
 // - L2Cb1VYyNwb: the same OK handler as xVhbYwfqUwW, which is the copy built;
 // - forwarders whose targets exist in no version under any name (RunForwarded01..17, RunCommand1..19,

@@ -1,5 +1,5 @@
 // Left out of the build (src/CadPlugin.csproj does not compile this file; see README, "Left out of the build").
-// These members were moved here unchanged from Ganymede.cs and MABPSFM9Loay2afij9.cs (joined into Ganymede): each forwards to a method that exists in no file
+// These members were moved here unchanged from Ganymede.cs and Ganymede.LayersAndWindows.cs (joined into Ganymede): each forwards to a method that exists in no file
 // under any name, so it cannot compile and no caller shows what the target did.
 using System;
 using System.Threading;
@@ -114,7 +114,7 @@ namespace AcadToolkit
             DeferredTaskCore();
         }
 
-        // From o9xQTIoNwhj5tQorry/MABPSFM9Loay2afij9.cs (OpenFile, LoadFile, RunDiagnostics, RunSetup and
+        // From AcadToolkit/Ganymede.LayersAndWindows.cs (OpenFile, LoadFile, RunDiagnostics, RunSetup and
         // OpenFileCommand, which some of these call, are left out above)
         public static void RunTopLevelStep()
         {

@@ -9,7 +9,7 @@ namespace CadTools
 {
     public partial class ListEditorForm : Form
     {
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static string GetSecondPointPrompt()
 		{
 			bool flag = global::FeatureFlags.EncodingProvider.IsFlagSet(2740);
@@ -44,7 +44,7 @@ namespace CadTools
 			array[22] = 32;
 			return global::System.Text.Encoding.UTF7.GetString(array);
 		}
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         /// <summary>
         /// The same layout as the pick-point prompt: 92 UTF-32 bytes, 23 characters.
         /// </summary>
@@ -147,7 +147,7 @@ namespace CadTools
             bytes[91] = 0;
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         /// <summary>
         /// UTF-32 again. The 20 bytes give 5 characters.
         /// </summary>
@@ -178,18 +178,18 @@ namespace CadTools
             bytes[19] = 0;
             return System.Text.Encoding.UTF32.GetString(bytes);
         }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static string GetRangeText3() { return System.Text.Encoding.UTF7.GetString(new byte[] {49, 48, 48, 58, 53}); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunAuxiliaryCommand() { yB3sj6yR9t(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static string GetScaleText() { return System.Text.Encoding.UTF7.GetString(new byte[] {49, 58, 50, 50}); }
         // from src/CadTools/ListEditorForm.cs
         static public void RunAuxiliaryCommand()
         {
             nxZ032TBC6();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public void BuildLayout3()
         {
             // The whole layout is built only when flag 3620 is on. When it is off, none of these
@@ -361,7 +361,7 @@ namespace CadTools
                 this.ResumeLayout(false);
             }
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         #region Designer
 
         #region Windows Form Designer generated code
@@ -523,7 +523,7 @@ namespace CadTools
             }
         }
         #endregion
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         /// <summary>
         /// Builds the same set of controls and handlers as BuildLayout with slightly different
         /// positions, sizes, scale dimensions and text sources; both methods assign the same
@@ -741,267 +741,267 @@ namespace CadTools
         {
             pYJhscv0GK(sender, e);
         }
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public static void RunPolylineDrawing()
 		{
 			d7t086Aumy();
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public static void RunSecondPolylineDrawing()
 		{
 			PfD07mG7ub();
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public void OnEditClicked(object a, EventArgs b)
 		{
 			F6Z0l7oycX(a, b);
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public static void RunCircleDrawing()
 		{
 			YUuiD8ls55();
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public void OnDrawCirclesClicked(object a, EventArgs b)
 		{
 			hYBhvtdqLp(a, b);
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public static void RunSplineDrawing()
 		{
 			drSnwCLLnn();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunSixthDemo()
 		{
 			RunSixthCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunSeventhDemo()
 		{
 			RunSeventhCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunEighthDemo()
 		{
 			RunEighthCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunNinthDemo()
 		{
 			RunNinthCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunTenthDemo()
 		{
 			RunTenthCommand();
 		}
-        // from src/CadTools/ListEditorForm.9.cs
+        // from src/CadTools/ListEditorForm.Constructor.cs
         public static void RunPolylineCommand()
         {
             PolylineCommand();
         }
-        // from src/CadTools/ListEditorForm.9.cs
+        // from src/CadTools/ListEditorForm.Constructor.cs
         public static void RunLineCommand2()
         {
             LineCommand2();
         }
-        // from src/CadTools/ListEditorForm.9.cs
+        // from src/CadTools/ListEditorForm.Constructor.cs
         public static void RunMainCommand()
         {
             MainCommand();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnMoveUpClick3(object sender, System.EventArgs e) {
             HandleMoveUp(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void InitializeDefaults() {
             LoadDefaultSettings();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnRemoveClick3(object sender, System.EventArgs e) {
             HandleRemove(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnSelectionChanged2(object sender, System.EventArgs e) {
             HandleSelectionChanged(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void RefreshState() {
             RefreshView();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ReloadItems() {
             LoadItems();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnInsertClick(object sender, System.EventArgs e) {
             HandleInsert(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnAddClick3(object sender, System.EventArgs e) {
             HandleAdd(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ShowInsertDialog() {
             OpenInsertDialog();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ResetDefaults() {
             RestoreDefaults();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ClearSelection() {
             ClearSelectionSet();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnEditClick(object sender, System.EventArgs e) {
             HandleEdit(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnMoveItemUp(object sender, System.EventArgs e) {
             OnSaveClick(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnFormClosed(object sender, System.EventArgs e) {
             HandleFormClosed(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnValueChanged(object sender, System.EventArgs e) {
             HandleValueChanged(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ResetSettings() {
             ResetAllSettings();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnUpdateClick(object sender, System.EventArgs e) {
             HandleUpdate(sender, e);
         }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionOne() { RMPqaeufUC(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionTwo() { focqLjaXYF(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionThree() { s1EExKsIfd(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionFour() { SnpE3u84cA(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionSix() { iQO4vA02E4(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionSeven() { zH4EyoYyiQ(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionNine() { ierm60q7fi(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionTen() { mwqK4uYX56(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public void RunFormActionTwo() { R35EYapq4a(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionEleven() { yPfO5XjX0V(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionTwelve() { AdJsOTuGLN(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionThirteen() { hwLkSde1Fp(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionFourteen() { g7QIBrUcNM(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunSelectionCountCommand() { Hawv9JwEUV(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunKeywordPromptCommand() { HOFEC3ieqH(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunLineCommand() { KjiEgIsQgH(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunPointCommand() { SOJ4AUQOSh(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunEntityCommand() { zvamNAEb4C(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunLayerCommand() { YpKNEKNWZy(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunLockCommand() { iDBYKxjw0I(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunAddLineCommand() { aLjbxbft4H(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunLinetypeCommand() { jrBEq79wLM(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunColorCommand() { vrBKyGm4m9(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunCenterCommand() { qapmJvZGmU(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunRegenCommand() { gNjIZ9VHwM(); }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunZoomCommand() { tvJKs6Mwmy(); }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunSetupStep()
         {
             PerformSetup();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnFirstClick(object a, EventArgs b)
         {
             HandleFirstClick(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnMoveSelectionClick(object a, EventArgs b)
         {
             MoveSelection(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnSaveClicked(object a, EventArgs b)
         {
             SaveItems(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunImportStep()
         {
             PerformImport();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnSecondaryClicked(object a, EventArgs b)
         {
             HandleSecondaryClick(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunAlignStep()
         {
             PerformAlign();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunExtraStep()
         {
             PerformExtraStep();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnDeleteLayerStateClicked(object a, EventArgs b)
         {
             DeleteLayerState(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunDeleteStep()
         {
             PerformDelete();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnExportClicked(object a, EventArgs b)
         {
             ExportItems(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunSortStep()
         {
             PerformSort();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public void OnSortClicked(object a, EventArgs b)
         {
             SortItems(a, b);
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunFinalizeStep()
         {
             PerformFinalize();
         }
-        // from src/CadTools/ListEditorForm.12.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylineVariants.cs
         /// <summary>
         /// These Run methods only forward to their Execute counterparts and add no checks of their
         /// own.
@@ -1010,207 +1010,207 @@ namespace CadTools
         {
             ExecuteFirstCommand();
         }
-        // from src/CadTools/ListEditorForm.12.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylineVariants.cs
         public static void RunSecondCommand()
         {
             ExecuteSecondCommand();
         }
-        // from src/CadTools/ListEditorForm.12.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylineVariants.cs
         public static void RunThirdCommand()
         {
             ExecuteThirdCommand();
         }
-        // from src/CadTools/ListEditorForm.12.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylineVariants.cs
         public static void RunFourthCommand()
         {
             ExecuteFourthCommand();
         }
-        // from src/CadTools/ListEditorForm.12.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylineVariants.cs
         public static void RunFifthCommand()
         {
             ExecuteFifthCommand();
         }
-        // from src/CadTools/ListEditorForm.12.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylineVariants.cs
         public static void RunSixthCommand2()
         {
             ExecuteSixthCommand();
         }
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunSelectionReport()
 		{
 			RunSelectionJob();
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public void OnActionRequested(object a, System.EventArgs b)
 		{
 			OnActionClicked(a, b);
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public void OnDeleteClicked(object a, System.EventArgs b)
 		{
 			DeleteSelectedItem(a, b);
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunBlockScan()
 		{
 			ScanBlocks();
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunPolylineCheck()
 		{
 			CheckPolylines();
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public void OnTextChanged(object a, System.EventArgs b)
 		{
 			HandleTextChanged(a, b);
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public void OnShowRequested(object a, System.EventArgs b)
 		{
 			ShowSelectedItem(a, b);
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunTextReport()
 		{
 			ReportTexts();
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunLayerReport()
 		{
 			ReportLayers();
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnPickPolylineClick(object sender, EventArgs e)
 		{
 			HandlePickPolyline(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnListSelectedIndexChanged(object sender, EventArgs e)
 		{
 			HandleListSelectedIndexChanged(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunUtilityClick(object sender, EventArgs e)
 		{
 			HandleRunUtility(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunExtraClick(object sender, EventArgs e)
 		{
 			HandleRunExtra(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public static void RunRemainingCommandA()
 		{
 			RemainingCommandA();
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public static void RunRemainingCommandB()
 		{
 			RemainingCommandB();
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunCommandClick(object sender, EventArgs e)
 		{
 			HandleRunCommand(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunSelectionClick(object sender, EventArgs e)
 		{
 			HandleRunSelection(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunPointClick(object sender, EventArgs e)
 		{
 			HandleRunPoint(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunDimensionClick(object sender, EventArgs e)
 		{
 			HandleRunDimension(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunSelectionFilterClick(object sender, EventArgs e)
 		{
 			HandleRunSelectionFilter(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnCloseClick(object sender, EventArgs e)
 		{
 			HandleClose(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleFirstButton(object a, global::System.EventArgs b)
 		{
 			this.OnFirstAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleSecondButton(object a, global::System.EventArgs b)
 		{
 			this.OnSecondAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleThirdButton(object a, global::System.EventArgs b)
 		{
 			this.OnThirdAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleFourthButton(object a, global::System.EventArgs b)
 		{
 			this.OnFourthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunSeventhJob()
 		{
 			global::CadTools.ListEditorForm.RunSeventhCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleFifthButton(object a, global::System.EventArgs b)
 		{
 			this.OnFifthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunEighthJob()
 		{
 			global::CadTools.ListEditorForm.RunEighthCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleEighthButton(object a, global::System.EventArgs b)
 		{
 			this.OnEighthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleNinthButton(object a, global::System.EventArgs b)
 		{
 			this.OnNinthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleTenthButton(object a, global::System.EventArgs b)
 		{
 			this.OnTenthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleEleventhButton(object a, global::System.EventArgs b)
 		{
 			this.OnEleventhAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleTwelfthButton(object a, global::System.EventArgs b)
 		{
 			this.OnTwelfthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunEleventhJob()
 		{
 			global::CadTools.ListEditorForm.RunEleventhCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleFourteenthButton(object a, global::System.EventArgs b)
 		{
 			this.OnFourteenthAction(a, b);
 		}
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         /// <summary>
         /// Each RunSample method forwards to one static helper with no arguments and adds no logic
         /// of its own.
@@ -1218,35 +1218,35 @@ namespace CadTools
         public static void RunSampleOne() {
             nhkTbXc5p3();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleTwo() {
             c8e2uw9MDF();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleThree() {
             GVRI6D1rbd();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleFour() {
             sFeNYKZTkU();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleFive() {
             e19xNS56LT();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleSeven() {
             FH74Dta70G();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleEight() {
             AwnKiBuRHy();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleNine() {
             W0ll6xcLEb();
         }
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleTen() {
             UdVYSkKL5G();
         }
@@ -1275,17 +1275,17 @@ public static void RunNinthSample(){RunNinthSampleCore();}
         // from src/CadTools/AutoCadEntityTools.cs
         public static void RunFifteenthSample(){RunFifteenthSampleCore(
 );}
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public void RunInstanceAction()
         {
             RunInstanceCommand();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunSixthAction()
         {
             RunSixthCommand();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunSeventhAction()
         {
             RunSeventhCommand();
@@ -1330,128 +1330,128 @@ public static void RunNinthSample(){RunNinthSampleCore();}
         {
             HandleSecondButton(sender, e);
         }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void RunActionFive() { RunZoomCommand(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public void RunFormAction() { RunInstanceAction(); }
-        // from src/ListEditorForm.cs
+        // from src/CadTools/ListEditorForm.PromptedPolylines.cs
         public static void InvokeLineCommand() { RunLineCommand2(); }
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RefreshItemList()
 		{
 			RunAlignStep();
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public void OnDeleteRequested(object a, System.EventArgs b)
 		{
 			OnDeleteClicked(a, b);
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunStyleReport()
 		{
 			ResetDefaults();
 		}
-        // from src/CadTools/ListEditorForm.9.cs
+        // from src/CadTools/ListEditorForm.Constructor.cs
         public static void RunStartupCommand()
         {
             RunLineCommand();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunExportStep()
         {
             RunSecondPolylineDrawing();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunCleanupStep()
         {
             RunSetupCommand();
         }
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunDrawPolylineStep()
         {
             InitializeDefaults();
         }
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunSecondJob()
 		{
 			global::CadTools.ListEditorForm.RunSelectionCommand2();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleTextCommand(object a, global::System.EventArgs b)
 		{
 			this.OnEditClicked(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunThirdJob()
 		{
 			global::CadTools.ListEditorForm.RunThirdCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleSecondCommand(object a, global::System.EventArgs b)
 		{
 			this.OnAddClick2(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunFourthJob()
 		{
 			global::CadTools.ListEditorForm.RunFourthCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunFifthJob()
 		{
 			global::CadTools.ListEditorForm.RunFifthCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleThirteenthButton(object a, global::System.EventArgs b)
 		{
 			this.OnShowRequested(a, b);
 		}
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunFirstAction()
         {
             RunMainCommand();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunSecondAction()
         {
             RunSecondCommand();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunThirdAction()
         {
             RunThirdCommand();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunFourthAction()
         {
             RunFourthCommand();
         }
-        // from src/CadTools/ListEditorForm.10.cs
+        // from src/CadTools/ListEditorForm.MirroredPolylines.cs
         public static void RunFifthAction()
         {
             RunFifthCommand();
         }
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunFirstDemo()
 		{
 			RunFirstCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunSecondDemo()
 		{
 			RunSecondCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunThirdDemo()
 		{
 			RunThirdCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunFourthDemo()
 		{
 			RunFourthCommand();
 		}
-        // from src/CadTools/ListEditorForm.8.cs
+        // from src/CadTools/ListEditorForm.LayerLists.cs
         public static void RunFifthDemo()
 		{
 			RunFifthCommand();
@@ -1469,33 +1469,33 @@ RunFifthSample(){RunSampleSeven();}
         public static void RunEleventhSample(){RunSampleEight();}
         // from src/CadTools/AutoCadEntityTools.cs
         public static void RunTwelfthSample(){RunSecondSample();}
-        // from src/CadTools/ListEditorForm.13.cs
+        // from src/CadTools/ListEditorForm.LinetypeCircle.cs
         public static void RunSampleSix() {
             RunActionSeven();
         }
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnAddDimensionClick(object sender, EventArgs e)
 		{
 			HandleFifthButton(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnPickClick(object sender, System.EventArgs e) {
             HandleFourthButton(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnSelectionMade(object sender, System.EventArgs e) {
             HandleTenthButton(sender, e);
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ShowStatusBar() {
             RunSeventhJob();
         }
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public static void RunDeleteLayerState()
 		{
 			RunLayerReport();
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public void OnRemoveClicked(object a, EventArgs b)
 		{
 			OnSortClicked(a, b);
@@ -1505,82 +1505,82 @@ RunFifthSample(){RunSampleSeven();}
         {
             OnAddDimensionClick(sender, e);
         }
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunSixthJob()
 		{
 			global::CadTools.ListEditorForm.RunApplyCommand();
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunTenthJob()
 		{
 			global::CadTools.ListEditorForm.RunStyleReport();
 		}
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public static void ShowHelp() {
             RunExportStep();
         }
-        // from src/CadTools/ListEditorForm.7.cs
+        // from src/CadTools/ListEditorForm.ListHandlers.cs
         public void OnBrowseButtonClick(object sender, System.EventArgs e) {
             OnBrowseClick(sender, e);
         }
-        // from src/CadTools/ListEditorForm.11.cs
+        // from src/CadTools/ListEditorForm.LinesAndLinetypes.cs
         public static void RunPolylineCommand2() { RunFirstDemo(); }
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public void OnRefreshRequested(object a, System.EventArgs b)
 		{
 			OnRemoveClicked(a, b);
 		}
-        // from src/CadTools/ListEditorForm.2.cs
+        // from src/CadTools/ListEditorForm.CirclesAndCounts.cs
         public static void RunFinalReport()
 		{
 			RunFifthJob();
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public static void RunRadialDimensionCommand()
 		{
 			RefreshItemList();
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnAddTextItemClick(object sender, EventArgs e)
 		{
 			HandleThirteenthButton(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.5.cs
+        // from src/CadTools/ListEditorForm.PickedAreaAndCircles.cs
         public void OnRunPolylineClick(object sender, EventArgs e)
 		{
 			OnSetupClick(sender, e);
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public void OnFormLoad3(object a, EventArgs b)
 		{
 			OnSelectionChanged(a, b);
 		}
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunAddLayerStep()
         {
             RunTenthJob();
         }
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleSixthButton(object a, global::System.EventArgs b)
 		{
 			this.OnRefreshRequested(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public void HandleSeventhButton(object a, global::System.EventArgs b)
 		{
 			this.OnFormLoad3(a, b);
 		}
-        // from src/CadTools/ListEditorForm.6.cs
+        // from src/CadTools/ListEditorForm.FilteredCounts.cs
         public static void RunNinthJob()
 		{
 			global::CadTools.ListEditorForm.RunRadialDimensionCommand();
 		}
-        // from src/CadTools/ListEditorForm.4.cs
+        // from src/CadTools/ListEditorForm.PolylinesAndSplines.cs
         public static void RunSelectionCommand()
 		{
 			ShowHelp();
 		}
-        // from src/CadTools/ListEditorForm.3.cs
+        // from src/CadTools/ListEditorForm.DialogButtons.cs
         public static void RunRenameStep()
         {
             RunSelectionCommand();

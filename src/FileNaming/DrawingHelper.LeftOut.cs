@@ -4,7 +4,7 @@
 // - StartWorkerThread, LaunchBackgroundWorker: start WorkerLoop, which exists in no version.
 // - The forwarders TriggerAmfRefresh, TriggerI02Refresh, RunS9Action, RefreshLayoutView, GetBytesFromText,
 //   GetSortedFileMap, SetBounds, JoinWithSeparator, ClearCachedData, ReleaseResources, IsReady, IsDocumentSaved,
-//   DecodeBytesToText (from DrawingHelper.3.cs) and GetSortedEntries (from DrawingHelper.2.cs): their targets
+//   DecodeBytesToText (from DrawingHelper.PlotProcess.cs) and GetSortedEntries (from DrawingHelper.FilePaths.cs): their targets
 //   exist in no version under any name.
 using System;
 using System.Collections.Generic;

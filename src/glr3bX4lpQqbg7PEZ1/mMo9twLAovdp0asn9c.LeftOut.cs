@@ -1,5 +1,5 @@
 // Left out of the build (src/CadPlugin.csproj does not compile this file; see README, "Left out of the build").
-// Moved here unchanged from mMo9twLAovdp0asn9c.cs, .2.cs, .3.cs and BundlerTool/Tool1.cs (joined into this
+// Moved here unchanged from mMo9twLAovdp0asn9c.cs, .DimensionsAndCounts.cs, .PolylinesAndFilters.cs and BundlerTool/Tool1.cs (joined into this
 // class): forwarders to methods that exist in no file under any name, so they cannot compile and no caller
 // shows what the target did; and the copy of GetSelectionFilter(string) that the join made twice (the one
 // kept is Tool1's, which hands the layout name to Getfilter1).
@@ -104,7 +104,7 @@ namespace glr3bX4lpQqbg7PEZ1
             JaMKIhNbclw();
         }
 
-        // From mMo9twLAovdp0asn9c.2.cs
+        // From mMo9twLAovdp0asn9c.DimensionsAndCounts.cs
 		public static void F8qKjfQ5jiv() { i4JK4EcCUqR(); }
 
 		public static void NdsKjB8tTvH() { JrUK44S0WFi(); }
@@ -141,7 +141,7 @@ namespace glr3bX4lpQqbg7PEZ1
 
 		public static void XRFKrKg9A8V() { pTJKrF5T8YS(); }
 
-        // From mMo9twLAovdp0asn9c.3.cs
+        // From mMo9twLAovdp0asn9c.PolylinesAndFilters.cs
         public static void vbhKRLGyoAf() {
                 I8hKt7Tmo3l();
         }

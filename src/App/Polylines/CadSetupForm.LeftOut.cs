@@ -125,7 +125,7 @@ namespace App.Polylines
 			InputGroup.PerformLayout();
 			ResumeLayout(false);
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         /// <summary>
 		/// This method only forwards to another command method; the forwarders below follow the
 		/// same pattern.
@@ -134,132 +134,132 @@ namespace App.Polylines
 		{
 			ExecuteFirstCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public void RunSecondCommand()
 		{
 			ExecuteSecondCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public void RunThirdCommand()
 		{
 			ExecuteThirdCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunFifthCommand()
 		{
 			ExecuteFifthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunSixthCommand()
 		{
 			ExecuteSixthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunEighthCommand()
 		{
 			ExecuteEighthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunNinthCommand()
 		{
 			ExecuteNinthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunTenthCommand()
 		{
 			ExecuteTenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunEleventhCommand()
 		{
 			ExecuteEleventhCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunTwelfthCommand()
 		{
 			ExecuteTwelfthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunThirteenthCommand()
 		{
 			ExecuteThirteenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunFourteenthCommand()
 		{
 			ExecuteFourteenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunFifteenthCommand()
 		{
 			ExecuteFifteenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunSixteenthCommand()
 		{
 			ExecuteSixteenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunSeventeenthCommand()
 		{
 			ExecuteSeventeenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunSetup()
 		{
 			SetupCore();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunDrawCircles()
 		{
 			DrawCircles();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public void OnFormValidating(object sender, CancelEventArgs e)
 		{
 			HandleFormValidating(sender,e);
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunDimensionSetup()
 		{
 			SetupDimensions();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunRadialSetup()
 		{
 			SetupRadial();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public void OnFormClosingPrimary(object sender, FormClosingEventArgs e)
 		{
 			HandleFormClosingPrimary(sender,e);
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public void OnFormClosingSecondary(object sender, FormClosingEventArgs e)
 		{
 			HandleFormClosingSecondary(sender,e);
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunTextStyleSetup()
 		{
 			SetupTextStyle();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunLockLayer()
 		{
 			LockLayer();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunPathSetup()
 		{
 			SetupPath();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunFontSetup()
 		{
 			SetupFont();
 		}
-        // from src/App/Polylines/CadSetupForm.3.cs
+        // from src/App/Polylines/CadSetupForm.DocumentsAndTextStyles.cs
         public static void RunStyleSetup()
 		{
 			SetupStyle();
@@ -314,7 +314,7 @@ namespace App.Polylines
 		{
 			zTYfWZjrMi();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         /// <summary>
 		/// This forwards to RunSeventeenthCommand rather than to an Execute method directly.
 		/// </summary>
@@ -322,7 +322,7 @@ namespace App.Polylines
 		{
 			RunSeventeenthCommand();
 		}
-        // from src/App/Polylines/CadSetupForm.2.cs
+        // from src/App/Polylines/CadSetupForm.OffsetPolyline.cs
         public static void RunSeventhCommand()
 		{
 			RunDimensionCommand();
