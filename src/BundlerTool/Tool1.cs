@@ -69,7 +69,7 @@ namespace glr3bX4lpQqbg7PEZ1
         }
         public static void Editor(DxfCode code, String id)
         {
-            HjIKMPdcjqF(code, id);
+            AppendFilterValue(code, id);
         }
         public static String[] Getfilter(bool off1, bool freeze1, bool lock1, bool plot1)
         {
@@ -263,41 +263,41 @@ namespace glr3bX4lpQqbg7PEZ1
             String[] s_Text = null;
             // Resets the index before appending, so each call builds a new filter from the start
             // instead of extending the previous one.
-            nuJKeAl3KCw = -1;
-            HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
-            if (OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
+            filterIndex = -1;
+            AppendFilterValue(DxfCode.Operator, Getfilter2());
+            if (LayerFilterSettings.LayerNames != null)
             {
-                HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
-                for (int i = 0; i < OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length; i++)
+                AppendFilterValue(DxfCode.Operator, Q0yKrp6s97c());
+                for (int i = 0; i < LayerFilterSettings.LayerNames.Length; i++)
                 {
-                    HjIKMPdcjqF(DxfCode.LayerName, OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[i]);
+                    AppendFilterValue(DxfCode.LayerName, LayerFilterSettings.LayerNames[i]);
                 }
-                HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
+                AppendFilterValue(DxfCode.Operator, Getfilter3());
             }
             // When the mode is OffFrozen, no layer lookup is made, s_Text stays null, and the loop
             // below is skipped.
-            if (OF1q5JcHDbxGTUJtjO.DJs9J82dowH != OF1q5JcHDbxGTUJtjO.IHV6XpZ0L2iEYwARr8Q.OffFrozen)
+            if (LayerFilterSettings.LayerStates != LayerFilterSettings.LayerState.OffFrozen)
             {
                 // LayerMode is read as bit flags 1, 2, 4 and 8, passed in that order as four
                 // booleans. For example, mode 5 passes true, false, true, false.
-                s_Text = GetLayerNamesByState(1 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1), 2 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2),
-                4 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4), 8 == ((int)OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
+                s_Text = GetLayerNamesByState(1 == ((int)LayerFilterSettings.LayerStates & 1), 2 == ((int)LayerFilterSettings.LayerStates & 2),
+                4 == ((int)LayerFilterSettings.LayerStates & 4), 8 == ((int)LayerFilterSettings.LayerStates & 8));
             }
             if (s_Text != null)
             {
                 for (int i = 0; i < s_Text.Length; i++)
                 {
-                    HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
-                    HjIKMPdcjqF(DxfCode.LayerName, s_Text[i]);
-                    HjIKMPdcjqF(DxfCode.Operator, NotEndText());
+                    AppendFilterValue(DxfCode.Operator, NotBeginText());
+                    AppendFilterValue(DxfCode.LayerName, s_Text[i]);
+                    AppendFilterValue(DxfCode.Operator, NotEndText());
                 }
             }
             // The layout name is formatted before it is matched, so the filter compares against
             // the formatted name rather than the raw argument.
-            HjIKMPdcjqF(DxfCode.LayoutName, kk2qJ212uLC2VbueGq.JuOpSBhAHgw(lname));
-            HjIKMPdcjqF(DxfCode.Operator, GetAndEnd());
+            AppendFilterValue(DxfCode.LayoutName, LayoutNames.EscapeWildcards(lname));
+            AppendFilterValue(DxfCode.Operator, GetAndEnd());
             Autodesk.AutoCAD.EditorInput.SelectionFilter sf =
-                     new Autodesk.AutoCAD.EditorInput.SelectionFilter(GAUKeMZ3IFJ);
+                     new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
             return sf;
         }
         public static String[] GetLayers2(bool off1, bool freeze1, bool lock1, bool plot1)

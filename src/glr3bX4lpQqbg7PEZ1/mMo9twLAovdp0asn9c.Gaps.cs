@@ -7,18 +7,18 @@ namespace glr3bX4lpQqbg7PEZ1
     // is built from, the operator texts with no sibling getter, and the hidden filter values.
     public sealed partial class mMo9twLAovdp0asn9c
     {
-        // Index of the last filled slot of GAUKeMZ3IFJ; the filter builders reset it before adding values.
-        private static int nuJKeAl3KCw = -1;
-        private static TypedValue[] GAUKeMZ3IFJ;
+        // Index of the last filled slot of filterValues; the filter builders reset it before adding values.
+        private static int filterIndex = -1;
+        private static TypedValue[] filterValues;
 
         /// <summary>
         /// Adds one type/value pair to the shared list that the selection filter is built from.
         /// </summary>
-        public static void HjIKMPdcjqF(DxfCode code, string value)
+        public static void AppendFilterValue(DxfCode code, string value)
         {
-            nuJKeAl3KCw++;
-            Array.Resize<TypedValue>(ref GAUKeMZ3IFJ, nuJKeAl3KCw + 1);
-            GAUKeMZ3IFJ[nuJKeAl3KCw] = new TypedValue((int)code, value);
+            filterIndex++;
+            Array.Resize<TypedValue>(ref filterValues, filterIndex + 1);
+            filterValues[filterIndex] = new TypedValue((int)code, value);
         }
 
         public static string Getfilter2() { return nameof(Getfilter2); }

@@ -272,7 +272,7 @@ namespace glr3bX4lpQqbg7PEZ1
 	}
 
         public static void TjhKRi3R6x9(Autodesk.AutoCAD.DatabaseServices.DxfCode  code, string  value) {
-                HjIKMPdcjqF(code, value);
+                AppendFilterValue(code, value);
         }
 
 	public static string gfSKRk6mMs5()
@@ -559,25 +559,25 @@ namespace glr3bX4lpQqbg7PEZ1
                 {
 			// Resets the counter used when filter entries are appended, so this filter starts from
 			// a fresh position.
-			nuJKeAl3KCw = -1;
-			HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
-			if (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
+			filterIndex = -1;
+			AppendFilterValue(DxfCode.Operator, Getfilter2());
+			if (f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerNames != null)
 			{
 				// Layer-name entries are bracketed by an opening operator here and a closing
 				// operator after the loop. Both must stay paired or the filter is rejected.
-				HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
-				for (int i = 0; i < f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length; i++)
+				AppendFilterValue(DxfCode.Operator, Q0yKrp6s97c());
+				for (int i = 0; i < f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerNames.Length; i++)
 				{
-					HjIKMPdcjqF(DxfCode.LayerName, f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[i]);
+					AppendFilterValue(DxfCode.LayerName, f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerNames[i]);
 				}
-				HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
+				AppendFilterValue(DxfCode.Operator, Getfilter3());
 			}
-			if (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH != 0)
+			if (f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerStates != f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerState.None)
 			{
 				// Unpacks the bit field as 1 = off, 2 = frozen, 4 = locked and 8 = not plottable,
 				// in the parameter order the layer-listing method expects. A value of 0 skips the
 				// layer lookup entirely.
-				acceptableInitValues = GetLayerNamesByState(1 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1), 2 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2), 4 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4), 8 == (f5fl9syFEeyBxZT5O9.OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
+				acceptableInitValues = GetLayerNamesByState(1 == (f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerStates & 1), 2 == (f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerStates & 2), 4 == (f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerStates & 4), 8 == (f5fl9syFEeyBxZT5O9.LayerFilterSettings.LayerStates & 8));
 			}
                 }
 		// Stays null when the guard check succeeds or the bit field is 0, and then no layer
@@ -587,18 +587,18 @@ namespace glr3bX4lpQqbg7PEZ1
 			for (int i = 0; i < acceptableInitValues.Length; i++)
 			{
 				// Each layer name is wrapped in its own operator pair.
-				HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
-				HjIKMPdcjqF(DxfCode.LayerName, acceptableInitValues[i]);
-				HjIKMPdcjqF(DxfCode.Operator, NotEndText());
+				AppendFilterValue(DxfCode.Operator, NotBeginText());
+				AppendFilterValue(DxfCode.LayerName, acceptableInitValues[i]);
+				AppendFilterValue(DxfCode.Operator, NotEndText());
 			}
 		}
 		// The layout name is converted before use, and the final operator closes the group opened
 		// at the start. That order must stay as it is for the filter to be well-formed.
-		HjIKMPdcjqF(DxfCode.LayoutName, qTJAmLImEkxp1iNswK.kk2qJ212uLC2VbueGq.JuOpSBhAHgw(layoutName));
-		HjIKMPdcjqF(DxfCode.Operator, GetAndEnd());
+		AppendFilterValue(DxfCode.LayoutName, qTJAmLImEkxp1iNswK.LayoutNames.EscapeWildcards(layoutName));
+		AppendFilterValue(DxfCode.Operator, GetAndEnd());
 		// Builds the filter from the accumulated entries, so every clause must already be appended
 		// before this line.
-		SelectionFilter selectionFilter = new SelectionFilter(GAUKeMZ3IFJ);
+		SelectionFilter selectionFilter = new SelectionFilter(filterValues);
 		return selectionFilter;
 	}
 

@@ -585,7 +585,7 @@ namespace glr3bX4lpQqbg7PEZ1
         /// </summary>
         public static void AddFilterValue(DxfCode code, string value)
         {
-            HjIKMPdcjqF(code, value);
+            AppendFilterValue(code, value);
         }
 
         public static string CenterText()
@@ -624,26 +624,26 @@ namespace glr3bX4lpQqbg7PEZ1
         /// </summary>
         public static SelectionFilter BuildLayerSelectionFilter(string layoutName)
         {
-            nuJKeAl3KCw = -1;
-            HjIKMPdcjqF(DxfCode.Operator, Getfilter2());
+            filterIndex = -1;
+            AppendFilterValue(DxfCode.Operator, Getfilter2());
             // The layer-name group is added only when a name list exists. When the list is null,
             // its opening and closing operators are skipped as well, so the operator pairs stay
             // balanced.
-            if (OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC != null)
+            if (LayerFilterSettings.LayerNames != null)
             {
-                HjIKMPdcjqF(DxfCode.Operator, Q0yKrp6s97c());
-                for (int index = 0; index < OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC.Length; ++index)
-                    HjIKMPdcjqF(DxfCode.LayerName, OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC[index]);
-                HjIKMPdcjqF(DxfCode.Operator, Getfilter3());
+                AppendFilterValue(DxfCode.Operator, Q0yKrp6s97c());
+                for (int index = 0; index < LayerFilterSettings.LayerNames.Length; ++index)
+                    AppendFilterValue(DxfCode.LayerName, LayerFilterSettings.LayerNames[index]);
+                AppendFilterValue(DxfCode.Operator, Getfilter3());
             }
 
             // Each bit of the state setting selects one layer state: 1 off, 2 frozen, 4 locked, 8
             // not plottable. For example, 5 asks for layers that are off or locked.
-            if (OF1q5JcHDbxGTUJtjO.DJs9J82dowH != OF1q5JcHDbxGTUJtjO.IHV6XpZ0L2iEYwARr8Q.None)
+            if (LayerFilterSettings.LayerStates != LayerFilterSettings.LayerState.None)
             {
-                string[] layerNames = GetLayerNamesByState(1 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 1),
-                    2 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 2), 4 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 4),
-                    8 == ((int) OF1q5JcHDbxGTUJtjO.DJs9J82dowH & 8));
+                string[] layerNames = GetLayerNamesByState(1 == ((int) LayerFilterSettings.LayerStates & 1),
+                    2 == ((int) LayerFilterSettings.LayerStates & 2), 4 == ((int) LayerFilterSettings.LayerStates & 4),
+                    8 == ((int) LayerFilterSettings.LayerStates & 8));
                 // The state lookup returns null when no layer matches, and then no per-layer
                 // entries are added.
                 if (layerNames != null)
@@ -652,19 +652,19 @@ namespace glr3bX4lpQqbg7PEZ1
                     {
                         // Each chosen layer is wrapped in its own operator pair, so the opening
                         // and closing values must stay together.
-                        HjIKMPdcjqF(DxfCode.Operator, NotBeginText());
-                        HjIKMPdcjqF(DxfCode.LayerName, layerNames[index]);
-                        HjIKMPdcjqF(DxfCode.Operator, NotEndText());
+                        AppendFilterValue(DxfCode.Operator, NotBeginText());
+                        AppendFilterValue(DxfCode.LayerName, layerNames[index]);
+                        AppendFilterValue(DxfCode.Operator, NotEndText());
                     }
                 }
             }
 
             // The layout name is added after the layer groups and before the final closing
             // operator.
-            HjIKMPdcjqF(DxfCode.LayoutName, kk2qJ212uLC2VbueGq.JuOpSBhAHgw(layoutName));
-            HjIKMPdcjqF(DxfCode.Operator, GetAndEnd());
+            AppendFilterValue(DxfCode.LayoutName, LayoutNames.EscapeWildcards(layoutName));
+            AppendFilterValue(DxfCode.Operator, GetAndEnd());
             // The filter is built from the values collected since the counter was reset.
-            return new SelectionFilter(GAUKeMZ3IFJ);
+            return new SelectionFilter(filterValues);
         }
 
         public static string NotBeginText()

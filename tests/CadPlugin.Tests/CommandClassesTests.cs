@@ -251,8 +251,8 @@ namespace CadPlugin.Tests
             AddLayers(db, "F1", "F2", "F3", "F4", "F5", "F6");
             try
             {
-                OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC = new[] { "a", "b", "c", "d", "e", "f", "g" };
-                OF1q5JcHDbxGTUJtjO.DJs9J82dowH = 2;
+                LayerFilterSettings.LayerNames = new[] { "a", "b", "c", "d", "e", "f", "g" };
+                LayerFilterSettings.LayerStates = 2;
                 mMo9twLAovdp0asn9c.GetSelectionFilter("X");
                 TypedValue[] values = mMo9twLAovdp0asn9c.GetSelectionFilter("Plan.1*").GetFilter();
                 IEnumerable<string> expected = new[] { "-4 Getfilter2", "-4 " + mMo9twLAovdp0asn9c.Q0yKrp6s97c() }
@@ -260,14 +260,14 @@ namespace CadPlugin.Tests
                     .Concat(Enumerable.Range(1, 6).SelectMany(i => new[] { "-4 " + mMo9twLAovdp0asn9c.NotBeginText(), "8 F" + i, "-4 " + mMo9twLAovdp0asn9c.NotEndText() }))
                     .Concat(new[] { "410 Plan`.1`*", "-4 " + mMo9twLAovdp0asn9c.GetAndEnd() });
                 Assert.Equal(expected, values.Select(v => v.TypeCode + " " + v.Value));
-                OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC = null;
-                OF1q5JcHDbxGTUJtjO.DJs9J82dowH = OF1q5JcHDbxGTUJtjO.IHV6XpZ0L2iEYwARr8Q.OffFrozen;
+                LayerFilterSettings.LayerNames = null;
+                LayerFilterSettings.LayerStates = LayerFilterSettings.LayerState.OffFrozen;
                 Assert.Equal(3, mMo9twLAovdp0asn9c.GetSelectionFilter("L").GetFilter().Length);
             }
             finally
             {
-                OF1q5JcHDbxGTUJtjO.Ab19J0v1YRC = null;
-                OF1q5JcHDbxGTUJtjO.DJs9J82dowH = 0;
+                LayerFilterSettings.LayerNames = null;
+                LayerFilterSettings.LayerStates = 0;
             }
         }
     }
