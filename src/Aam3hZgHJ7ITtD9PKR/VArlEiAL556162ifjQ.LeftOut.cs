@@ -358,7 +358,7 @@ namespace Aam3hZgHJ7ITtD9PKR
             if(!font.StartsWith(OqHpypaMErM()))
                 font = nhapa0KH5Xn() + font;
             // The font is stored in shared static state before Close, so it outlives the form.
-            zVCuJrWLiGtGolxBhJ.C0wYBXYYeOmO1s4659.MXNEvDxGFPX = font;
+            zVCuJrWLiGtGolxBhJ.FontChoice.ChosenFont = font;
             Close();
         }
         public void Bgcb1uWyTRa(object sender, EventArgs e)

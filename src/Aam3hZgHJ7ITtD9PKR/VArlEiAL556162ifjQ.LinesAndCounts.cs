@@ -303,7 +303,7 @@ namespace Aam3hZgHJ7ITtD9PKR
                 font = nclpFeS05Vm() + font;
             }
             // The value is stored before Close, so it is already set when closing handlers run.
-            zVCuJrWLiGtGolxBhJ.C0wYBXYYeOmO1s4659.MXNEvDxGFPX = font;
+            zVCuJrWLiGtGolxBhJ.FontChoice.ChosenFont = font;
             Close();
         }
 

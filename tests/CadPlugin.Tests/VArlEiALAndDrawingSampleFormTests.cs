@@ -10,7 +10,7 @@ using Autodesk.AutoCAD.Geometry;
 using CadDrawingSamples;
 using Xunit;
 using Application = Autodesk.AutoCAD.ApplicationServices.Application;
-using Holder = zVCuJrWLiGtGolxBhJ.C0wYBXYYeOmO1s4659;
+using Holder = zVCuJrWLiGtGolxBhJ.FontChoice;
 
 namespace CadPlugin.Tests
 {
@@ -79,21 +79,21 @@ namespace CadPlugin.Tests
             string prefix = VArlEiAL556162ifjQ.nclpFeS05Vm();
             foreach (var typed in new[] { "Arial", prefix + "Arial" })
             {
-                Holder.MXNEvDxGFPX = null;
+                Holder.ChosenFont = null;
                 RunDialog("ShowVArlEiAL556162ifjQ", f =>
                 {
                     Field<TextBox>(f, "t9cbNU7jIE8").Text = typed;
                     Field<Button>(f, "tE0bNfR1qsY").PerformClick();
                 });
-                Assert.Equal(prefix + "Arial", Holder.MXNEvDxGFPX);
+                Assert.Equal(prefix + "Arial", Holder.ChosenFont);
             }
-            Holder.MXNEvDxGFPX = null;
+            Holder.ChosenFont = null;
             RunDialog("ShowVArlEiAL556162ifjQ", f =>
             {
                 Field<TextBox>(f, "t9cbNU7jIE8").Text = "Courier";
                 Field<Button>(f, "tjbbNdoZyTm").PerformClick();
             });
-            Assert.Null(Holder.MXNEvDxGFPX);
+            Assert.Null(Holder.ChosenFont);
         }
 
         [Fact]
