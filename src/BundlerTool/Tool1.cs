@@ -278,10 +278,10 @@ namespace glr3bX4lpQqbg7PEZ1
             // below is skipped.
             if (LayerFilterSettings.LayerStates != LayerFilterSettings.LayerState.OffFrozen)
             {
-                // LayerMode is read as bit flags 1, 2, 4 and 8, passed in that order as four
+                // LayerStates is read as bit flags 1, 2, 4 and 8, passed in that order as four
                 // booleans. For example, mode 5 passes true, false, true, false.
-                s_Text = GetLayerNamesByState(1 == ((int)LayerFilterSettings.LayerStates & 1), 2 == ((int)LayerFilterSettings.LayerStates & 2),
-                4 == ((int)LayerFilterSettings.LayerStates & 4), 8 == ((int)LayerFilterSettings.LayerStates & 8));
+                s_Text = GetLayerNamesByState(1 == (LayerFilterSettings.LayerStates & 1), 2 == (LayerFilterSettings.LayerStates & 2),
+                4 == (LayerFilterSettings.LayerStates & 4), 8 == (LayerFilterSettings.LayerStates & 8));
             }
             if (s_Text != null)
             {

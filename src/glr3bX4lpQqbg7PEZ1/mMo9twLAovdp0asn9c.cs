@@ -641,9 +641,9 @@ namespace glr3bX4lpQqbg7PEZ1
             // not plottable. For example, 5 asks for layers that are off or locked.
             if (LayerFilterSettings.LayerStates != LayerFilterSettings.LayerState.None)
             {
-                string[] layerNames = GetLayerNamesByState(1 == ((int) LayerFilterSettings.LayerStates & 1),
-                    2 == ((int) LayerFilterSettings.LayerStates & 2), 4 == ((int) LayerFilterSettings.LayerStates & 4),
-                    8 == ((int) LayerFilterSettings.LayerStates & 8));
+                string[] layerNames = GetLayerNamesByState(1 == (LayerFilterSettings.LayerStates & 1),
+                    2 == (LayerFilterSettings.LayerStates & 2), 4 == (LayerFilterSettings.LayerStates & 4),
+                    8 == (LayerFilterSettings.LayerStates & 8));
                 // The state lookup returns null when no layer matches, and then no per-layer
                 // entries are added.
                 if (layerNames != null)
