@@ -471,9 +471,8 @@ bytes[26] = 0x78;
                 pts.Add(new Point2d(ptRes.Value.X, ptRes.Value.Y));
                 if (ptRes.Status != PromptStatus.Cancel)
                 {
-                    // The loop runs for i = 2 to 6, five more picks. Only cases 2 to 4 change the
-                    // message, so picks 5 and 6 reuse the previous prompt.
-                    for (int i = 2; i <= 6; i++)
+                    // The loop runs for i = 1 to 4, one pick each for the second to fifth points.
+                    for (int i = 1; i <= 4; i++)
                     {
                         switch (i)
                         {
@@ -698,9 +697,8 @@ bytes[5] = 0x72;
             pts.Add(new Point2d(ptRes.Value.X, ptRes.Value.Y));
             if (ptRes.Status != PromptStatus.Cancel)
             {
-                // The loop runs for i = 3 to 7. Only cases 3 and 4 change the message, so the
-                // later picks reuse the fourth-point prompt.
-                for (int i = 3; i <= 7; i++)
+                // The loop runs for i = 1 to 4, one pick each for the second to fifth points.
+                for (int i = 1; i <= 4; i++)
                 {
                     switch (i)
                     {

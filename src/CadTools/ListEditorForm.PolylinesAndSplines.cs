@@ -17,7 +17,7 @@ namespace CadTools
 	public partial class ListEditorForm : Form
 	{
 		/// <summary>
-		/// Asks for a first point, then six more, each rubber-banded from the previous pick. It
+		/// Asks for a first point, then four more, each rubber-banded from the previous pick. It
 		/// then builds a closed outline from the collected points and reports its area.
 		/// </summary>
 		[CommandMethod("ListEditorFormDrawPolylineFromPoints")]
@@ -38,8 +38,8 @@ namespace CadTools
 			{
 				return;
 			}
-			// Only passes 1 to 4 set a new message. Passes 5 and 6 reuse the fourth prompt.
-			for (int i = 1; i <= 6; i++)
+			// Passes 1 to 4 ask for the second to fifth points.
+			for (int i = 1; i <= 4; i++)
 			{
 				switch (i)
 				{
@@ -272,9 +272,8 @@ namespace CadTools
 				point2dCollection.Add(new Point2d(point.Value.X, point.Value.Y));
 				if (point.Status != PromptStatus.Cancel)
 				{
-					// The loop runs for i from 3 to 7, so five more points are requested. Only
-					// passes 3 and 4 change the message, and passes 5 to 7 keep the fourth prompt.
-					for (int i = 3; i <= 7; i++)
+					// The loop runs for i from 1 to 4, so four more points are requested.
+					for (int i = 1; i <= 4; i++)
 					{
 						switch (i)
 						{

@@ -129,7 +129,7 @@ namespace CadPlugin.Tests
             ListEditorForm.lastEnteredText = "";
             var form = new CadSetupForm();
             form.FirstValueTextBox.Text = "1";
-            form.InputBox.Text = "3";
+            form.InputBox.Text = "0";
             var e = new CancelEventArgs();
             form.OnInputValidating(form.InputBox, e);
             Assert.True(e.Cancel);
@@ -137,12 +137,12 @@ namespace CadPlugin.Tests
             e = new CancelEventArgs();
             form.OnInputValidating(form.InputBox, e);
             Assert.True(e.Cancel);
-            form.InputBox.Text = "20";
+            form.InputBox.Text = "2";
             e = new CancelEventArgs();
             form.OnInputValidating(form.InputBox, e);
             Assert.False(e.Cancel);
             form.OnOkClicked(form, EventArgs.Empty);
-            Assert.Equal("1:20", ListEditorForm.lastEnteredText);
+            Assert.Equal("1:2", ListEditorForm.lastEnteredText);
             form.Dispose();
         }
 
@@ -157,12 +157,15 @@ namespace CadPlugin.Tests
             // Picking takes each of the five points once.
             Assert.Contains(ListEditorForm.GetAreaPrefixText() + "764.417625834704", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "10,10", "0,10", "-5,5"));
             Assert.DoesNotContain("[Alert]", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "*Cancel*"));
-            // In every variant each of the five picks shapes the area: moving one changes it.
-            string[] picks = { "0,0", "10,0", "10,10", "0,10", "0,5", "5,5", "6,6" };
+            // Every variant asks for the first to fifth points once each, in order, and shows the area
+            // after the fifth pick; each of the five picks shapes the area: moving one changes it.
+            string[] picks = { "0,0", "10,0", "10,10", "0,10", "0,5" };
+            string prompts = square.Substring(0, square.IndexOf("[Alert] ", StringComparison.Ordinal));
             foreach (string c in new[] { "DrawPromptedPolyline", "DrawSecondPromptedPolyline", "ListEditorFormDrawPolylineFromPoints", "DrawSecondPolyline", "DrawPolylineFromPoints2", "DrawPolylineFromPoints4", "DrawBoundaryPolyline", "DrawOutlinePolyline" })
             {
-                string area = Cad.Alert(Cad.Run(c, picks));
-                Assert.StartsWith(ListEditorForm.GetAreaPrefixText(), area);
+                string output = Cad.Run(c, picks);
+                Assert.StartsWith(prompts + "[Alert] " + ListEditorForm.GetAreaPrefixText(), output);
+                string area = Cad.Alert(output);
                 for (int k = 0; k < 5; k++)
                     Assert.NotEqual(area, Cad.Alert(Cad.Run(c, picks.Select((p, i) => i == k ? "3,-7" : p).ToArray())));
             }

@@ -105,9 +105,9 @@ namespace App.Polylines
 		{
 			int number;
 			number = ParseIntOrDefault(this.InputBox.Text);
-			// Values of 4 or less are rejected. A value that does not parse becomes 3, or 0 for
-			// null, so it is rejected too.
-			if(number <= 4)
+			// Values of 0 or less are rejected. A value that does not parse, or null, becomes 0,
+			// so it is rejected too.
+			if(number <= 0)
 			{
 				// Cancelling keeps focus in the box until the user enters a valid number.
 				e.Cancel = true;
@@ -226,13 +226,13 @@ namespace App.Polylines
 			return System.Text.Encoding.UTF8.GetString(rawBytes);
 		}
 		/// <summary>
-		/// Any conversion failure, such as bad format or overflow, leaves the fallback of 3. A null
-		/// string gives 0, not 3.
+		/// Any conversion failure, such as bad format or overflow, leaves the fallback of 0. A null
+		/// string gives 0 too.
 		/// </summary>
 		public static int ParseIntOrDefault(string value)
 		{
 			int result;
-			result = 3;
+			result = 0;
 			try
 			{
 				result = System.Convert.ToInt32(value);
