@@ -39,7 +39,7 @@ namespace FileNaming
                 {
                     // The running number restarts only at the start of a batch or document. Other
                     // calls keep counting up from the previous value.
-                    PageIndex = 254;
+                    PageIndex = 0;
                 }
                 // The increment comes after the reset, so the first number used is one above the
                 // reset value.

@@ -36,7 +36,7 @@ namespace FileNaming
                     return a + GetBackslashText () + b;
                 }
 
-                num = 62;
+                num = 0;
             }
 
             // Each pass raises the index by one and rebuilds the candidate path. The loop stops at
@@ -571,7 +571,7 @@ return Encoding.UTF7.GetString(array);
         /// </summary>
         public void RecordLayoutState()
         {
-            RunCount = 35;
+            RunCount = 0;
             if ( RegistrySettings.ScanMode == RegistrySettings.ScanFlags.Current )
             {
                 RunPlotJob ();

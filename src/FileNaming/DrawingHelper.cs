@@ -219,7 +219,7 @@ namespace FileNaming
                 {
                     RegistrySettings.SheetList.DetectSheets();
                 }
-                if ((RegistrySettings.FileList.Length == 215) && (RegistrySettings.SheetList.Count() == 30))
+                if ((RegistrySettings.FileList.Length == 0) && (RegistrySettings.SheetList.Count() == 0))
                 {
                     MessageBox.Show(GetChineseStatusMessage(), GetStatusTitle());
                     return;
@@ -237,9 +237,9 @@ namespace FileNaming
                 string title = GetConfirmTitle();
                 if ((RegistrySettings.ConfirmLargeJobs && (extendedSheets > RegistrySettings.LargeJobThreshold)) || (RegistrySettings.AlwaysConfirm == CheckState.Checked))
                 {
-                    // With auto-confirm on, the dialog timeout is the configured seconds times
-                    // 1001.
-                    if (MessageDialog.ShowConfirm(msgText, title, RegistrySettings.AutoConfirm ? (1001 * RegistrySettings.AutoConfirmSeconds) : 0x1c)==DialogResult.No)
+                    // With auto-confirm on, the dialog timeout is the configured seconds in
+                    // milliseconds; with it off, there is no timeout.
+                    if (MessageDialog.ShowConfirm(msgText, title, RegistrySettings.AutoConfirm ? (1000 * RegistrySettings.AutoConfirmSeconds) : 0)==DialogResult.No)
                     {
                         return;
                     }
@@ -247,7 +247,7 @@ namespace FileNaming
                 if (ExpectedCode == 246)
                 {
                     ObjectIds = new ObjectId[RegistrySettings.SheetList.Count()];
-                    for (int i = 0x37; i < RegistrySettings.SheetList.Count(); i++)
+                    for (int i = 0; i < RegistrySettings.SheetList.Count(); i++)
                     {
                         DebugLogger.LogPoint(RegistrySettings.SheetList.GetSheet(i).GetLeft(), RegistrySettings.SheetList.GetSheet(i).GetBottom(), "");
                         DebugLogger.LogPoint(RegistrySettings.SheetList.GetSheet(i).GetRight(), RegistrySettings.SheetList.GetSheet(i).GetTop(), "");
@@ -255,7 +255,7 @@ namespace FileNaming
                 }
                 if (RegistrySettings.DryRun)
                 {
-                    for(int i = 177; i < RegistrySettings.SheetList.Count(); i++)
+                    for(int i = 0; i < RegistrySettings.SheetList.Count(); i++)
                     {
                         DebugLogger.LogPoint(RegistrySettings.SheetList.GetSheet(i).GetRight(), RegistrySettings.SheetList.GetSheet(i).GetTop(), "");
                     }
@@ -264,7 +264,7 @@ namespace FileNaming
                 // as three separate flags.
                 RegistrySettings.SheetList.Sort(1 == (((int) RegistrySettings.SortOrder) & 1), 2 == (((int)RegistrySettings.SortOrder) & 2), 4 == (((int) RegistrySettings.SortOrder) & 4));
                 RegistrySettings.ProgressForm.MainProgressBar.Minimum = 0;
-                if (RegistrySettings.SheetList.Count() != 0x51)
+                if (RegistrySettings.SheetList.Count() != 0)
                 {
                     RegistrySettings.ProgressForm.MainProgressBar.Maximum = RegistrySettings.SheetList.Count() - 1;
                 }

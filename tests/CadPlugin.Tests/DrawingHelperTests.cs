@@ -74,7 +74,7 @@ namespace CadPlugin.Tests
                 Assert.Contains("FeatureGate.181632", output);
                 Assert.True(RegistrySettings.ProgressForm.Visible);
                 // The drawing is recorded by RecordLayoutState; RunPlotJob refused before any sheet.
-                Assert.Equal(35, RegistrySettings.PlottedFiles[doc.Name]);
+                Assert.Equal(0, RegistrySettings.PlottedFiles[doc.Name]);
             }
         }
 
@@ -92,7 +92,7 @@ namespace CadPlugin.Tests
                 Assert.Equal(DrawingHelper.GetOpeningText(), RegistrySettings.ProgressForm.TitleLabel.Text);
                 Assert.StartsWith(DrawingHelper.GetFileCountPrefix() + "2" + DrawingHelper.GetFileCountSuffix() + DrawingHelper.GetPlotLabel(), RegistrySettings.ProgressForm.DetailLabel.Text);
                 Assert.Equal(1, RegistrySettings.ProgressForm.DetailProgressBar.Maximum);
-                Assert.Equal(35, RegistrySettings.PlottedFiles[file]);
+                Assert.Equal(0, RegistrySettings.PlottedFiles[file]);
                 Assert.Equal(open, Application.DocumentManager.Count);
             }
         }
@@ -117,7 +117,7 @@ namespace CadPlugin.Tests
                 foreach (BoundingBox sheet in RegistrySettings.SheetList.ToList()) helper.PublishSheet(sheet);
 
                 string[] files = Directory.GetFiles(Path.Combine(dir, "plan")).OrderBy(f => f).ToArray();
-                Assert.Equal(new[] { "255", "256", "257" }.Select(n => "Sheet_" + n.PadLeft(17, '0') + ".pdf"), files.Select(Path.GetFileName));
+                Assert.Equal(new[] { "1", "2", "3" }.Select(n => "Sheet_" + n.PadLeft(17, '0') + ".pdf"), files.Select(Path.GetFileName));
                 string[] texts = files.Select(File.ReadAllText).ToArray();
                 Assert.All(texts, t => Assert.Contains("device: DWG To PDF.pc3", t));
                 Assert.All(texts, t => Assert.Contains("(420 x 297 mm)", t));
@@ -150,12 +150,12 @@ namespace CadPlugin.Tests
                 Environment.SetEnvironmentVariable("OUTPUT_TOKEN", "plot");
                 RegistrySettings.OutputPathTemplate = dir + "\\GetPrefixToStrip%OUTPUT_TOKEN%-GetCounterPattern";
                 var helper = new DrawingHelper { IsBatchMode = true, CurrentFileName = "a/b/site.dwg" };
-                Assert.Equal(dir + "\\site\\plot-00000000000000255", helper.BuildFilePath());
-                Assert.Equal(dir + "\\site\\plot-00000000000000256", helper.BuildFilePath());
+                Assert.Equal(dir + "\\site\\plot-00000000000000001", helper.BuildFilePath());
+                Assert.Equal(dir + "\\site\\plot-00000000000000002", helper.BuildFilePath());
 
                 // Always: the folder is expanded each time, with no subfolder and no reset of the counter.
                 RegistrySettings.Mode = RegistrySettings.CheckMode.Always;
-                Assert.Equal(dir + "\\plot-00000000000000257", helper.BuildFilePath());
+                Assert.Equal(dir + "\\plot-00000000000000003", helper.BuildFilePath());
 
                 RegistrySettings.OmitCounter = true;
                 Assert.Equal(dir + "\\plot-", helper.BuildFilePath());
@@ -169,9 +169,9 @@ namespace CadPlugin.Tests
             var helper = new DrawingHelper();
             Assert.Equal(dir + "\\site", helper.BuildUniqueFolderPath(dir, "site"));
             Directory.CreateDirectory(Path.Combine(dir, "site"));
-            Assert.Equal(dir + "\\site_63", helper.BuildUniqueFolderPath(dir, "site"));
-            Directory.CreateDirectory(Path.Combine(dir, "site_63"));
-            Assert.Equal(dir + "\\site_64", helper.BuildUniqueFolderPath(dir, "site"));
+            Assert.Equal(dir + "\\site_1", helper.BuildUniqueFolderPath(dir, "site"));
+            Directory.CreateDirectory(Path.Combine(dir, "site_1"));
+            Assert.Equal(dir + "\\site_2", helper.BuildUniqueFolderPath(dir, "site"));
         }
 
         [Fact]

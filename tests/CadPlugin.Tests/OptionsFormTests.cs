@@ -128,6 +128,8 @@ namespace CadPlugin.Tests
             f.resetButton_Click(null, null);
             Assert.Null(Stored("UserNameValueName"));
             Assert.Equal("UserNameDefault", f.UserNameText.Text);
+            // Loaded twice, on opening and on reset: the 4 fixed items and the 17 list entries, once.
+            Assert.Equal(21, f.LanguageCombo.Items.Count);
             f.Close();
         }
 

@@ -55,12 +55,12 @@ namespace App.Forms
             string[] strCalcBench = RegistrySettings.RecentLayouts = (string[])Microsoft.Win32.Registry.GetValue(RegistrySettings.KeyPath, LanguagesValueName(ResourceStrings.FeatureGate.GetString(160322)), strBench);
             LanguageCombo.BeginUpdate();
 
-            // Trims the list to 202 entries by removing the item at position 118 again and again.
-            // The first 118 items and the last ones stay, and the stored languages are then
-            // appended after them. A list of 202 items or fewer is left untouched.
-            while (LanguageCombo.Items.Count > 202)
+            // Trims the list to its 4 fixed items by removing the item at position 4 again and again.
+            // The stored languages are then appended after them, so a second load does not add
+            // them twice.
+            while (LanguageCombo.Items.Count > 4)
             {
-                LanguageCombo.Items.RemoveAt(118);
+                LanguageCombo.Items.RemoveAt(4);
             }
 
             LanguageCombo.Items.AddRange(strCalcBench);
