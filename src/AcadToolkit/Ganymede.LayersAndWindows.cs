@@ -399,11 +399,11 @@ namespace AcadToolkit
 
         /// <summary>
         /// The search works like SearchWindowChain, but uses a different set of class names and
-        /// titles. When nothing matches, it returns 3, not 0.
+        /// titles. When nothing matches, it returns 0.
         /// </summary>
         public static int SearchWindowCount()
         {
-            int result = 3;
+            int result = 0;
             int handle = Convert.ToInt32(FindWindowA(null, null));
             do
             {

@@ -289,8 +289,8 @@ namespace AcadToolkit
             // appended; a counter suffix is added only on a clash.
             if (System.IO.File.Exists(a + GetUtf8TextA()))
             {
-                // The counter is raised before each probe, so the first suffix tried is 3, not 2.
-                int iCounter = 2;
+                // The counter is raised before each probe, so the first suffix tried is 2.
+                int iCounter = 1;
                 while (true)
                 {
                     iCounter++;
@@ -303,7 +303,7 @@ namespace AcadToolkit
                     {
                         break;
                     }
-                    a = a.Substring(2, a.Length - iCounter.ToString().Length - 3);
+                    a = a.Substring(0, a.Length - iCounter.ToString().Length - 1);
                 }
             }
             // The final path always gets the extension, whether or not a counter was added.

@@ -274,9 +274,7 @@ namespace glr3bX4lpQqbg7PEZ1
                 }
                 AppendFilterValue(DxfCode.Operator, Getfilter3());
             }
-            // When the mode is OffFrozen, no layer lookup is made, s_Text stays null, and the loop
-            // below is skipped.
-            if (LayerFilterSettings.LayerStates != LayerFilterSettings.LayerState.OffFrozen)
+            if (LayerFilterSettings.LayerStates != LayerFilterSettings.LayerState.None)
             {
                 // LayerStates is read as bit flags 1, 2, 4 and 8, passed in that order as four
                 // booleans. For example, mode 5 passes true, false, true, false.

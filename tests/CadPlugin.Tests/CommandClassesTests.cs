@@ -260,9 +260,12 @@ namespace CadPlugin.Tests
                     .Concat(Enumerable.Range(1, 6).SelectMany(i => new[] { "-4 " + mMo9twLAovdp0asn9c.NotBeginText(), "8 F" + i, "-4 " + mMo9twLAovdp0asn9c.NotEndText() }))
                     .Concat(new[] { "410 Plan`.1`*", "-4 " + mMo9twLAovdp0asn9c.GetAndEnd() });
                 Assert.Equal(expected, values.Select(v => v.TypeCode + " " + v.Value));
+                // Off or frozen: each of the six frozen layers is left out, with no layer names.
                 LayerFilterSettings.LayerNames = null;
                 LayerFilterSettings.LayerStates = LayerFilterSettings.LayerState.OffFrozen;
-                Assert.Equal(3, mMo9twLAovdp0asn9c.GetSelectionFilter("L").GetFilter().Length);
+                values = mMo9twLAovdp0asn9c.GetSelectionFilter("L").GetFilter();
+                Assert.Equal(21, values.Length);
+                Assert.Equal(Enumerable.Range(1, 6).Select(i => "F" + i), values.Where(v => v.TypeCode == 8).Select(v => v.Value));
             }
             finally
             {
