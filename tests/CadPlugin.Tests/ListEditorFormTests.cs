@@ -150,7 +150,8 @@ namespace CadPlugin.Tests
         public void PickedPointsGiveTheAreaOfTheirPolylineAndCancelStops()
         {
             Cad.NewDrawing();
-            string square = Cad.Run("DrawPolylineFromPicks", "0,0", "10,0", "10,10", "0,10", "0,5");
+            string[] picks = { "0,0", "10,0", "10,10", "0,10", "0,5" };
+            string square = Cad.Run("DrawPolylineFromPicks", picks);
             double a = double.Parse(square.Split(new[] { ListEditorForm.GetAreaPrefixText() }, StringSplitOptions.None)[1].Trim(), CultureInfo.InvariantCulture);
             Assert.Equal(669.327623751478, a, 9);
             Assert.DoesNotContain("[Alert]", Cad.Run("DrawPolylineFromPicks", "0,0", "*Cancel*"));
@@ -159,7 +160,6 @@ namespace CadPlugin.Tests
             Assert.DoesNotContain("[Alert]", Cad.Run("PickPolylineAndShowArea", "0,0", "10,0", "*Cancel*"));
             // Every variant asks for the first to fifth points once each, in order, and shows the area
             // after the fifth pick; each of the five picks shapes the area: moving one changes it.
-            string[] picks = { "0,0", "10,0", "10,10", "0,10", "0,5" };
             string prompts = square.Substring(0, square.IndexOf("[Alert] ", StringComparison.Ordinal));
             foreach (string c in new[] { "DrawPromptedPolyline", "DrawSecondPromptedPolyline", "ListEditorFormDrawPolylineFromPoints", "DrawSecondPolyline", "DrawPolylineFromPoints2", "DrawPolylineFromPoints4", "DrawBoundaryPolyline", "DrawOutlinePolyline" })
             {
