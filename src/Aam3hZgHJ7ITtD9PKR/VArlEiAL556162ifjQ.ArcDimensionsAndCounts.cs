@@ -341,8 +341,8 @@ public partial class VArlEiAL556162ifjQ : Form {
         if (!JXiqFPxA1ct33Bn4Qjs.fx1Uqmxx5scYU4jUcBc.CdZZc2rx59L(24720)) {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
 
-            TypedValue[] filterValues = new TypedValue[7];
-            filterValues.SetValue(new TypedValue((int)DxfCode.Color, 7), 2);
+            TypedValue[] filterValues = new TypedValue[3];
+            filterValues.SetValue(new TypedValue((int)DxfCode.Color, 7), 0);
             filterValues.SetValue(new TypedValue((int)DxfCode.BlockName, nJ4ptDUUlyt()), 1);
             filterValues.SetValue(new TypedValue((int)DxfCode.LayerName, kNApt5ieit6()), 2);
 

@@ -74,11 +74,11 @@ namespace Aam3hZgHJ7ITtD9PKR
         public static void hJob1ydmQxU()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] arr = new TypedValue[6];
-            arr[1] = new TypedValue((int)DxfCode.Start, ugspl7yIq0T());
+            TypedValue[] arr = new TypedValue[2];
+            arr[0] = new TypedValue((int)DxfCode.Start, ugspl7yIq0T());
             // DXF group code 1001 matches the registered application name of extended data. Only
             // entities carrying xdata under that name pass the filter.
-            arr[4] = new TypedValue(1001, GetAppName());
+            arr[1] = new TypedValue(1001, GetAppName());
             SelectionFilter filter = new SelectionFilter(arr);
             // The filter is applied during picking, so the count below is already filtered.
             PromptSelectionResult selRes = ed.GetSelection(filter);
@@ -312,9 +312,9 @@ namespace Aam3hZgHJ7ITtD9PKR
         public static void c4WbYioINsW()
         {
             Editor ed = Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] arr = new TypedValue[5];
-            // Only slot 3 is filled, so the filter holds just that one condition on group code 4.
-            arr[3] = new TypedValue(4, D3upV4ffjH8());
+            TypedValue[] arr = new TypedValue[1];
+            // The filter holds just one condition, on group code 4.
+            arr[0] = new TypedValue(4, D3upV4ffjH8());
             SelectionFilter filter = new SelectionFilter(arr);
             PromptSelectionResult selRes = ed.GetSelection(filter);
 

@@ -209,7 +209,7 @@ namespace Aam3hZgHJ7ITtD9PKR
         public static void CountSelectedByText()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[3];
+            TypedValue[] filterValues = new TypedValue[1];
             filterValues.SetValue(new TypedValue((int)DxfCode.Text, XTJpofaIcxA()), 0);
             SelectionFilter filter = new SelectionFilter(filterValues);
             // The filter is applied while the user picks, so objects that do not match are never
@@ -232,8 +232,8 @@ namespace Aam3hZgHJ7ITtD9PKR
         public static void CountSelectedByRegApp()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[6];
-            filterValues.SetValue(new TypedValue((int)DxfCode.Start, DoQpV6HblRQ()), 3);
+            TypedValue[] filterValues = new TypedValue[2];
+            filterValues.SetValue(new TypedValue((int)DxfCode.Start, DoQpV6HblRQ()), 0);
             // An extended-data application name entry matches only objects that carry xdata
             // registered under that name.
             filterValues.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, GetAppName()), 1);
@@ -306,7 +306,7 @@ namespace Aam3hZgHJ7ITtD9PKR
         public static void CountSelectedByBlockName()
         {
             Editor editor = ap.Application.DocumentManager.MdiActiveDocument.Editor;
-            TypedValue[] filterValues = new TypedValue[4];
+            TypedValue[] filterValues = new TypedValue[1];
             // DxfCode.BlockName restricts the selection to block references whose block has this
             // name.
             filterValues.SetValue(new TypedValue((int)DxfCode.BlockName, oOwpaduAfxZ()), 0);

@@ -18,11 +18,11 @@ namespace CadTools
 		public static void CountFilteredEntities3()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[6];
-			array.SetValue(new TypedValue(-8, GetOpenTagText2()), 1);
-			array.SetValue(new TypedValue(1, GetTextTag2()), 1);
-			array.SetValue(new TypedValue(3, GetTextBoxName()), 3);
-			array.SetValue(new TypedValue(-5, GetTagCloseText()), 3);
+			TypedValue[] array = new TypedValue[4];
+			array.SetValue(new TypedValue(-4, GetOpenTagText2()), 0);
+			array.SetValue(new TypedValue(0, GetTextTag2()), 1);
+			array.SetValue(new TypedValue(0, GetTextBoxName()), 2);
+			array.SetValue(new TypedValue(-4, GetTagCloseText()), 3);
 			// The filter is built from DXF group-code pairs. Only objects that match it can be
 			// picked.
 			SelectionFilter filter = new SelectionFilter(array);
@@ -205,9 +205,9 @@ namespace CadTools
 		public static void CountLayerEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[6];
+			TypedValue[] array = new TypedValue[2];
 			array.SetValue(new TypedValue(2, GetLayerFilterText()), 0);
-			array.SetValue(new TypedValue(1001, GetAppTag()), 3);
+			array.SetValue(new TypedValue(1001, GetAppTag()), 1);
 			SelectionFilter filter = new SelectionFilter(array);
 			// Only objects matching the layer and application filter pairs are accepted in this
 			// selection.
@@ -290,11 +290,11 @@ namespace CadTools
 		public static void CountTaggedEntities()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[5];
-			array.SetValue(new TypedValue(-8, GetOpenTagText2()), 0);
-			array.SetValue(new TypedValue(2, GetLabelText2()), 2);
-			array.SetValue(new TypedValue(3, GetNameFilterText()), 4);
-			array.SetValue(new TypedValue(-6, GetCloseTagText()), 4);
+			TypedValue[] array = new TypedValue[4];
+			array.SetValue(new TypedValue(-4, GetOpenTagText2()), 0);
+			array.SetValue(new TypedValue(0, GetLabelText2()), 1);
+			array.SetValue(new TypedValue(3, GetNameFilterText()), 2);
+			array.SetValue(new TypedValue(-4, GetCloseTagText()), 3);
 			SelectionFilter filter = new SelectionFilter(array);
 			// This selection accepts only objects that match the filter pairs set above.
 			PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);
@@ -338,11 +338,11 @@ namespace CadTools
 		public static void CountBlockReferences()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[8];
-			array.SetValue(new TypedValue(-6, GetOpenTagText3()), 0);
-			array.SetValue(new TypedValue(2, GetTextTag2()), 2);
-			array.SetValue(new TypedValue(1, GetTextBoxName()), 4);
-			array.SetValue(new TypedValue(-8, GetCloseTagText()), 7);
+			TypedValue[] array = new TypedValue[4];
+			array.SetValue(new TypedValue(-4, GetOpenTagText3()), 0);
+			array.SetValue(new TypedValue(0, GetTextTag2()), 1);
+			array.SetValue(new TypedValue(0, GetTextBoxName()), 2);
+			array.SetValue(new TypedValue(-4, GetCloseTagText()), 3);
 			SelectionFilter filter = new SelectionFilter(array);
 			// This selection accepts only objects that match the filter pairs set above.
 			PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);

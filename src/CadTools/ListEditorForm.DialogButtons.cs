@@ -120,14 +120,14 @@ namespace CadTools
         public static void CountSelectedEntities()
         {
             Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-            // DXF group code 0 matches the entity type name and code 1 matches the text string.
-            // The entries are kept in this order and passed to the filter as one list.
+            // DXF group code 0 matches the entity type name, and code -4 opens and closes the OR
+            // group. The entries are kept in this order and passed to the filter as one list.
             TypedValue[] typedValues = new TypedValue[]
                     {
-                        new TypedValue(-7, GetOpenTagText2()),
-                        new TypedValue(1, GetTextTag2()),
+                        new TypedValue(-4, GetOpenTagText2()),
+                        new TypedValue(0, GetTextTag2()),
                         new TypedValue(0, GetTextBoxName()),
-                        new TypedValue(-5, GetEncodedTextB())
+                        new TypedValue(-4, GetEncodedTextB())
                     };
             SelectionFilter filter = new SelectionFilter(typedValues);
             PromptSelectionResult promptSelectionResult = editor.GetSelection(filter);

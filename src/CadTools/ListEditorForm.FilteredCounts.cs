@@ -33,11 +33,11 @@ namespace CadTools
 			if (flag)
 			{
 				global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-8, global::CadTools.ListEditorForm.GetOpenTagText2()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(3, global::CadTools.ListEditorForm.GetLayerFilterText()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Text, global::CadTools.ListEditorForm.GetEntityTypeValue()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, global::CadTools.ListEditorForm.GetClosingTagText()), 4);
+				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, global::CadTools.ListEditorForm.GetOpenTagText2()), 0);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(3, global::CadTools.ListEditorForm.GetLayerFilterText()), 1);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Start, global::CadTools.ListEditorForm.GetEntityTypeValue()), 2);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Operator, global::CadTools.ListEditorForm.GetClosingTagText()), 3);
 				global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 				// GetSelection prompts in the drawing editor. Any status other than OK, such as a
 				// cancel or an empty pick, shows the failure message instead of a count.
@@ -395,9 +395,9 @@ namespace CadTools
 		public static void CountEntitiesByType()
 		{
 			global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
-			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Start, global::CadTools.ListEditorForm.GetEntityTypeFilterText()), 1);
-			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.ExtendedDataRegAppName, global::CadTools.ListEditorForm.GetAppTag()), 5);
+			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
+			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.Start, global::CadTools.ListEditorForm.GetEntityTypeFilterText()), 0);
+			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.ExtendedDataRegAppName, global::CadTools.ListEditorForm.GetAppTag()), 1);
 			global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 			global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection = editor.GetSelection(filter);
 			bool flag = selection.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.OK;
@@ -486,11 +486,11 @@ namespace CadTools
 			if (global::FeatureFlags.EncodingProvider.IsFlagSet(2716))
 			{
 				global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[7];
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, global::CadTools.ListEditorForm.GetOpenTagText2()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(2, global::CadTools.ListEditorForm.GetNameFilterText()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(4, global::CadTools.ListEditorForm.GetTextBoxName()), 4);
-				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-5, global::CadTools.ListEditorForm.GetCloseTagText()), 5);
+				global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, global::CadTools.ListEditorForm.GetOpenTagText2()), 0);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(2, global::CadTools.ListEditorForm.GetNameFilterText()), 1);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(0, global::CadTools.ListEditorForm.GetTextBoxName()), 2);
+				array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, global::CadTools.ListEditorForm.GetCloseTagText()), 3);
 				global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 				global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection = editor.GetSelection(filter);
 				bool flag3 = selection.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.OK;
@@ -695,9 +695,9 @@ namespace CadTools
 		public static void CountEntitiesByAppData()
 		{
 			global::Autodesk.AutoCAD.EditorInput.Editor editor = global::Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[5];
-			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(4, global::CadTools.ListEditorForm.GetCircleTextA()), 3);
-			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.ExtendedDataRegAppName, global::CadTools.ListEditorForm.GetAppIdText()), 4);
+			global::Autodesk.AutoCAD.DatabaseServices.TypedValue[] array = new global::Autodesk.AutoCAD.DatabaseServices.TypedValue[2];
+			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue(4, global::CadTools.ListEditorForm.GetCircleTextA()), 0);
+			array.SetValue(new global::Autodesk.AutoCAD.DatabaseServices.TypedValue((int)global::Autodesk.AutoCAD.DatabaseServices.DxfCode.ExtendedDataRegAppName, global::CadTools.ListEditorForm.GetAppIdText()), 1);
 			global::Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new global::Autodesk.AutoCAD.EditorInput.SelectionFilter(array);
 			global::Autodesk.AutoCAD.EditorInput.PromptSelectionResult selection = editor.GetSelection(filter);
 			bool flag = selection.Status != global::Autodesk.AutoCAD.EditorInput.PromptStatus.OK;
@@ -768,11 +768,11 @@ namespace CadTools
 					// used just to compute the area and is not appended to any block table record.
 					using (global::Autodesk.AutoCAD.DatabaseServices.Polyline polyline = new global::Autodesk.AutoCAD.DatabaseServices.Polyline())
 					{
-						polyline.AddVertexAt(4, point2dCollection[0], 4.4, 3.3, 2.4);
-						polyline.AddVertexAt(5, point2dCollection[1], 2.1, 4.4, 2.1);
-						polyline.AddVertexAt(4, point2dCollection[2], 0.3, 3.3, 2.0);
-						polyline.AddVertexAt(5, point2dCollection[3], 2.3, 4.4, 2.2);
-						polyline.AddVertexAt(6, point2dCollection[4], 4.3, 3.1, 0.2);
+						polyline.AddVertexAt(0, point2dCollection[0], 4.4, 3.3, 2.4);
+						polyline.AddVertexAt(1, point2dCollection[1], 2.1, 4.4, 2.1);
+						polyline.AddVertexAt(2, point2dCollection[2], 0.3, 3.3, 2.0);
+						polyline.AddVertexAt(3, point2dCollection[3], 2.3, 4.4, 2.2);
+						polyline.AddVertexAt(4, point2dCollection[4], 4.3, 3.1, 0.2);
 						// Closing the outline makes Area count the segment from the last vertex
 						// back to the first.
 						polyline.Closed = true;

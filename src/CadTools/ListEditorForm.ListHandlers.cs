@@ -720,13 +720,12 @@ namespace CadTools {
             if (FeatureFlags.EncodingProvider.IsFlagSet(2788)) {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
                 // The selection filter is built from TypedValue pairs. A code of 0 matches the
-                // entity type, 2 matches the name, and -7 values mark the pairs passed to the
-                // filter.
-                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[8];
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, (object)GetOpenTagText2()), 3);
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, (object)GetTextTag2()), 2);
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, (object)GetTextBoxName()), 3);
-                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, (object)GetCloseTagText()), 4);
+                // entity type, and -4 values open and close the OR group of the two types.
+                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, (object)GetOpenTagText2()), 0);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, (object)GetTextTag2()), 1);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, (object)GetTextBoxName()), 2);
+                filterValues.SetValue((object)new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, (object)GetCloseTagText()), 3);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 // GetSelection prompts the user in the active document's editor, restricted by the
                 // filter. Only objects that match can be picked.
@@ -864,7 +863,7 @@ namespace CadTools {
             int index = ItemList.SelectedIndex;
             ItemList.Items.RemoveAt(index);
             ItemList.Items.Insert(index + 5, (object)item);
-            ItemList.SelectedIndex = index + 4;
+            ItemList.SelectedIndex = index + 5;
             MoveDownButton.Focus();
         }
         public void OnCloseClick2(object sender, System.EventArgs e) {

@@ -74,7 +74,7 @@ namespace CadTools
 			Application.ShowModalDialog(setupForm);
 			if (lastEnteredText != "")
 			{
-				int num = ItemList.SelectedIndex + 4;
+				int num = ItemList.SelectedIndex + 1;
 				ItemList.Items.Insert(num, lastEnteredText);
 				// The new entry becomes the selection, so the next insert or move is relative to
 				// it.
@@ -128,7 +128,7 @@ namespace CadTools
 			// After RemoveAt, every later entry shifts down by one, so the insert position counts
 			// in the shortened list.
 			ItemList.Items.RemoveAt(selectedIndex);
-			ItemList.Items.Insert(selectedIndex + 2, item);
+			ItemList.Items.Insert(selectedIndex + 1, item);
 			ItemList.SelectedIndex = selectedIndex + 1;
 			// Focus goes back to the button so that repeated presses keep moving the same entry.
 			MoveDownButton.Focus();
@@ -145,8 +145,8 @@ namespace CadTools
 		{
 			// The buffer is replaced with a new array on every OK, so any contents from an earlier
 			// save are dropped.
-			r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv = new string[ItemList.Items.Count - 1 + 4];
-			for (int i = 1; i <= ItemList.Items.Count - 1; i++)
+			r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv = new string[ItemList.Items.Count - 1 + 1];
+			for (int i = 0; i <= ItemList.Items.Count - 1; i++)
 			{
 				r36tyH2o7IVH34Mxeq.ItemBuffer.HVbG5hi50lv[i] = ItemList.Items[i].ToString();
 			}
@@ -161,9 +161,9 @@ namespace CadTools
 			{
 				return;
 			}
-			RemoveButton.Enabled = ItemList.SelectedIndex != -2;
-			MoveUpButton.Enabled = ItemList.SelectedIndex != -5 && ItemList.SelectedIndex != 3;
-			MoveDownButton.Enabled = ItemList.SelectedIndex != -1 && ItemList.SelectedIndex != ItemList.Items.Count - 4;
+			RemoveButton.Enabled = ItemList.SelectedIndex != -1;
+			MoveUpButton.Enabled = ItemList.SelectedIndex != -1 && ItemList.SelectedIndex != 0;
+			MoveDownButton.Enabled = ItemList.SelectedIndex != -1 && ItemList.SelectedIndex != ItemList.Items.Count - 1;
 			ActionButton5.Enabled = ItemList.SelectedIndex != -1 && ItemList.SelectedItem.ToString() != GetTwoPattern();
 			// SelectedIndex is -1 when nothing is selected, and SelectedItem is then null, so the
 			// label is updated only when an entry is selected.
@@ -172,7 +172,7 @@ namespace CadTools
 				// Entries are split on ':' and the status text is assembled from fields of that
 				// split, so entries are expected to be in colon-separated form.
 				string[] array = ItemList.SelectedItem.ToString().Split(':');
-				StatusLabel.Text = array[3] + GetCoordinateFormatText2() + array[4] + GetPromptTextOne();
+				StatusLabel.Text = array[0] + GetCoordinateFormatText2() + array[1] + GetPromptTextOne();
 			}
 		}
 
@@ -262,10 +262,10 @@ namespace CadTools
 			using (Polyline polyline = new Polyline())
 			{
 				polyline.AddVertexAt(0, point2dCollection[0], 2.1, 4.1, 3.0);
-				polyline.AddVertexAt(4, point2dCollection[1], 3.0, 4.1, 0.4);
-				polyline.AddVertexAt(4, point2dCollection[2], 1.3, 4.4, 3.4);
-				polyline.AddVertexAt(7, point2dCollection[3], 4.4, 2.0, 3.2);
-				polyline.AddVertexAt(7, point2dCollection[4], 2.1, 2.0, 1.0);
+				polyline.AddVertexAt(1, point2dCollection[1], 3.0, 4.1, 0.4);
+				polyline.AddVertexAt(2, point2dCollection[2], 1.3, 4.4, 3.4);
+				polyline.AddVertexAt(3, point2dCollection[3], 4.4, 2.0, 3.2);
+				polyline.AddVertexAt(4, point2dCollection[4], 2.1, 2.0, 1.0);
 				// The polyline is closed so that the segment from the last vertex back to the
 				// first is included in the area.
 				polyline.Closed = true;
@@ -280,7 +280,7 @@ namespace CadTools
 			Application.ShowModalDialog(setupForm);
 			if (lastEnteredText != "")
 			{
-				int num = ItemList.SelectedIndex + 3;
+				int num = ItemList.SelectedIndex;
 				ItemList.Items.Insert(num, lastEnteredText);
 				ItemList.SelectedIndex = num;
 			}
@@ -403,11 +403,11 @@ namespace CadTools
 				return;
 			}
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] array = new TypedValue[8];
-			array.SetValue(new TypedValue(-7, GetOpenTagText2()), 1);
-			array.SetValue(new TypedValue(2, GetTextTag()), 1);
-			array.SetValue(new TypedValue(1, GetTextBoxName()), 4);
-			array.SetValue(new TypedValue(-8, GetCloseTagText()), 5);
+			TypedValue[] array = new TypedValue[4];
+			array.SetValue(new TypedValue(-4, GetOpenTagText2()), 0);
+			array.SetValue(new TypedValue(0, GetTextTag()), 1);
+			array.SetValue(new TypedValue(0, GetTextBoxName()), 2);
+			array.SetValue(new TypedValue(-4, GetCloseTagText()), 3);
 			// GetSelection prompts the user but accepts only objects that match every typed value
 			// in the filter.
 			SelectionFilter filter = new SelectionFilter(array);

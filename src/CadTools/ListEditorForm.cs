@@ -226,7 +226,7 @@ namespace CadTools
             return System.Text.Encoding.GetEncoding(FeatureFlags.EncodingProvider.dWQZ7FomUkl(0)).GetString(bytes);
         }
         /// <summary>
-        /// Reorders the list by taking the selected entry out and putting it back two places
+        /// Reorders the list by taking the selected entry out and putting it back one place
         /// earlier.
         /// </summary>
         public void MoveSelectedItemUp(object sender, System.EventArgs e)
@@ -238,11 +238,11 @@ namespace CadTools
             // Removal comes before insertion, so the target index is computed against the
             // shortened list.
             ItemList.Items.RemoveAt(selectedIndex);
-            // The selected index must be at least 2. For example, at index 1 the insert position
-            // becomes -1, and Insert throws ArgumentOutOfRangeException.
-            ItemList.Items.Insert((selectedIndex - 2), selectedText);
+            // The selected index must be at least 1. At index 0 the insert position becomes -1,
+            // and Insert throws ArgumentOutOfRangeException.
+            ItemList.Items.Insert((selectedIndex - 1), selectedText);
             // Reselects the moved entry at its new position so the highlight follows it.
-            ItemList.SelectedIndex = (selectedIndex - 2);
+            ItemList.SelectedIndex = (selectedIndex - 1);
             // Focus goes back to the button so repeated presses keep acting on the list.
             this.MoveUpButton.Focus();
         }
@@ -290,11 +290,11 @@ namespace CadTools
             if (FeatureFlags.EncodingProvider.xPiZ7nK7NVJ(1728))
             {
                 Autodesk.AutoCAD.EditorInput.Editor editor = Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.Editor;
-                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[6];
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-6, GetOpenTagText2()), 1);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(3, GetTextTag2()), 3);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(2, GetTextBoxName()), 2);
-                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-7, GetCloseTagText()), 4);
+                Autodesk.AutoCAD.DatabaseServices.TypedValue[] filterValues = new Autodesk.AutoCAD.DatabaseServices.TypedValue[4];
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, GetOpenTagText2()), 0);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetTextTag2()), 1);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(0, GetTextBoxName()), 2);
+                filterValues.SetValue(new Autodesk.AutoCAD.DatabaseServices.TypedValue(-4, GetCloseTagText()), 3);
                 Autodesk.AutoCAD.EditorInput.SelectionFilter filter = new Autodesk.AutoCAD.EditorInput.SelectionFilter(filterValues);
                 // Prompts the user interactively, restricted to entities that pass the filter.
                 Autodesk.AutoCAD.EditorInput.PromptSelectionResult selectionResult = editor.GetSelection(filter);

@@ -100,12 +100,12 @@ namespace glr3bX4lpQqbg7PEZ1
 					BlockTableRecord modelSpace = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(3, new Point2d(4.2, 2.0), 3.0, 2.3, 2.2);
+					polyline.AddVertexAt(0, new Point2d(4.2, 2.0), 3.0, 2.3, 2.2);
 					polyline.AddVertexAt(1, new Point2d(3.0, 5.3), 2.2, 4.0, 3.2);
-					polyline.AddVertexAt(5, new Point2d(2.4, 5.1), 3.2, 1.2, 1.4);
+					polyline.AddVertexAt(2, new Point2d(2.4, 5.1), 3.2, 1.2, 1.4);
 					polyline.AddVertexAt(3, new Point2d(5.1, 5.1), 4.2, 0.3, 1.4);
-					polyline.AddVertexAt(8, new Point2d(8.3, 5.1), 1.0, 4.3, 0.2);
-					polyline.AddVertexAt(6, new Point2d(8.1, 2.3), 2.2, 0.1, 4.1);
+					polyline.AddVertexAt(4, new Point2d(8.3, 5.1), 1.0, 4.3, 0.2);
+					polyline.AddVertexAt(5, new Point2d(8.1, 2.3), 2.2, 0.1, 4.1);
 					// Closing the polyline adds the segment from the last vertex back to the
 					// first.
 					polyline.Closed = true;
@@ -220,12 +220,12 @@ namespace glr3bX4lpQqbg7PEZ1
 					BlockTableRecord modelSpace = transaction.GetObject(blockTable[BlockTableRecord.ModelSpace], OpenMode.ForWrite) as BlockTableRecord;
 					Polyline polyline = new Polyline();
 					polyline.SetDatabaseDefaults();
-					polyline.AddVertexAt(1, new Point2d(2.4, 5.4), 1.3, 4.4, 1.0);
-					polyline.AddVertexAt(4, new Point2d(4.0, 6.0), 0.0, 3.4, 3.4);
-					polyline.AddVertexAt(3, new Point2d(2.3, 4.1), 1.4, 0.2, 0.4);
-					polyline.AddVertexAt(4, new Point2d(7.2, 6.0), 0.2, 0.4, 1.4);
+					polyline.AddVertexAt(0, new Point2d(2.4, 5.4), 1.3, 4.4, 1.0);
+					polyline.AddVertexAt(1, new Point2d(4.0, 6.0), 0.0, 3.4, 3.4);
+					polyline.AddVertexAt(2, new Point2d(2.3, 4.1), 1.4, 0.2, 0.4);
+					polyline.AddVertexAt(3, new Point2d(7.2, 6.0), 0.2, 0.4, 1.4);
 					polyline.AddVertexAt(4, new Point2d(7.4, 4.4), 1.4, 4.2, 4.0);
-					polyline.AddVertexAt(7, new Point2d(8.3, 1.2), 0.1, 4.3, 4.0);
+					polyline.AddVertexAt(5, new Point2d(8.3, 1.2), 0.1, 4.3, 4.0);
 					modelSpace.AppendEntity(polyline);
 					transaction.AddNewlyCreatedDBObject(polyline, true);
 					// GetOffsetCurves returns new entities that are not yet in the database, so
@@ -343,8 +343,8 @@ namespace glr3bX4lpQqbg7PEZ1
 		public static void meTKrNmKYUE()
 		{
 			Editor editor = Application.DocumentManager.MdiActiveDocument.Editor;
-			TypedValue[] values = new TypedValue[5];
-			values.SetValue(new TypedValue((int)DxfCode.Start, PK5KjYgfv95()), 3);
+			TypedValue[] values = new TypedValue[2];
+			values.SetValue(new TypedValue((int)DxfCode.Start, PK5KjYgfv95()), 0);
 			values.SetValue(new TypedValue((int)DxfCode.ExtendedDataRegAppName, AppNameText()), 1);
 			SelectionFilter filter = new SelectionFilter(values);
 			// The count is shown only when the prompt returns OK.

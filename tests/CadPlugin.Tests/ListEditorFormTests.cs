@@ -174,7 +174,7 @@ namespace CadPlugin.Tests
         [Fact]
         public void FilteredCountsReportWithoutIndexFaults()
         {
-            Cad.NewDrawing();
+            Database db = Cad.NewDrawing().Database;
             Cad.Run("DrawAndCopyCircles");
             foreach (string c in new[] { "SelectEntitiesByFilter", "CountTaggedEntities", "ListEditorFormCountFilteredEntities", "ListEditorFormCountSelectedEntities", "CountFilteredEntities2" })
             {
@@ -182,6 +182,11 @@ namespace CadPlugin.Tests
                 Assert.Contains("[Alert] ", output);
                 Assert.DoesNotContain("error", output);
             }
+            // The filters that group TEXT or MTEXT count one text of each kind and no circle.
+            Cad.Add(db, new DBText { TextString = "a" }, new MText { Contents = "b" });
+            foreach (string c in new[] { "ListEditorFormCountSelectedEntities", "CountFilteredEntities3", "CountBlockReferences", "SelectEntitiesAndReport", "SelectEntitiesAndReport2", "SelectEntitiesCommand" })
+                Assert.Equal(ListEditorForm.GetCountPrefixText() + "2", Cad.Alert(Cad.Run(c, "ALL")));
+            Assert.Equal(ListEditorForm.GetCountPrefixText() + "1", Cad.Alert(Cad.Run("CountMatchingEntities", "ALL")));
         }
 
         [Fact]

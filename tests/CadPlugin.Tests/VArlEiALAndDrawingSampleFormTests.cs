@@ -187,6 +187,14 @@ namespace CadPlugin.Tests
             foreach (var c in new[] { "CountSelectedByType:PV9p6JyBZ7R", "CountSelectedByRegApp:DtbpyGoH6tc", "CountSelectedByBlockName:Vl8poVf4tTw",
                 "DIdprm41u2Y:cFFpe9Xf5eF", "a6kprDRFTn1:DYPp4bZSY53", "hJob1ydmQxU:w0iputKsxPY", "c4WbYioINsW:atSpOIhyL9v" })
                 Assert.Contains("[Alert] " + c.Split(':')[1], Cad.Run(c.Split(':')[0], "ALL"));
+            // The colour, name and layer conditions all hold: only the hatch in colour 7 counts.
+            foreach (int colour in new[] { 7, 1 })
+            {
+                var hatch = new Hatch { Layer = VArlEiAL556162ifjQ.kNApt5ieit6(), ColorIndex = colour };
+                hatch.SetHatchPattern(HatchPatternType.PreDefined, VArlEiAL556162ifjQ.nJ4ptDUUlyt());
+                Cad.Add(db, hatch);
+            }
+            Assert.Contains("[Alert] " + prefix + "1", Cad.Run("DIdprm41u2Y", "ALL"));
         }
 
         [Fact]
