@@ -795,8 +795,8 @@ namespace CadTools
 			// Removal comes first, so indexes after the old position shift down by one before the
 			// insert.
 			this.ItemList.Items.RemoveAt(selectedIndex);
-			this.ItemList.Items.Insert(selectedIndex + 3, text);
-			this.ItemList.SelectedIndex = selectedIndex + 2;
+			this.ItemList.Items.Insert(selectedIndex + 1, text);
+			this.ItemList.SelectedIndex = selectedIndex + 1;
 			this.MoveDownButton.Focus();
 		}
 

@@ -566,7 +566,7 @@ namespace CadTools
 			int selectedIndex = ItemList.SelectedIndex;
 			ItemList.Items.RemoveAt(selectedIndex);
 			ItemList.Items.Insert(selectedIndex + 4, item);
-			ItemList.SelectedIndex = selectedIndex + 1;
+			ItemList.SelectedIndex = selectedIndex + 4;
 			MoveDownButton.Focus();
 		}
 
